@@ -1,0 +1,119 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using System.Text;
+
+namespace talvelio
+{
+	/// <summary>
+	/// 장기 DIGITAL CAP/FLOOR CHOOSER-확률변수 HW모형-몬테카를로
+	/// </summary>
+	public class M_IrCapFloorDigitalChHwMc : CMsgBase
+	{ 
+	     /// <summary>
+		/// 금리민감도 계산용 몬테카를로 모수
+		/// </summary>
+		public M_IrEffSensMcParam mIrEffSensMcParam;
+		/// <summary>
+		/// HW모형 몬테카를로 모수
+		/// </summary>
+		public M_IrHwMcParam mIrHwMcParam;
+		/// <summary>
+		/// 명목원금 정보
+		/// </summary>
+		public M_IrNotionalInfo mIrNotionalInfo;
+		/// <summary>
+		/// CAP/FLOOR/CHOOSER 공통정보
+		/// </summary>
+		public M_IrCapChooser mIrCapChooser;
+		/// <summary>
+		/// DIGITAL CAP/FLOOR 전용정보
+		/// </summary>
+		public M_IrCapFloorDigital mIrCapFloorDigital;
+
+		/// <summary>
+		/// 생성자
+		/// </summary>
+		public M_IrCapFloorDigitalChHwMc()
+		{
+			// Load rejects a message whose number differs from this one; the other cap/floor
+			// variants share their field numbers but not this number.
+			m_iMsgNum = 4374;
+			m_sMsgName = "M_IrCapFloorDigitalChHwMc";
+		}
+
+
+		///<summary>
+		/// 사용자 메시지로부터 데이터를 로딩한다
+		/// </summary>
+		/// 
+		/// <param name="p_pMsg">로딩할 메시지 데이터
+		///			로딩을 실패하면 예외가 밸생한다
+		/// </param>
+		public override void Load(CMsg p_pMsg)
+		{
+			// A null message leaves every member untouched.
+			if (p_pMsg == null) return;
+			CMsgBase.CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
+
+			// Each child is rebuilt on every Load and is non-null afterwards even when its field
+			// is absent. The first four fields share numbers with the other cap/floor messages.
+			mIrEffSensMcParam = new M_IrEffSensMcParam();
+			mIrEffSensMcParam.Load(p_pMsg.GetMsgVal(4599));
+			mIrHwMcParam = new M_IrHwMcParam();
+			mIrHwMcParam.Load(p_pMsg.GetMsgVal(4658));
+			mIrNotionalInfo = new M_IrNotionalInfo();
+			mIrNotionalInfo.Load(p_pMsg.GetMsgVal(4675));
+			mIrCapChooser = new M_IrCapChooser();
+			mIrCapChooser.Load(p_pMsg.GetMsgVal(4961));
+			// Only this last field differs from the barrier and plain chooser variants.
+			mIrCapFloorDigital = new M_IrCapFloorDigital();
+			mIrCapFloorDigital.Load(p_pMsg.GetMsgVal(4978));
+		}
+
+		///<summary>
+		/// 이 객체를 커뮤니케이션을 위한 메시지 객체로 변환한다
+		/// </summary>
+		///
+		/// <returns>
+		/// 변환된 커뮤니케이션 메시지 객체 
+		/// </returns>
+		public override CMsg ToMsg()
+		{
+			CMsg pMsg = new CMsg(m_iMsgNum); // 메세지 생성
+			
+			// Null members are omitted, so a message built from a fresh, unloaded object holds no
+			// fields.
+			if (mIrEffSensMcParam != null) pMsg.SetValue(4599, mIrEffSensMcParam.ToMsg());
+			if (mIrHwMcParam != null) pMsg.SetValue(4658, mIrHwMcParam.ToMsg());
+			if (mIrNotionalInfo != null) pMsg.SetValue(4675, mIrNotionalInfo.ToMsg());
+			if (mIrCapChooser != null) pMsg.SetValue(4961, mIrCapChooser.ToMsg());
+			if (mIrCapFloorDigital != null) pMsg.SetValue(4978, mIrCapFloorDigital.ToMsg());
+			return pMsg;
+		}
+
+		/// <summary>
+		///	문자열 인스턴스를 생성하여 반환한다
+		/// </summary>
+		///
+		///	<returns>
+		///		문자열
+		///	</returns>
+		public override String ToString()
+		{
+			StringBuilder st = CMsgBase.DumpBegin(m_iMsgNum, m_sMsgName);
+
+			// The dump lists members in the same order as Load and ToMsg.
+			CMsgBase.DumpTag(st, "mIrEffSensMcParam", mIrEffSensMcParam);
+			CMsgBase.DumpTag(st, "mIrHwMcParam", mIrHwMcParam);
+			CMsgBase.DumpTag(st, "mIrNotionalInfo", mIrNotionalInfo);
+			CMsgBase.DumpTag(st, "mIrCapChooser", mIrCapChooser);
+			CMsgBase.DumpTag(st, "mIrCapFloorDigital", mIrCapFloorDigital);
+			CMsgBase.DumpEnd(st);
+
+			return st.ToString();
+		}
+	}
+}

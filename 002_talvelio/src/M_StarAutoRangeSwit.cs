@@ -1,0 +1,156 @@
+using System;
+using System.Text;
+using System.Collections.ObjectModel;
+namespace talvelio
+{
+ /// <summary>
+ /// Request message 3510 for a multi-asset star auto-range product. Its layout matches
+ /// M_StarDualBarr except that the payoff goes in field 4545.
+ /// </summary>
+ public class  M_StarAutoRangeSwit: CMsgBase
+
+  {
+     public M_MonDataStar mMonDataStar;
+public M_StarSched mStarSched;
+public M_McParam mMcParam;
+public M_SensitivityB mSensitivityB;
+public ObservableCollection <M_UnderSpecB> maUnderSpecB;
+public ObservableCollection <M_UnderData> maUnderData;
+public M_InstInfo mInstInfo;
+public ObservableCollection <M_RateCrvB> maRisklessCrv;
+public M_RateCrvB mDcntCrv;
+public M_StarAutoRangeSwitPayoff mStarAutoRangeSwitPayoff;
+public M_StarAutoRangeSwit ()
+{
+
+        m_iMsgNum = 3510;
+        m_sMsgName = "M_StarAutoRangeSwit";
+}
+
+public override void Load (CMsg p_pMsg)
+{
+ if (p_pMsg == null)
+            return;
+			   // This check runs before any field is read, so a message with another number is
+			   // never partly loaded.
+			   CheckMsgNum(this.m_iMsgNum, p_pMsg.GetSelfNum());
+
+    ObservableCollection<CMsg> msgarr = null;
+   // Every single member gets a new instance here, replacing whatever the caller set earlier.
+   mMonDataStar=new M_MonDataStar();		mMonDataStar.Load(p_pMsg.GetMsgVal(4442));
+mStarSched=new M_StarSched();		mStarSched.Load(p_pMsg.GetMsgVal(4446));
+mMcParam=new M_McParam();		mMcParam.Load(p_pMsg.GetMsgVal(4529));
+mSensitivityB=new M_SensitivityB();		mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
+msgarr=p_pMsg.GetMsgArr(4533);
+					
+					if (msgarr !=null){
+					 // The existing list is reused and added to, so rows from an earlier Load
+					 // remain.
+					 if (maUnderSpecB ==null){maUnderSpecB=new ObservableCollection<M_UnderSpecB>();}
+					foreach (CMsg msg in msgarr)
+					{
+					  M_UnderSpecB _tmp=new M_UnderSpecB();
+					   _tmp.Load(msg); 
+					   maUnderSpecB.Add (_tmp);
+							};
+					};
+					msgarr=p_pMsg.GetMsgArr(4534);
+					
+					if (msgarr !=null){
+					 if (maUnderData ==null){maUnderData=new ObservableCollection<M_UnderData>();}
+					foreach (CMsg msg in msgarr)
+					{
+					  M_UnderData _tmp=new M_UnderData();
+					   _tmp.Load(msg); 
+					   maUnderData.Add (_tmp);
+							};
+					};
+mInstInfo=new M_InstInfo();		mInstInfo.Load(p_pMsg.GetMsgVal(4535));
+msgarr=p_pMsg.GetMsgArr(4536);
+					
+					if (msgarr !=null){
+					 if (maRisklessCrv ==null){maRisklessCrv=new ObservableCollection<M_RateCrvB>();}
+					foreach (CMsg msg in msgarr)
+					{
+					  M_RateCrvB _tmp=new M_RateCrvB();
+					   _tmp.Load(msg); 
+					   maRisklessCrv.Add (_tmp);
+							};
+					};
+mDcntCrv=new M_RateCrvB();		mDcntCrv.Load(p_pMsg.GetMsgVal(4537));
+// Field 4545 holds the payoff; M_StarDualBarr uses 4563 for its own payoff type.
+mStarAutoRangeSwitPayoff=new M_StarAutoRangeSwitPayoff();		mStarAutoRangeSwitPayoff.Load(p_pMsg.GetMsgVal(4545));
+}
+
+ public override CMsg ToMsg()
+        {
+            CMsg msg = new CMsg(this.m_iMsgNum);
+
+        // Members left null are left out of the message entirely.
+        if (this.mMonDataStar !=null)			     msg.SetValue(4442,this.mMonDataStar.ToMsg());   
+if (this.mStarSched !=null)			     msg.SetValue(4446,this.mStarSched.ToMsg());   
+if (this.mMcParam !=null)			     msg.SetValue(4529,this.mMcParam.ToMsg());   
+if (this.mSensitivityB !=null)			     msg.SetValue(4532,this.mSensitivityB.ToMsg());   
+			if (maUnderSpecB !=null) {
+				foreach (M_UnderSpecB m_UnderSpecB in maUnderSpecB)
+				{
+			     // Repeated SetValue calls on field 4533 form the row array that Load reads back.
+			     msg.SetValue(4533,m_UnderSpecB.ToMsg());   
+				}  ;
+			} ;
+			if (maUnderData !=null) {
+				foreach (M_UnderData m_UnderData in maUnderData)
+				{
+			     msg.SetValue(4534,m_UnderData.ToMsg());   
+				}  ;
+			} ;
+if (this.mInstInfo !=null)			     msg.SetValue(4535,this.mInstInfo.ToMsg());   
+			if (maRisklessCrv !=null) {
+				foreach (M_RateCrvB m_RateCrvB in maRisklessCrv)
+				{
+			     msg.SetValue(4536,m_RateCrvB.ToMsg());   
+				}  ;
+			} ;
+if (this.mDcntCrv !=null)			     msg.SetValue(4537,this.mDcntCrv.ToMsg());   
+if (this.mStarAutoRangeSwitPayoff !=null)			     msg.SetValue(4545,this.mStarAutoRangeSwitPayoff.ToMsg());   
+			    return  msg;
+}
+
+public override String ToString() 
+{
+      StringBuilder buf = CMsgBase.DumpBegin(m_iMsgNum, m_sMsgName);
+
+CMsgBase.DumpTag(buf,  "mMonDataStar", this.mMonDataStar);     
+CMsgBase.DumpTag(buf,  "mStarSched", this.mStarSched);     
+CMsgBase.DumpTag(buf,  "mMcParam", this.mMcParam);     
+CMsgBase.DumpTag(buf,  "mSensitivityB", this.mSensitivityB);     
+		if (maUnderSpecB != null){
+			   buf.Append("maUnderSpecB:[\n");
+			   for (int i = 0; i < this.maUnderSpecB.Count; i++){
+				   buf.Append(String.Format("row[{0}] ",i)+this.maUnderSpecB[i].ToString());
+				};
+				buf.Append("]\n");
+			};
+		if (maUnderData != null){
+			   buf.Append("maUnderData:[\n");
+			   for (int i = 0; i < this.maUnderData.Count; i++){
+				   buf.Append(String.Format("row[{0}] ",i)+this.maUnderData[i].ToString());
+				};
+				buf.Append("]\n");
+			};
+CMsgBase.DumpTag(buf,  "mInstInfo", this.mInstInfo);     
+		if (maRisklessCrv != null){
+			   buf.Append("maRisklessCrv:[\n");
+			   for (int i = 0; i < this.maRisklessCrv.Count; i++){
+				   buf.Append(String.Format("row[{0}] ",i)+this.maRisklessCrv[i].ToString());
+				};
+				buf.Append("]\n");
+			};
+CMsgBase.DumpTag(buf,  "mDcntCrv", this.mDcntCrv);     
+CMsgBase.DumpTag(buf,  "mStarAutoRangeSwitPayoff", this.mStarAutoRangeSwitPayoff);     
+      CMsgBase.DumpEnd(buf);
+         return buf.ToString();
+   }
+
+}
+}

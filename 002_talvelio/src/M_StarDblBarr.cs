@@ -1,0 +1,200 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Text;
+
+namespace talvelio
+{
+/// <summary>
+/// Multi-asset double-barrier request. It has the shared curve, underlying and sensitivity layout
+/// plus monitoring data, a schedule, Monte Carlo parameters and a payoff under tag 4562.
+/// </summary>
+public class M_StarDblBarr : CMsgBase
+{
+    public M_MonDataStar mMonDataStar;
+    public M_StarSched mStarSched;
+    public M_McParam mMcParam;
+    public M_SensitivityB mSensitivityB;
+    public ObservableCollection<M_UnderSpecB> maUnderSpecB;
+    public ObservableCollection<M_UnderData> maUnderData;
+    public M_InstInfo mInstInfo;
+    public ObservableCollection<M_RateCrvB> maRisklessCrv;
+    public M_RateCrvB mDcntCrv;
+    public M_StarDblBarrPayoff mStarDblBarrPayoff;
+
+    public M_StarDblBarr()
+    {
+        // Load checks against this number and ToMsg writes it. It must differ from the sibling
+        // product messages so they cannot be loaded into one another.
+        m_iMsgNum=3527;
+        m_sMsgName="M_StarDblBarr";
+    }
+
+    public override void Load(CMsg p_pMsg)
+    {
+        // A null message returns at once, and no field is reset.
+        if(p_pMsg==null) return;
+        CheckMsgNum(m_iMsgNum,p_pMsg.GetSelfNum());
+        ObservableCollection<CMsg> l_pMsgArr=null; //TEMP
+
+        // The object is assigned even when tag 4442 is missing, so these single members are never
+        // null after a non-null Load.
+        mMonDataStar=new M_MonDataStar();
+        mMonDataStar.Load(p_pMsg.GetMsgVal(4442)); //XG_MONDATA_STAR
+
+        mStarSched=new M_StarSched();
+        mStarSched.Load(p_pMsg.GetMsgVal(4446)); //XG_STAR_SCHED
+
+        mMcParam=new M_McParam();
+        mMcParam.Load(p_pMsg.GetMsgVal(4529)); //XG_MC_PARAM
+
+        mSensitivityB=new M_SensitivityB();
+        mSensitivityB.Load(p_pMsg.GetMsgVal(4532)); //XG_SENSITIVITY_B
+
+        // Rows are appended, not replaced. A second Load on the same instance keeps and extends
+        // the earlier rows.
+        l_pMsgArr=p_pMsg.GetMsgArr(4533);
+        if(l_pMsgArr!=null)
+        {
+            // The collection is created lazily, so an absent array tag leaves it null on a new
+            // instance.
+            if(maUnderSpecB==null) maUnderSpecB= new ObservableCollection<M_UnderSpecB> ();
+            foreach(CMsg l_pMsg in l_pMsgArr)
+            {
+                M_UnderSpecB l_pSubMsg=new M_UnderSpecB();
+                l_pSubMsg.Load(l_pMsg);
+                maUnderSpecB.Add(l_pSubMsg);
+            }
+        }
+
+        l_pMsgArr=p_pMsg.GetMsgArr(4534);
+        if(l_pMsgArr!=null)
+        {
+            if(maUnderData==null) maUnderData= new ObservableCollection<M_UnderData> ();
+            foreach(CMsg l_pMsg in l_pMsgArr)
+            {
+                M_UnderData l_pSubMsg=new M_UnderData();
+                l_pSubMsg.Load(l_pMsg);
+                maUnderData.Add(l_pSubMsg);
+            }
+        }
+
+        mInstInfo=new M_InstInfo();
+        mInstInfo.Load(p_pMsg.GetMsgVal(4535)); //XG_INST_INFO
+
+        l_pMsgArr=p_pMsg.GetMsgArr(4536);
+        if(l_pMsgArr!=null)
+        {
+            if(maRisklessCrv==null) maRisklessCrv= new ObservableCollection<M_RateCrvB> ();
+            foreach(CMsg l_pMsg in l_pMsgArr)
+            {
+                M_RateCrvB l_pSubMsg=new M_RateCrvB();
+                l_pSubMsg.Load(l_pMsg);
+                maRisklessCrv.Add(l_pSubMsg);
+            }
+        }
+
+        mDcntCrv=new M_RateCrvB();
+        mDcntCrv.Load(p_pMsg.GetMsgVal(4537)); //XG_RATECRV_B
+
+        mStarDblBarrPayoff=new M_StarDblBarrPayoff();
+        // This payoff tag is the only one that differs from the sibling products. Load and ToMsg
+        // must use the same value, 4562.
+        mStarDblBarrPayoff.Load(p_pMsg.GetMsgVal(4562)); //X_STARDBLBARR_P
+
+    }
+
+    public override CMsg ToMsg()
+    {
+        CMsg l_pMsg=new CMsg(m_iMsgNum);
+
+        // Null members produce no tag at all in the outgoing message.
+        if(mMonDataStar!=null) l_pMsg.SetValue(4442,mMonDataStar.ToMsg()); //XG_MONDATA_STAR
+        if(mStarSched!=null) l_pMsg.SetValue(4446,mStarSched.ToMsg()); //XG_STAR_SCHED
+        if(mMcParam!=null) l_pMsg.SetValue(4529,mMcParam.ToMsg()); //XG_MC_PARAM
+        if(mSensitivityB!=null) l_pMsg.SetValue(4532,mSensitivityB.ToMsg()); //XG_SENSITIVITY_B
+
+        if(maUnderSpecB!=null)
+        {
+            foreach(M_UnderSpecB l_pSubMsg in maUnderSpecB)
+            {
+                // Each row goes out as a separate value under tag 4533, which Load reads back as
+                // an array. An empty collection writes nothing under this tag.
+                l_pMsg.SetValue(4533,l_pSubMsg.ToMsg());
+            }
+        }
+
+        if(maUnderData!=null)
+        {
+            foreach(M_UnderData l_pSubMsg in maUnderData)
+            {
+                l_pMsg.SetValue(4534,l_pSubMsg.ToMsg());
+            }
+        }
+
+        if(mInstInfo!=null) l_pMsg.SetValue(4535,mInstInfo.ToMsg()); //XG_INST_INFO
+
+        if(maRisklessCrv!=null)
+        {
+            foreach(M_RateCrvB l_pSubMsg in maRisklessCrv)
+            {
+                l_pMsg.SetValue(4536,l_pSubMsg.ToMsg());
+            }
+        }
+
+        if(mDcntCrv!=null) l_pMsg.SetValue(4537,mDcntCrv.ToMsg()); //XG_RATECRV_B
+        if(mStarDblBarrPayoff!=null) l_pMsg.SetValue(4562,mStarDblBarrPayoff.ToMsg()); //X_STARDBLBARR_P
+
+        return l_pMsg;
+    }
+
+    /// <summary>
+    /// Members are dumped in ToMsg order, and array rows are prefixed with "row[i] ", starting at
+    /// i=0.
+    /// </summary>
+    public override String ToString()
+    {
+        StringBuilder l_sb=DumpBegin(m_iMsgNum,m_sMsgName);
+        DumpTag(l_sb,"mMonDataStar",mMonDataStar);
+        DumpTag(l_sb,"mStarSched",mStarSched);
+        DumpTag(l_sb,"mMcParam",mMcParam);
+        DumpTag(l_sb,"mSensitivityB",mSensitivityB);
+
+        if(maUnderSpecB!=null)
+        {
+            l_sb.Append("maUnderSpecB:[\n");
+            for(int i=0;i<maUnderSpecB.Count;i++ )
+            {
+                l_sb.Append(String.Format("row[{0}] ",i)+maUnderSpecB[i].ToString());
+            }
+            l_sb.Append("]\n");
+        }
+
+        if(maUnderData!=null)
+        {
+            l_sb.Append("maUnderData:[\n");
+            for(int i=0;i<maUnderData.Count;i++ )
+            {
+                l_sb.Append(String.Format("row[{0}] ",i)+maUnderData[i].ToString());
+            }
+            l_sb.Append("]\n");
+        }
+
+        DumpTag(l_sb,"mInstInfo",mInstInfo);
+
+        if(maRisklessCrv!=null)
+        {
+            l_sb.Append("maRisklessCrv:[\n");
+            for(int i=0;i<maRisklessCrv.Count;i++ )
+            {
+                l_sb.Append(String.Format("row[{0}] ",i)+maRisklessCrv[i].ToString());
+            }
+            l_sb.Append("]\n");
+        }
+
+        DumpTag(l_sb,"mDcntCrv",mDcntCrv);
+        DumpTag(l_sb,"mStarDblBarrPayoff",mStarDblBarrPayoff);
+        DumpEnd(l_sb);
+        return l_sb.ToString();
+    }
+}
+}
