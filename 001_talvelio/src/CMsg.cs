@@ -8,7 +8,7 @@ namespace talvelio
 	/// <summary>
 	/// 메시지 객체 구현
 	/// </summary>
-	public class CMsg
+	public partial class CMsg
 	{
 		private int m_iRootNum			= 0;	//루트 메시지번호
 		private int m_iSelfNum			= 0;	//자신의 메시지번호

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Collections.ObjectModel;
 using talvelio;
-using talvelio.servecng;
 
 
 namespace talvelio

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using talvelio;
-using talvelio.servecng;
 
 
 namespace talvelio

@@ -2,8 +2,6 @@ using System.Text;
 
 using System.IO.Compression;
 
-using com.hi.signum.Frame;
-using com.hi.signum.Trade;
 
 namespace talvelio
 {
