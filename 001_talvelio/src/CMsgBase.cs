@@ -29,7 +29,7 @@ namespace talvelio
 		{
 			if (p_iParam != p_iSelf) {
 				throw new CMsgException(CMsgException.ER_BAD_SVC_MSG,
-					string.Format("expected: CMsg{0,4:d4}, input: CMsg{1,4:d4}", p_iParam, p_iSelf));
+					string.Format("expected: CMsg{0,4:d4}, input: CMsg{1,4:d4}", p_iSelf, p_iParam));
 			}
 		}
 
