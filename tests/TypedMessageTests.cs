@@ -14,10 +14,6 @@ namespace talvelio.tests
 	{
 		public TypedMessageTests() { TestDic.Init(); }
 
-		/// <summary>Classes and fields whose round trip differs on purpose, each with the reason.</summary>
-		private static readonly Dictionary<string, string> KNOWN = new Dictionary<string, string> {
-		};
-
 		private const int MAX_DEPTH = 3;
 		private int m_iNext;
 
@@ -118,7 +114,7 @@ namespace talvelio.tests
 					} catch (Exception e) {
 						saDiff.Add(t.Name + ": " + e.GetType().Name + " " + e.Message);
 					}
-					saFail.AddRange(saDiff.Where(s => !KNOWN.Keys.Any(k => s.StartsWith(k + ":") || s.StartsWith(k + "."))).Select(s => (bByName ? "name " : "num ") + s));
+					saFail.AddRange(saDiff.Select(s => (bByName ? "name " : "num ") + s));
 				}
 			}
 			Assert.True(paType.Count >= 1159, paType.Count + " classes");
