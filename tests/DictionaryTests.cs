@@ -39,6 +39,15 @@ namespace talvelio.tests
 		}
 
 		[Fact]
+		public void DictionaryFileCanBeLoadedTwiceAndReadBetween()
+		{
+			CTalveLio.Init(TestDic.PATH);
+			Assert.Contains("M_CrNoteFixInfo", File.ReadAllText(TestDic.PATH));
+			CTalveLio.Init(TestDic.PATH);
+			Assert.NotNull(CTalveLio.GetMsgDic().GetMsgInfo(4471));
+		}
+
+		[Fact]
 		public void GetMsgDicBeforeInitThrowsNotInitialized()
 		{
 			// a fresh copy of the library, whose CTalveLio was never initialised

@@ -26,7 +26,7 @@ namespace talvelio
 			XmlTextReader   reader = null;
 			
 			try {
-				pfis = File.Open(p_sFileName, FileMode.Open);
+				pfis = File.OpenRead(p_sFileName);
 				// Files ending in .exml are decrypted before parsing; any other name is read as
 				// plain XML.
 				if (p_sFileName.EndsWith(".exml")) {
@@ -49,6 +49,11 @@ namespace talvelio
 				// m_iErrCode carries the code set by the element handler that threw, so the coded
 				// error reflects the failing step rather than a generic parse error.
 				throw new CMsgException(m_iErrCode, e.Message);
+			}
+			finally {
+				if (pfis != null) {
+					pfis.Close();
+				}
 			}
 		}
 		
