@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Xml;
+using System.Globalization;
 using System.Collections.ObjectModel;
 
 namespace talvelio
@@ -188,7 +189,7 @@ namespace talvelio
 						// Convert.ToInt32 on the raw text throws FormatException or
 						// OverflowException on bad input, and the value slot was already
 						// registered above, so the tag is left present but unset.
-						pData.Add( Convert.ToInt32( p_sData ) );//데이터 추가후 저장...
+						pData.Add( Convert.ToInt32( p_sData, CultureInfo.InvariantCulture ) );//데이터 추가후 저장...
 						pValue.m_pData = pData;
 						pValue.m_bSet  = true;
 					}
@@ -196,7 +197,7 @@ namespace talvelio
 					{
 						if ( !pValue.m_bSet )
 						{
-							pValue.m_pData = Convert.ToInt32( p_sData );
+							pValue.m_pData = Convert.ToInt32( p_sData, CultureInfo.InvariantCulture );
 							pValue.m_bSet  = true;
 						}
 					}
@@ -212,7 +213,7 @@ namespace talvelio
 						{
 							pData = new ObservableCollection<double>();
 						}
-						pData.Add( Convert.ToDouble( p_sData ) );
+						pData.Add( Convert.ToDouble( p_sData, CultureInfo.InvariantCulture ) );
 						pValue.m_pData = pData;
 						pValue.m_bSet  = true;
 					}
@@ -220,7 +221,7 @@ namespace talvelio
 					{
 						if ( !pValue.m_bSet )
 						{
-							pValue.m_pData = Convert.ToDouble( p_sData );
+							pValue.m_pData = Convert.ToDouble( p_sData, CultureInfo.InvariantCulture );
 							pValue.m_bSet  = true;
 						}
 					}
@@ -284,6 +285,7 @@ namespace talvelio
 					throw new CMsgException( ( int )EMsgExp.EMSG_INVALID_TYPE, "tagnum=" + p_iTagNum + ",type=" + pValue.m_eType );
 				}
 			}
+			m_bEmpty = false;
 		}
 
 		/// <summary>
@@ -359,6 +361,7 @@ namespace talvelio
 
 			// The parent is set last so that both branches above share it.
 			pSubMsg.m_pParent	=  this;
+			m_bEmpty = false;
 
 			return pSubMsg;
 		}
@@ -447,10 +450,10 @@ namespace talvelio
 								for ( int j = 0 ; j < pData.Count ; j++ )
 								{
 									// Text goes inside CDATA so that markup characters in the
-									// value survive; a value that itself contains the closing
-									// CDATA sequence would still end the section early.
+									// value survive; a closing CDATA sequence inside the value
+									// is split across two sections.
 									p_pBuf.Append( string.Format( "<{0}><![CDATA[", sTagName ) );
-									p_pBuf.Append( pData[j] );
+									p_pBuf.Append( SplitCData( pData[j] ) );
 									p_pBuf.Append( string.Format( "]]></{0}>" , sTagName ) );
 								}
 							}
@@ -459,7 +462,7 @@ namespace talvelio
 								string sValue = pValue.m_pData as string;
 
 								p_pBuf.Append( string.Format( "<{0}><![CDATA[", sTagName ) );
-								p_pBuf.Append( sValue );
+								p_pBuf.Append( SplitCData( sValue ) );
 								p_pBuf.Append( string.Format( "]]></{0}>" , sTagName ) );
 							}
 							break;
@@ -472,14 +475,14 @@ namespace talvelio
 
 								for ( int j = 0 ; j < pData.Count ; j++ )
 								{
-									p_pBuf.Append( string.Format( "<{0}>{1}</{2}>", sTagName, pData[j], sTagName ) );
+									p_pBuf.Append( string.Format( CultureInfo.InvariantCulture, "<{0}>{1}</{2}>", sTagName, pData[j], sTagName ) );
 								}
 							}
 							else//단일값이면...
 							{
 								int iValue = Convert.ToInt32( pValue.m_pData  );
 
-								p_pBuf.Append( string.Format( "<{0}>{1}</{2}>", sTagName, iValue, sTagName ) );
+								p_pBuf.Append( string.Format( CultureInfo.InvariantCulture, "<{0}>{1}</{2}>", sTagName, iValue, sTagName ) );
 							}
 							break;
 						}
@@ -493,15 +496,15 @@ namespace talvelio
 								{
 									// Doubles are written in exponent form with 15 fractional
 									// digits, e.g. 1.5 is written as 1.500000000000000e+000, under
-									// the current culture.
-									p_pBuf.Append( string.Format( "<{0}>{1,15:e15}</{2}>", sTagName, pData[j], sTagName ) );
+									// the invariant culture.
+									p_pBuf.Append( string.Format( CultureInfo.InvariantCulture, "<{0}>{1,15:e15}</{2}>", sTagName, pData[j], sTagName ) );
 								}
 							}
 							else//단일값이면...
 							{
 								double dValue = Convert.ToDouble( pValue.m_pData  );
 
-								p_pBuf.Append( string.Format( "<{0}>{1,15:e15}</{2}>", sTagName, dValue, sTagName ) );
+								p_pBuf.Append( string.Format( CultureInfo.InvariantCulture, "<{0}>{1,15:e15}</{2}>", sTagName, dValue, sTagName ) );
 							}
 							break;
 						}
@@ -901,9 +904,8 @@ namespace talvelio
 							pValue.m_bSet = true;
 						}
 					}
-					// Only the SetValue overloads clear the empty flag; SetParsedData and
-					// MakeSubMsgEntry leave it set, so a message filled that way still reports
-					// IsEmpty and is skipped by SetValue(tag, CMsg).
+					// The SetValue overloads, SetParsedData and MakeSubMsgEntry all clear the
+					// empty flag.
 					m_bEmpty = false;
 					break;
 				}
@@ -1130,6 +1132,11 @@ namespace talvelio
 			CHECK_MSG_INFO();
 
 			SetValue( m_pMsgInfo.GetTagNumByName( p_sTagName ), p_pBool );
+		}
+
+		private static string SplitCData( string s )
+		{
+			return s == null ? s : s.Replace( "]]>", "]]]]><![CDATA[>" );
 		}
 
 		public void SetValue( string p_sTagName , CMsg p_pSubMsg )
