@@ -35,8 +35,8 @@ namespace talvelio
 				parse(new XmlTextReader(new StringReader(p_sXmlData)));
 			}
 			catch(XmlException e) {
-				// Codes from handlers come through m_iErrCode; in practice parse swallows
-				// XmlException, so this branch seldom runs.
+				// Codes from handlers come through m_iErrCode; parse passes XmlException
+				// on to this branch.
 				throw new CMsgException(m_iErrCode, e.Message);
 			}
 			catch(IOException e) {
@@ -58,6 +58,7 @@ namespace talvelio
 						String    nsUri = reader.NamespaceURI;
 						String    elemName = reader.Name;
 						Hashtable attrs = new Hashtable();
+						bool      isEmpty = reader.IsEmptyElement;
 						
 						if (reader.HasAttributes) {
 							for (int i = 0; i < reader.AttributeCount; i++) {
@@ -66,6 +67,9 @@ namespace talvelio
 							}
 						}
 						startElement(nsUri, elemName, elemName, attrs);
+						if (isEmpty) {
+							endElement(nsUri, elemName, elemName);
+						}
 						break;
 					case XmlNodeType.EndElement:
 						endElement(reader.NamespaceURI, reader.Name, reader.Name);
@@ -80,6 +84,10 @@ namespace talvelio
 				}
 			}
 			catch (XmlException) {
+				if (m_iErrCode == 0) {
+					m_iErrCode = CMsgException.ER_XML_PARSE;
+				}
+				throw;
 			}
 		}
 
