@@ -17,9 +17,9 @@ namespace talvelio
 		{
 			m_iMsgNum = p_iMsgNum;
 			m_sName = p_sMsgName;
-			// A zero or negative key falls back to 128 so the modulo in GetTagInfo never divides
-			// by zero.
-			m_iHashKey = (p_iHashKey <= 0 ? MAX_HASHBAG_SIZE : p_iHashKey);
+			// A zero, negative or larger key falls back to 128, the size of the bags here and in
+			// CMsg, so the modulo in GetTagInfo never divides by zero nor indexes past a bag.
+			m_iHashKey = (p_iHashKey <= 0 || p_iHashKey > MAX_HASHBAG_SIZE ? MAX_HASHBAG_SIZE : p_iHashKey);
 			
 			for (int i = 0; i < MAX_HASHBAG_SIZE; i++) {
 				m_paHashBag[i] = null;
@@ -75,9 +75,8 @@ namespace talvelio
 		
 		public CTagInfo 	GetTagInfo(int p_iTagNum) 
 		{
-			// Buckets are indexed by tagnum % hashkey, so a hash key above 128 can index past the
-			// 128-slot array, and a negative tag number gives a negative index; both throw rather
-			// than miss.
+			// Buckets are indexed by tagnum % hashkey, so a negative tag number gives a negative
+			// index; that throws rather than misses.
 			CTagInfo    pTagInfo = m_paHashBag[p_iTagNum % m_iHashKey];
 			
 			while (pTagInfo != null) {
