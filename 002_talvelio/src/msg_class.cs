@@ -59,12 +59,13 @@ public class M_CcNotePrice : CMsgBase
         // object, or keeps its earlier rows on a reused one.
         if (pMsgArr != null)
         {
-            // The list is created only when it is still null, so loading twice into the same
-            // object appends the second set of rows after the first rather than replacing them.
+            // The list is created only when it is still null and is emptied before the rows are
+            // added, so loading twice into the same object replaces the first set of rows.
             if (maCcNoteCF == null)
             {
                 maCcNoteCF = new ObservableCollection<M_CcNoteCF>();
             }
+            maCcNoteCF.Clear();
 
             M_CcNoteCF loEntry = null;
 
