@@ -765,13 +765,12 @@ namespace talvelio
                 maCMsg_5283 = p_pMsg.GetMsgArr(YPYKdata.maCreditTermOut);
                 if (maCMsg_5283 != null)
                 {
-                    // The list is created only if it does not exist yet. Rows are then appended,
-                    // never replaced. Loading the same message twice into one object doubles every
-                    // row, for example 3 rows become 6. Clear or null the list before reloading.
+                    // The list is created only if it does not exist yet.
                     if (this.maCreditTermOut == null)
                     {
                         this.maCreditTermOut = new ObservableCollection<M_CreditTermOut>();
                     }
+                    this.maCreditTermOut.Clear();
 
                     // Rows are added in the order GetMsgArr returns them. Each row is a fresh
                     // M_CreditTermOut, and a row that fails the number check in its own Load still
@@ -888,12 +887,11 @@ namespace talvelio
                 maCMsg_5034 = p_pMsg.GetMsgArr(YPYKdata.maUnderRangeB);
                 if (maCMsg_5034 != null)
                 {
-                    // As in M_CreditTermOut loading, rows are appended to any existing list. A
-                    // second Load of a two-row message leaves four rows.
                     if (this.maUnderRangeB == null)
                     {
                         this.maUnderRangeB = new ObservableCollection<M_Range>();
                     }
+                    this.maUnderRangeB.Clear();
 
                     foreach (CMsg pCMsg_5034 in maCMsg_5034)
                     {
@@ -903,8 +901,7 @@ namespace talvelio
                         this.maUnderRangeB.Add(mRange);
                     }
                 }
-                // mAccPerfRng is always replaced by a new M_Range, unlike the list above, which is
-                // appended to.
+                // mAccPerfRng is always replaced by a new M_Range.
                 this.mAccPerfRng = new M_Range();
                 this.mAccPerfRng.Load(p_pMsg.GetMsgVal(YPYKdata.mAccPerfRng));
                 this.bAccFacYN = p_pMsg.GetBoolVal(YPYKdata.bAccFacYN);
@@ -1006,8 +1003,7 @@ namespace talvelio
 
             this.dCap = p_pMsg.GetDblVal(YPYKdata.dCap);
             // The weight lists are assigned straight from GetDblArr, so they replace any previous
-            // list rather than append to it. This differs from the message lists in
-            // M_CreditTermOut and M_RngAccPerfPff.
+            // list rather than append to it.
             this.daWeightA = p_pMsg.GetDblArr(YPYKdata.daWeightA);
             this.daWeightB = p_pMsg.GetDblArr(YPYKdata.daWeightB);
             this.daWeightD = p_pMsg.GetDblArr(YPYKdata.daWeightD);

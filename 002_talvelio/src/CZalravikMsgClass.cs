@@ -37,12 +37,11 @@ namespace talvelio
             // and the field is then skipped by ToMsg and ToString.
             if (arrOut_4631 != null)
             {
-                // The list is created only when still null, so a second Load on the same object
-                // appends the new rows after the old ones instead of replacing them.
                 if (maIrCpnSchedule == null)
                 {
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
                 }
+                maIrCpnSchedule.Clear();
                 foreach (var msgLoad in arrOut_4631)
                 {
                     M_IrCpnSchedule pIrCpnSchedule = new M_IrCpnSchedule();
@@ -61,6 +60,7 @@ namespace talvelio
                 {
                     maIrCapFloorDigitalMon = new ObservableCollection<M_IrCapFloorDigitalMon>();
                 }
+                maIrCapFloorDigitalMon.Clear();
                 foreach (var msgLoad in arrOut_4631)
                 {
                     M_IrCapFloorDigitalMon pIrCapFloorDigitalMon = new M_IrCapFloorDigitalMon();
@@ -263,14 +263,13 @@ namespace talvelio
             CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
             ObservableCollection<CMsg> arrOut_2369 = p_pMsg.GetMsgArr(2369);
 
-            // The correlation list is appended to and never cleared, so loading twice doubles its
-            // rows.
             if (arrOut_2369 != null)
             {
                 if (maZalravikUnderCorr == null)
                 {
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
                 }
+                maZalravikUnderCorr.Clear();
                 foreach (var msgLoad in arrOut_2369)
                 {
                     M_ZalravikUnderCorr pZalravikUnderCorr = new M_ZalravikUnderCorr();
@@ -278,7 +277,7 @@ namespace talvelio
                     maZalravikUnderCorr.Add(pZalravikUnderCorr);
                 }
             }
-            // Single sub-records are replaced on every Load, unlike the arrays, which grow.
+            // Single sub-records are replaced on every Load.
             mHbNotionalInfo = new M_HbNotionalInfo();
             mHbNotionalInfo.Load(p_pMsg.GetMsgVal(4897));
             ObservableCollection<CMsg> arrOut_4898 = p_pMsg.GetMsgArr(4898);
@@ -289,6 +288,7 @@ namespace talvelio
                 {
                     maHbAssetData = new ObservableCollection<M_HbAssetData>();
                 }
+                maHbAssetData.Clear();
                 foreach (var msgLoad in arrOut_4898)
                 {
                     M_HbAssetData pHbAssetData = new M_HbAssetData();
@@ -418,6 +418,7 @@ namespace talvelio
                 {
                     maHbRdmSchedule = new ObservableCollection<M_HbRdmSchedule>();
                 }
+                maHbRdmSchedule.Clear();
                 foreach (var msgLoad in arrOut_4892)
                 {
                     M_HbRdmSchedule pHbRdmSchedule = new M_HbRdmSchedule();
@@ -439,6 +440,7 @@ namespace talvelio
                 {
                     maHbStarRngIrAccrChanceMon = new ObservableCollection<M_HbStarRngIrAccrChanceMon>();
                 }
+                maHbStarRngIrAccrChanceMon.Clear();
                 foreach (var msgLoad in arrOut_5055)
                 {
                     M_HbStarRngIrAccrChanceMon pHbStarRngIrAccrChanceMon = new M_HbStarRngIrAccrChanceMon();
@@ -769,14 +771,13 @@ namespace talvelio
             bAmtFixingYN = p_pMsg.GetBoolVal(2086);
             ObservableCollection<CMsg> arrOut_4832 = p_pMsg.GetMsgArr(4832);
 
-            // Cancel schedule rows are appended to any list already present, so a reused object
-            // keeps rows from an earlier Load.
             if (arrOut_4832 != null)
             {
                 if (maFiCancelSchedule == null)
                 {
                     maFiCancelSchedule = new ObservableCollection<M_FiCancelSchedule>();
                 }
+                maFiCancelSchedule.Clear();
                 foreach (var msgLoad in arrOut_4832)
                 {
                     M_FiCancelSchedule pFiCancelSchedule = new M_FiCancelSchedule();

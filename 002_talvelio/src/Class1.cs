@@ -45,10 +45,6 @@ namespace talvelio
 			//메시지 번호 확인
 			CMsgBase.CheckMsgNum( m_iMsgNum, p_pMsg.GetSelfNum() );
 
-			// Load only ever adds to the three collections and creates each one when it is still
-			// null, so a second Load on the same instance appends the new rows after the old ones
-			// instead of replacing them. Clear or null the collections first if an instance is
-			// reused.
 			ObservableCollection<CMsg> nodeCol = null;
 
 			// Each single member is replaced by a new object on every Load, even when the message
@@ -65,10 +61,11 @@ namespace talvelio
 			// rows. An empty array creates an empty collection if none exists.
 			if ( nodeCol != null )
 			{
-				// An existing collection is kept, not replaced, so objects already bound to it
-				// keep their reference and see the added rows.
+				// An existing collection is emptied, not replaced, so objects already bound to it
+				// keep their reference and see the new rows.
 				if ( maUnderSpecB == null )
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -82,6 +79,7 @@ namespace talvelio
 			{
 				if ( maUnderData == null )
 					maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -97,6 +95,7 @@ namespace talvelio
 			{
 				if ( maRisklessCrv == null )
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -250,12 +249,11 @@ namespace talvelio
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal((int)FDM.SensitivityB));
 			nodeCol = p_pMsg.GetMsgArr((int)FDM.UnderSpecB);
-			// The same append rule applies here: repeated Load calls add rows to the collection
-			// that already exists.
 			if ( nodeCol != null )
 			{
 				if ( maUnderSpecB == null )
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -269,6 +267,7 @@ namespace talvelio
 			{
 				if ( maUnderData == null )
 					maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -284,6 +283,7 @@ namespace talvelio
 			{
 				if ( maRisklessCrv == null )
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -426,12 +426,12 @@ namespace talvelio
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal((int)FDM.SensitivityB));
 			nodeCol = p_pMsg.GetMsgArr((int)FDM.UnderSpecB);
-			// A missing array leaves the existing collection untouched. A present array appends
-			// one row for each node.
+			// A missing array leaves the existing collection untouched.
 			if ( nodeCol != null )
 			{
 				if ( maUnderSpecB == null )
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -445,6 +445,7 @@ namespace talvelio
 			{
 				if ( maUnderData == null )
 					maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -460,6 +461,7 @@ namespace talvelio
 			{
 				if ( maRisklessCrv == null )
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -602,12 +604,11 @@ namespace talvelio
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal((int)FDM.SensitivityB));
 			nodeCol = p_pMsg.GetMsgArr((int)FDM.UnderSpecB);
-			// Rows from this array are appended to any rows already held, so reload into a fresh
-			// instance to avoid accumulating them.
 			if ( nodeCol != null )
 			{
 				if ( maUnderSpecB == null )
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -621,6 +622,7 @@ namespace talvelio
 			{
 				if ( maUnderData == null )
 					maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -636,6 +638,7 @@ namespace talvelio
 			{
 				if ( maRisklessCrv == null )
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -780,11 +783,11 @@ namespace talvelio
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal((int)FDM.SensitivityB));
 			nodeCol = p_pMsg.GetMsgArr((int)FDM.UnderSpecB);
-			// Rows are appended to any collection already present, as in the other classes.
 			if ( nodeCol != null )
 			{
 				if ( maUnderSpecB == null )
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -798,6 +801,7 @@ namespace talvelio
 			{
 				if ( maUnderData == null )
 					maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{
@@ -813,6 +817,7 @@ namespace talvelio
 			{
 				if ( maRisklessCrv == null )
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 					
 				foreach ( CMsg nd in nodeCol)
 				{

@@ -29,6 +29,7 @@ namespace talvelio
 			if( aTmpMsgLst != null )                              
             {
 				if( maUnderRangeB == null ) maUnderRangeB  = new ObservableCollection< M_Range >( ); //UnderRangeB
+				maUnderRangeB.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_Range a_Ele = new M_Range( );

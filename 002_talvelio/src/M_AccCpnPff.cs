@@ -63,13 +63,14 @@ namespace talvelio {
 			iMonCnt = p_pMsg.GetIntVal(920);
 
 			// The two arrays, 5032 for conditions and 5033 for range coupons, are read one after
-			// the other using the same local. Each one is appended to its own collection, which is
+			// the other using the same local. Each one fills its own collection, which is
 			// created only when its field is present.
 			l_pCMsgArr = p_pMsg.GetMsgArr(5032);
 			if (l_pCMsgArr != null) {
 				if (maAccCond == null) {
 					maAccCond = new ObservableCollection<M_AccCond>();
 				}
+				maAccCond.Clear();
 				foreach (CMsg l_pCMsg in l_pCMsgArr) {
 					M_AccCond l_pClass = new M_AccCond();
 					l_pClass.Load(l_pCMsg);
@@ -81,6 +82,7 @@ namespace talvelio {
 				if (maRngCpnPff == null) {
 					maRngCpnPff = new ObservableCollection<M_RngCpnPff>();
 				}
+				maRngCpnPff.Clear();
 				foreach (CMsg l_pCMsg in l_pCMsgArr) {
 					M_RngCpnPff l_pClass = new M_RngCpnPff();
 					l_pClass.Load(l_pCMsg);

@@ -44,6 +44,7 @@ public class M_AccCpnRngAccPerf : CMsgBase{
 			if(this.maUnderSpecB == null){
 				this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 			}
+			this.maUnderSpecB.Clear();
 			foreach(CMsg msg in msgs){
 				M_UnderSpecB underSpecB = new M_UnderSpecB();
 				underSpecB.Load(msg);
@@ -56,6 +57,7 @@ public class M_AccCpnRngAccPerf : CMsgBase{
 			if(this.maUnderData == null){
 				this.maUnderData = new ObservableCollection<M_UnderData>();
 			}
+			this.maUnderData.Clear();
 			foreach(CMsg msg in msgs){
 				M_UnderData underData = new M_UnderData();
 				underData.Load(msg);
@@ -73,6 +75,7 @@ public class M_AccCpnRngAccPerf : CMsgBase{
 			if(this.maRisklessCrv == null){
 				this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 			}
+			this.maRisklessCrv.Clear();
 			foreach(CMsg msg in msgs){
 				M_RateCrvB risklessCrv = new M_RateCrvB();
 				risklessCrv.Load(msg);
@@ -91,13 +94,12 @@ public class M_AccCpnRngAccPerf : CMsgBase{
 		this.mMonDataCpn = new M_MonDataCpn();
 		this.mMonDataCpn.Load( p_pMsg.GetMsgVal( 5039 ) );
 		
-		// Payoff rows are appended, like every list here, so loading the same message twice
-		// repeats them.
 		msgs = p_pMsg.GetMsgArr( 5203 );
 		if(msgs != null){
 			if(this.maAccCpnRngAccPerfPff == null){
 				this.maAccCpnRngAccPerfPff = new ObservableCollection<M_AccCpnRngAccPerfPff>();
 			}
+			this.maAccCpnRngAccPerfPff.Clear();
 			foreach(CMsg msg in msgs){
 				M_AccCpnRngAccPerfPff accCpnRngAccPerfPff = new M_AccCpnRngAccPerfPff();
 				accCpnRngAccPerfPff.Load(msg);

@@ -19,8 +19,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// A null message is ignored. Rows from repeated field 4872 are appended to any existing
-        /// list, so a reused instance keeps its old rows.
+        /// A null message is ignored.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -39,6 +38,7 @@ namespace talvelio
                 {
                     maUnderIdx = new ObservableCollection<M_UnderIdx>();
                 }
+                maUnderIdx.Clear();
 
                 foreach (CMsg lpMsg in lpMsgArr)
                 {

@@ -23,8 +23,7 @@ namespace talvelio
 			CMsgBase.CheckMsgNum(this.m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> msgs = null;
 			this.sRangeUndType = p_pMsg.GetStrVal(1771);
-			// Rebuilt on each Load, while the list below keeps and appends to any rows already
-			// present.
+			// Rebuilt on each Load.
 			this.mSglBarrB = new M_SglBarrB();
 			this.mSglBarrB.Load(p_pMsg.GetMsgVal(4453));
 			this.sPerfTypeC = p_pMsg.GetStrVal(4464);
@@ -35,6 +34,7 @@ namespace talvelio
 				{
 					this.maStarSglBarrPerf = new ObservableCollection<M_StarSglBarrPerf>();
 				}
+				this.maStarSglBarrPerf.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_StarSglBarrPerf();

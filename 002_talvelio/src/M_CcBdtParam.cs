@@ -44,10 +44,9 @@ namespace talvelio
 			caPMsg = p_pMsg.GetMsgArr(725);
 			if (caPMsg != null)
 			{
-				// An existing collection is appended to, not cleared. Loading twice into one
-				// instance therefore doubles the rows, for example 3 curves become 6.
 				if (maZalravikVolCrv == null)
 					maZalravikVolCrv = new ObservableCollection<M_ZalravikVolCurve>();
+				maZalravikVolCrv.Clear();
 				foreach (CMsg pMsg in caPMsg)
 				{
 					M_ZalravikVolCurve pItem = new M_ZalravikVolCurve();
@@ -66,6 +65,7 @@ namespace talvelio
 			{
 				if (maZalravikFxPointRateCrv == null)
 					maZalravikFxPointRateCrv = new ObservableCollection<M_ZalravikFxPointRateCurve>();
+				maZalravikFxPointRateCrv.Clear();
 				foreach (CMsg pMsg in caPMsg)
 				{
 					M_ZalravikFxPointRateCurve pItem = new M_ZalravikFxPointRateCurve();
@@ -79,6 +79,7 @@ namespace talvelio
 			{
 				if (maZalravikRateCrvB == null)
 					maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
+				maZalravikRateCrvB.Clear();
 				foreach (CMsg pMsg in caPMsg)
 				{
 					M_ZalravikRateCurveB pItem = new M_ZalravikRateCurveB();
@@ -92,6 +93,7 @@ namespace talvelio
 			{
 				if (maIrCcyQuanto == null)
 					maIrCcyQuanto = new ObservableCollection<M_IrCcyQuanto>();
+				maIrCcyQuanto.Clear();
 				foreach (CMsg pMsg in caPMsg)
 				{
 					M_IrCcyQuanto pItem = new M_IrCcyQuanto();

@@ -36,8 +36,7 @@ namespace talvelio
 
         /// <summary>
         /// Scalar fields are always overwritten from the message, while the curve and parameter
-        /// lists are appended to when their tag is present. A second Load therefore refreshes the
-        /// scalars but duplicates list rows.
+        /// lists are refilled only when their tag is present.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -56,6 +55,7 @@ namespace talvelio
             {
                 if (this.maZalravikSwapVolCrv == null)
                     this.maZalravikSwapVolCrv = new ObservableCollection<M_ZalravikSwapVolCurve>();
+                this.maZalravikSwapVolCrv.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -69,6 +69,7 @@ namespace talvelio
             {
                 if (this.maZalravikCapVolCrv == null)
                     this.maZalravikCapVolCrv = new ObservableCollection<M_ZalravikCapVolCurve>();
+                this.maZalravikCapVolCrv.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -89,6 +90,7 @@ namespace talvelio
             {
                 if (this.maZalravikFxPointRateCrv == null)
                     this.maZalravikFxPointRateCrv = new ObservableCollection<M_ZalravikFxPointRateCurve>();
+                this.maZalravikFxPointRateCrv.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -102,6 +104,7 @@ namespace talvelio
             {
                 if (this.maZalravikRateCrvB == null)
                     this.maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
+                this.maZalravikRateCrvB.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -115,6 +118,7 @@ namespace talvelio
             {
                 if (this.maIrCcyQuanto == null)
                     this.maIrCcyQuanto = new ObservableCollection<M_IrCcyQuanto>();
+                this.maIrCcyQuanto.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -128,6 +132,7 @@ namespace talvelio
             {
                 if (this.maIrHwCalibParam == null)
                     this.maIrHwCalibParam = new ObservableCollection<M_IrHwCalibParam>();
+                this.maIrHwCalibParam.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {

@@ -42,8 +42,8 @@ namespace talvelio
             vObjs = p_pMsg.GetMsgArr(4616);
             if (null != vObjs)
             {
-                // An existing amortisation list is appended to, so reloading duplicates rows.
                 if (null == maIrAmortSchedule) maIrAmortSchedule = new ObservableCollection<M_IrAmortSchedule>();
+                maIrAmortSchedule.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrAmortSchedule vMsgObj = new M_IrAmortSchedule();

@@ -34,9 +34,7 @@ namespace talvelio
         public ObservableCollection<M_CcNoteEffSens> maCcSwapNetEffSens = null; // #_cc_swap_net_eff_sens
 
         /// <summary>
-        /// Load appends to lists that already exist instead of replacing them, so calling it twice
-        /// on one object doubles every row. A list stays null when its tag is absent, which is not
-        /// the same as an empty list.
+        /// A list stays null when its tag is absent, which is not the same as an empty list.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -54,6 +52,7 @@ namespace talvelio
             {
                 if (this.maIrHwCalibParamOut == null)
                     this.maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>();
+                this.maIrHwCalibParamOut.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -70,6 +69,7 @@ namespace talvelio
             {
                 if (this.maCcNotePrice == null)
                     this.maCcNotePrice = new ObservableCollection<M_CcNotePrice>();
+                this.maCcNotePrice.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -84,6 +84,7 @@ namespace talvelio
             {
                 if (this.maCcSwapNetPrice == null)
                     this.maCcSwapNetPrice = new ObservableCollection<M_CcSwapNetPrice>();
+                this.maCcSwapNetPrice.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -98,6 +99,7 @@ namespace talvelio
             {
                 if (this.maCcNotePrice2 == null)
                     this.maCcNotePrice2 = new ObservableCollection<M_CcNotePrice>();
+                this.maCcNotePrice2.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -112,6 +114,7 @@ namespace talvelio
             {
                 if (this.maCcNoteEffSens == null)
                     this.maCcNoteEffSens = new ObservableCollection<M_CcNoteEffSens>();
+                this.maCcNoteEffSens.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -126,6 +129,7 @@ namespace talvelio
             {
                 if (this.maCcNoteEffSens2 == null)
                     this.maCcNoteEffSens2 = new ObservableCollection<M_CcNoteEffSens>();
+                this.maCcNoteEffSens2.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {
@@ -140,6 +144,7 @@ namespace talvelio
             {
                 if (this.maCcSwapNetEffSens == null)
                     this.maCcSwapNetEffSens = new ObservableCollection<M_CcNoteEffSens>();
+                this.maCcSwapNetEffSens.Clear();
 
                 foreach (CMsg pMsg1 in paMsgArr)
                 {

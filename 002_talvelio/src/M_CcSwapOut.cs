@@ -46,9 +46,8 @@ public class M_CcSwapOut : CMsgBase
         mc_4730 = p_pMsg.GetMsgArr(4730);
         if (mc_4730 != null)
         {
-            // An existing list is kept and added to, so loading twice into one object appends the
-            // rows a second time.
             if (this.maCcNotePrice == null) this.maCcNotePrice = new ObservableCollection<M_CcNotePrice>();
+            this.maCcNotePrice.Clear();
             foreach (CMsg m in mc_4730)
             {
                 M_CcNotePrice mm = new M_CcNotePrice();
@@ -62,6 +61,7 @@ public class M_CcSwapOut : CMsgBase
         if (mc_4731 != null)
         {
             if (this.maCcSwapNetPrice == null) this.maCcSwapNetPrice = new ObservableCollection<M_CcSwapNetPrice>();
+            this.maCcSwapNetPrice.Clear();
             foreach (CMsg m in mc_4731)
             {
                 M_CcSwapNetPrice mm = new M_CcSwapNetPrice();
@@ -77,6 +77,7 @@ public class M_CcSwapOut : CMsgBase
         if (mc_4732 != null)
         {
             if (this.maCcNotePrice2 == null) this.maCcNotePrice2 = new ObservableCollection<M_CcNotePrice>();
+            this.maCcNotePrice2.Clear();
             foreach (CMsg m in mc_4732)
             {
                 M_CcNotePrice mm = new M_CcNotePrice();
@@ -90,6 +91,7 @@ public class M_CcSwapOut : CMsgBase
         if (mc_4733 != null)
         {
             if (this.maCcNoteEffSens == null) this.maCcNoteEffSens = new ObservableCollection<M_CcNoteEffSens>();
+            this.maCcNoteEffSens.Clear();
             foreach (CMsg m in mc_4733)
             {
                 M_CcNoteEffSens mm = new M_CcNoteEffSens();
@@ -103,6 +105,7 @@ public class M_CcSwapOut : CMsgBase
         if (mc_4734 != null)
         {
             if (this.maCcNoteEffSens2 == null) this.maCcNoteEffSens2 = new ObservableCollection<M_CcNoteEffSens>();
+            this.maCcNoteEffSens2.Clear();
             foreach (CMsg m in mc_4734)
             {
                 M_CcNoteEffSens mm = new M_CcNoteEffSens();
@@ -117,6 +120,7 @@ public class M_CcSwapOut : CMsgBase
         if (mc_4735 != null)
         {
             if (this.maCcSwapNetEffSens == null) this.maCcSwapNetEffSens = new ObservableCollection<M_CcNoteEffSens>();
+            this.maCcSwapNetEffSens.Clear();
             foreach (CMsg m in mc_4735)
             {
                 M_CcNoteEffSens mm = new M_CcNoteEffSens();

@@ -43,12 +43,11 @@ namespace talvelio
 			msg = p_pMsg.GetMsgArr(4631);
 			if (msg != null)
 			{
-				// Created only when missing, so a second Load on the same instance adds to the
-				// rows that are already there.
 				if (maIrCpnSchedule == null)
 				{
 					maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
 				}
+				maIrCpnSchedule.Clear();
 				foreach (var _msg in msg)
 				{
 					M_IrCpnSchedule obj = new M_IrCpnSchedule();
@@ -67,6 +66,7 @@ namespace talvelio
 				{
 					maIrSingleAccrFixedMon = new ObservableCollection<M_IrSingleAccrFixedMon>();
 				}
+				maIrSingleAccrFixedMon.Clear();
 				foreach (var _msg in msg)
 				{
 					M_IrSingleAccrFixedMon obj = new M_IrSingleAccrFixedMon();

@@ -40,8 +40,8 @@ namespace talvelio
 			// Both codes are overwritten on every Load, even when their tags are missing.
 			this.sFixTmPt = p_pMsg.GetStrVal(233);
 			this.sCmpstRIdxTypeB = p_pMsg.GetStrVal(4584);
-			// Rate-index children are appended in message order. An absent tag leaves the list as
-			// it was, and a second Load adds duplicates.
+			// Rate-index children are added in message order. An absent tag leaves the list as
+			// it was.
 			pMsgArr = p_pMsg.GetMsgArr(4603);
 			if (pMsgArr != null)
 			{
@@ -49,6 +49,7 @@ namespace talvelio
 				{
 					this.maZalravikRateIndexB = new System.Collections.ObjectModel.ObservableCollection<M_ZalravikRateIndexB>();
 				}
+				this.maZalravikRateIndexB.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_ZalravikRateIndexB();

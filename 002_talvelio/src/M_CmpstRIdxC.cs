@@ -41,10 +41,9 @@ public class M_CmpstRIdxC : CMsgBase {
         aMsg = p_pMsg.GetMsgArr(4603);
         if (aMsg != null) 
         {
-            // An existing list is appended to, not replaced, so loading twice into the same object
-            // duplicates the rows.
             if (maZalravikRateIndexB == null)
                 maZalravikRateIndexB = new ObservableCollection<M_ZalravikRateIndexB>();
+            maZalravikRateIndexB.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_ZalravikRateIndexB row = new M_ZalravikRateIndexB();

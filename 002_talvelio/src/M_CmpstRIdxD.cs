@@ -44,6 +44,7 @@ namespace talvelio
 				{
 					this.maZalravikRateIndexB = new ObservableCollection<M_ZalravikRateIndexB>();
 				}
+				this.maZalravikRateIndexB.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_ZalravikRateIndexB objLoad = new M_ZalravikRateIndexB();

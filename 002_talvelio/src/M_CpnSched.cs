@@ -41,12 +41,11 @@ namespace talvelio
            aMsg = p_pMsg.GetMsgArr(4444);
            if (aMsg != null)
            {
-               // An existing list is kept and appended to, so loading twice into the same object
-               // doubles the periods.
                if (this.maCpnPeriodB == null)
                   {
                       this.maCpnPeriodB = new ObservableCollection<M_Period>();
                   }
+               this.maCpnPeriodB.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_Period arrM = new M_Period();

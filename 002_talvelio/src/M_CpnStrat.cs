@@ -85,10 +85,8 @@ namespace talvelio
 			paChld = p_pMsg.GetMsgArr(4533);
 			if (paChld != null)
 			{
-				// The list is created only when absent, so loading into an object that already
-				// holds rows appends to them instead of replacing them. Load a fresh instance to
-				// avoid duplicates.
 				if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach (CMsg m in paChld)
 				{
 					 M_UnderSpecB e = new M_UnderSpecB();
@@ -100,6 +98,7 @@ namespace talvelio
 			if (paChld != null)
 			{
 				if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach (CMsg m in paChld)
 				{
 					 M_UnderData e = new M_UnderData();
@@ -113,6 +112,7 @@ namespace talvelio
 			if (paChld != null)
 			{
 				if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach (CMsg m in paChld)
 				{
 					 M_RateCrvB e = new M_RateCrvB();
@@ -124,11 +124,12 @@ namespace talvelio
 			mDcntCrv.Load(p_pMsg.GetMsgVal(4537));
 			mCpnSched = new M_CpnSched();
 			mCpnSched.Load(p_pMsg.GetMsgVal(5027));
-			// Rows for this field are read in message order and appended after any existing rows.
+			// Rows for this field are read in message order.
 			paChld = p_pMsg.GetMsgArr(5144);
 			if (paChld != null)
 			{
 				if (maStratPff == null) maStratPff = new ObservableCollection<M_StratPff>();
+				maStratPff.Clear();
 				foreach (CMsg m in paChld)
 				{
 					 M_StratPff e = new M_StratPff();

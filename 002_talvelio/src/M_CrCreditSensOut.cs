@@ -37,12 +37,11 @@ namespace talvelio
 			msg = p_pMsg.GetMsgArr(4594);
 			if (msg != null)
 			{
-				// The list is created only when missing, so reloading the same instance appends
-				// delta rows to the old ones.
 				if (maDeltaOut == null)
 				{
 					maDeltaOut = new ObservableCollection<M_DeltaOut>();
 				}
+				maDeltaOut.Clear();
 				foreach (var _msg in msg)
 				{
 					M_DeltaOut obj = new M_DeltaOut();

@@ -40,12 +40,12 @@ namespace talvelio {
       
       dParSwapRate = p_pMsg.GetDblVal(1392);
       
-      // Rows are appended to any existing collection, so reusing one instance for a second Load
-      // keeps the earlier rows. When field 5108 is absent the collection is left untouched, and it
-      // stays null on a fresh object.
+      // When field 5108 is absent the collection is left untouched, and it stays null on a fresh
+      // object.
       p_aCmsg = p_pMsg.GetMsgArr(5108);
       if(p_aCmsg != null) {
         if(maCrCreditCF == null) maCrCreditCF = new ObservableCollection<M_CrCreditCF>();
+        maCrCreditCF.Clear();
         foreach(CMsg p_cMsg_Row in p_aCmsg)  {
           M_CrCreditCF p_mRow = new M_CrCreditCF();
           p_mRow.Load(p_cMsg_Row);

@@ -99,11 +99,10 @@ namespace talvelio {
 			// M_IrCpnSchedule row.
 			l_pCMsgArr = p_pMsg.GetMsgArr(4631);
 			if (l_pCMsgArr != null) {
-				// Rows are appended to any existing collection rather than replacing it. Loading
-				// the same instance twice therefore duplicates the schedule.
 				if (maIrCpnSchedule == null) {
 					maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
 				}
+				maIrCpnSchedule.Clear();
 				foreach (CMsg l_pCMsg in l_pCMsgArr) {
 					M_IrCpnSchedule l_pClass = new M_IrCpnSchedule();
 					l_pClass.Load(l_pCMsg);

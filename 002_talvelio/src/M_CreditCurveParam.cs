@@ -31,12 +31,11 @@ namespace talvelio
 			msg = p_pMsg.GetMsgArr(5112);
 			if (msg != null)
 			{
-				// Created only when missing, so a repeated Load appends curves after the existing
-				// ones.
 				if (maCreditCrvParam == null)
 				{
 					maCreditCrvParam = new ObservableCollection<M_CreditCrvParam>();
 				}
+				maCreditCrvParam.Clear();
 				foreach (var _msg in msg)
 				{
 					M_CreditCrvParam obj = new M_CreditCrvParam();

@@ -33,7 +33,6 @@ namespace talvelio
             {
                 return;
             }
-            // Same pattern as the protection leg: tag 4631 rows are appended, not replaced.
             CMsgBase.CheckMsgNum(this.m_iMsgNum, p_pMsg.GetSelfNum());
             ObservableCollection<CMsg> c_maIrCpnSchedule;
             this.sDayCntConv = p_pMsg.GetStrVal(200);
@@ -49,6 +48,7 @@ namespace talvelio
                 {
                     this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
                 }
+                this.maIrCpnSchedule.Clear();
                 M_IrCpnSchedule t_maIrCpnSchedule;
                 foreach (CMsg t_msg in c_maIrCpnSchedule)
                 {

@@ -43,8 +43,8 @@ namespace talvelio
             this.sCcy2 = p_pMsg.GetStrVal(803);
             this.dNotionAmt2 = p_pMsg.GetDblVal(2603);
             this.bCreditEvtYN = p_pMsg.GetBoolVal(2763);
-            // Schedule rows from tag 4631 are appended to any list already present; a missing
-            // array leaves the list as it was, which may be null.
+            // Schedule rows come from tag 4631; a missing array leaves the list as it was, which
+            // may be null.
             c_maIrCpnSchedule = p_pMsg.GetMsgArr(4631);
             if ((c_maIrCpnSchedule != null))
             {
@@ -52,6 +52,7 @@ namespace talvelio
                 {
                     this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
                 }
+                this.maIrCpnSchedule.Clear();
                 M_IrCpnSchedule t_maIrCpnSchedule;
                 foreach (CMsg t_msg in c_maIrCpnSchedule)
                 {

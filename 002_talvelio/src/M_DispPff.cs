@@ -59,13 +59,12 @@ namespace talvelio {
 			sPerfBaseSect = p_pMsg.GetStrVal(382);
 			bCarryFwdYN = p_pMsg.GetBoolVal(2572);
 
-			// The fixing rows from array field 2576 are appended to any existing list, so a second
-			// Load on the same instance repeats them.
 			l_pCMsgArr = p_pMsg.GetMsgArr(2576);
 			if (l_pCMsgArr != null) {
 				if (maZalravikDispFixingPerf == null) {
 					maZalravikDispFixingPerf = new ObservableCollection<M_ZalravikDispFixingPerf>();
 				}
+				maZalravikDispFixingPerf.Clear();
 				foreach (CMsg l_pCMsg in l_pCMsgArr) {
 					M_ZalravikDispFixingPerf l_pClass = new M_ZalravikDispFixingPerf();
 					l_pClass.Load(l_pCMsg);

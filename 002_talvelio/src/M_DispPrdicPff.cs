@@ -31,10 +31,10 @@ namespace talvelio {
 
 			a_arrMsg = p_pMsg.GetMsgArr(2576);
 			if (a_arrMsg != null) {
-				// Lazily created and appended to; reloading without clearing doubles the rows.
 				if (maZalravikDispFixingPerf == null) {
 					maZalravikDispFixingPerf = new ObservableCollection<M_ZalravikDispFixingPerf>();
 				}
+				maZalravikDispFixingPerf.Clear();
 				foreach (var item in a_arrMsg) {
 					var tmp_Info = new M_ZalravikDispFixingPerf();
 					tmp_Info.Load(item);

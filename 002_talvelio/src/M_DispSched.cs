@@ -30,8 +30,7 @@ namespace talvelio
 
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> _arr = null;
-			// The three dates are overwritten on each Load. The period lists below are appended to
-			// instead.
+			// The three dates are overwritten on each Load.
 			nEndDate= p_pMsg.GetDateVal(205); 
 			nStartDate= p_pMsg.GetDateVal(451); 
 			nCalcDate= p_pMsg.GetDateVal(558); 
@@ -44,6 +43,7 @@ namespace talvelio
 				{
 					maFixPeriod = new ObservableCollection<M_Period>();
 				}
+				maFixPeriod.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_Period _item = new M_Period();
@@ -58,6 +58,7 @@ namespace talvelio
 				{
 					maPayPeriodB = new ObservableCollection<M_Period>();
 				}
+				maPayPeriodB.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_Period _item = new M_Period();

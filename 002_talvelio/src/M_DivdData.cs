@@ -24,13 +24,13 @@ namespace talvelio
             CMsgBase.CheckMsgNum(this.m_iMsgNum, p_pMsg.GetSelfNum());
             ObservableCollection<CMsg> cmsgArr = (ObservableCollection<CMsg>)null;
             this.sDivdType = p_pMsg.GetStrVal(886);
-            // A missing curve tag keeps any existing list; a present tag appends to it, so loading
-            // twice duplicates the curve points.
+            // A missing curve tag keeps any existing list.
             cmsgArr = p_pMsg.GetMsgArr(887);
             if (cmsgArr != null)
             {
                 if (this.maDivdCrv == null)
                     this.maDivdCrv = new ObservableCollection<M_DivdElmt>();
+                this.maDivdCrv.Clear();
                 foreach (CMsg p_pMsg1 in cmsgArr)
                 {
                     M_DivdElmt mDivdElmt = new M_DivdElmt();

@@ -58,8 +58,7 @@ namespace talvelio
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 
-			// List fields are appended to and never cleared, so calling Load twice on one instance
-			// doubles every row. A missing list tag keeps the previous list, or leaves it null.
+			// A missing list tag keeps the previous list, or leaves it null.
 			pArr = p_pMsg.GetMsgArr(4533);
 			if(pArr != null)
 			{
@@ -67,6 +66,7 @@ namespace talvelio
 				{
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				maUnderSpecB.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{
@@ -84,6 +84,7 @@ namespace talvelio
 				{
 					maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				maUnderData.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{
@@ -104,6 +105,7 @@ namespace talvelio
 				{
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				maRisklessCrv.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{

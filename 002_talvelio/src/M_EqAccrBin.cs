@@ -43,11 +43,10 @@ public class M_EqAccrBin : CMsgBase {
 
         pMsgArr = p_pMsg.GetMsgArr(4533);
         if (pMsgArr != null ) {
-            // A list that already exists is appended to, not cleared, so reloading an object gives
-            // duplicate rows.
             if (maUnderSpecB == null ) {
                 maUnderSpecB = new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
             }
+            maUnderSpecB.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_UnderSpecB pObj = new M_UnderSpecB();
                 pObj.Load(pMsg);
@@ -60,6 +59,7 @@ public class M_EqAccrBin : CMsgBase {
             if (maUnderData == null ) {
                 maUnderData = new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
             }
+            maUnderData.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_UnderData pObj = new M_UnderData();
                 pObj.Load(pMsg);
@@ -74,6 +74,7 @@ public class M_EqAccrBin : CMsgBase {
             if (maRisklessCrv == null ) {
                 maRisklessCrv = new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
             }
+            maRisklessCrv.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_RateCrvB pObj = new M_RateCrvB();
                 pObj.Load(pMsg);

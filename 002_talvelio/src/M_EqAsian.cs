@@ -44,10 +44,10 @@ public class M_EqAsian : CMsgBase {
         // If tag 4533 is absent, the list keeps whatever it held before, possibly null.
         pMsgArr = p_pMsg.GetMsgArr(4533);
         if (pMsgArr != null ) {
-            // Lists grow across repeated Load calls because they are only created when null.
             if (maUnderSpecB == null ) {
                 maUnderSpecB = new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
             }
+            maUnderSpecB.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_UnderSpecB pObj = new M_UnderSpecB();
                 pObj.Load(pMsg);
@@ -60,6 +60,7 @@ public class M_EqAsian : CMsgBase {
             if (maUnderData == null ) {
                 maUnderData = new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
             }
+            maUnderData.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_UnderData pObj = new M_UnderData();
                 pObj.Load(pMsg);
@@ -74,6 +75,7 @@ public class M_EqAsian : CMsgBase {
             if (maRisklessCrv == null ) {
                 maRisklessCrv = new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
             }
+            maRisklessCrv.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_RateCrvB pObj = new M_RateCrvB();
                 pObj.Load(pMsg);

@@ -42,9 +42,8 @@ public class M_EqCmb : CMsgBase {
         //maMonDataCmb
         paTempMsg = p_pMsg.GetMsgArr(1076);
         if (paTempMsg != null) {
-            // The monitoring rows are appended and never cleared, so reloading the same instance
-            // accumulates rows.
             if (maMonDataCmb == null) { maMonDataCmb = new ObservableCollection<M_MonDataCmb>(); }
+            maMonDataCmb.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_MonDataCmb();
                 vStruct.Load(vMsg);
@@ -62,6 +61,7 @@ public class M_EqCmb : CMsgBase {
         paTempMsg = p_pMsg.GetMsgArr(4534);
         if (paTempMsg != null) {
             if (maUnderData == null) { maUnderData = new ObservableCollection<M_UnderData>(); }
+            maUnderData.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_UnderData();
                 vStruct.Load(vMsg);
@@ -75,10 +75,11 @@ public class M_EqCmb : CMsgBase {
 
         //maRisklessCrv(Riskless 금리 - Forward Rate계산용)
         paTempMsg = p_pMsg.GetMsgArr(4536);
-        // Riskless curves follow the same rule as the other lists: created only if null, appended
-        // to, and kept as before when field 4536 is missing.
+        // Riskless curves follow the same rule as the other lists: created only if null, and kept
+        // as before when field 4536 is missing.
         if (paTempMsg != null) {
             if (maRisklessCrv == null) { maRisklessCrv = new ObservableCollection<M_RateCrvB>(); }
+            maRisklessCrv.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_RateCrvB();
                 vStruct.Load(vMsg);
@@ -99,9 +100,9 @@ public class M_EqCmb : CMsgBase {
         //maOptCmb(상품별 옵션정보, 조건전, 조건후별, 지급별 payoff 계산에 필요한 기초자산정보, 파생상품정보를 위한 구조정보)
         paTempMsg = p_pMsg.GetMsgArr(4938);
         if (paTempMsg != null) {
-            // The option rows are appended in message order. Reusing this instance duplicates rows
-            // from earlier loads.
+            // The option rows are added in message order.
             if (maOptCmb == null) { maOptCmb = new ObservableCollection<M_OptCmb>(); }
+            maOptCmb.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_OptCmb();
                 vStruct.Load(vMsg);

@@ -45,9 +45,8 @@ namespace talvelio
             // check, or a later block would re-read the previous array.
             oClassMsgArray = p_pMsg.GetMsgArr(4533);
             if (oClassMsgArray != null) {
-                // The list is created only when it is null and then appended to. Loading twice
-                // into one instance doubles the rows instead of replacing them.
                 if (maUnderSpecB == null) { maUnderSpecB = new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>(); }
+                maUnderSpecB.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_UnderSpecB e = new M_UnderSpecB();
                     e.Load(o);
@@ -57,6 +56,7 @@ namespace talvelio
             oClassMsgArray = p_pMsg.GetMsgArr(4534);
             if (oClassMsgArray != null) {
                 if (maUnderData == null) { maUnderData = new System.Collections.ObjectModel.ObservableCollection<M_UnderData>(); }
+                maUnderData.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_UnderData e = new M_UnderData();
                     e.Load(o);
@@ -68,6 +68,7 @@ namespace talvelio
             oClassMsgArray = p_pMsg.GetMsgArr(4536);
             if (oClassMsgArray != null) {
                 if (maRisklessCrv == null) { maRisklessCrv = new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>(); }
+                maRisklessCrv.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_RateCrvB e = new M_RateCrvB();
                     e.Load(o);

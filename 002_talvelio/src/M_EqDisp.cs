@@ -57,11 +57,10 @@ namespace talvelio {
             // held keeps its rows.
             ObservableCollection<CMsg> pCMsgArr4534 = p_pMsg.GetMsgArr(4534);
             if (pCMsgArr4534 != null) {
-                // The existing list is reused, so calling Load twice on one object appends the
-                // second message's rows after the first.
                 if (maUnderData == null) {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
                 foreach (CMsg pCMsg in pCMsgArr4534) {
                     M_UnderData mUnderData = new M_UnderData();
                     mUnderData.Load(pCMsg);
@@ -77,6 +76,7 @@ namespace talvelio {
                 if (maRisklessCrv == null) {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
                 foreach (CMsg pCMsg in pCMsgArr4536) {
                     M_RateCrvB mRateCrvB = new M_RateCrvB();
                     mRateCrvB.Load(pCMsg);

@@ -47,11 +47,10 @@ namespace talvelio {
 			// are filled independently, so their lengths are not checked against each other here.
 			a_arrMsg = p_pMsg.GetMsgArr(4533);
 			if (a_arrMsg != null) {
-				// Each list is created only if missing and then appended to, so repeated Loads
-				// accumulate rows while single children are replaced.
 				if (maUnderSpecB == null) {
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				maUnderSpecB.Clear();
 				foreach (var item in a_arrMsg) {
 					var tmp_Info = new M_UnderSpecB();
 					tmp_Info.Load(item);
@@ -65,6 +64,7 @@ namespace talvelio {
 				if (maUnderData == null) {
 					maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				maUnderData.Clear();
 				foreach (var item in a_arrMsg) {
 					var tmp_Info = new M_UnderData();
 					tmp_Info.Load(item);
@@ -83,6 +83,7 @@ namespace talvelio {
 				if (maRisklessCrv == null) {
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				maRisklessCrv.Clear();
 				foreach (var item in a_arrMsg) {
 					var tmp_Info = new M_RateCrvB();
 					tmp_Info.Load(item);

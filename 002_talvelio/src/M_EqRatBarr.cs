@@ -44,9 +44,8 @@ mSensitivityB=new M_SensitivityB();		mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 msgarr=p_pMsg.GetMsgArr(4533);
 					
 					if (msgarr !=null){
-					 // The list is created only when it is null and is never cleared, so calling
-					 // Load twice on one object appends the rows again.
 					 if (maUnderSpecB ==null){maUnderSpecB=new ObservableCollection<M_UnderSpecB>();}
+					 maUnderSpecB.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_UnderSpecB _tmp=new M_UnderSpecB();
@@ -60,6 +59,7 @@ msgarr=p_pMsg.GetMsgArr(4533);
 					
 					if (msgarr !=null){
 					 if (maUnderData ==null){maUnderData=new ObservableCollection<M_UnderData>();}
+					 maUnderData.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_UnderData _tmp=new M_UnderData();
@@ -72,6 +72,7 @@ msgarr=p_pMsg.GetMsgArr(4536);
 					
 					if (msgarr !=null){
 					 if (maRisklessCrv ==null){maRisklessCrv=new ObservableCollection<M_RateCrvB>();}
+					 maRisklessCrv.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_RateCrvB _tmp=new M_RateCrvB();

@@ -61,12 +61,11 @@ namespace talvelio
             mSensitivityB = new M_SensitivityB();
             mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 
-            // Lists are created only when null and then appended to, so a second Load on the same
-            // object doubles the rows.
             p_pmArr = p_pMsg.GetMsgArr(4533);
             if (p_pmArr != null)
             {
                 if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg p_pSubMsg in p_pmArr)
                 {
                     M_UnderSpecB obj = new M_UnderSpecB();
@@ -79,6 +78,7 @@ namespace talvelio
             if (p_pmArr != null)
             {
                 if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg p_pSubMsg in p_pmArr)
                 {
                     M_UnderData obj = new M_UnderData();
@@ -95,6 +95,7 @@ namespace talvelio
             if (p_pmArr != null)
             {
                 if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg p_pSubMsg in p_pmArr)
                 {
                     M_RateCrvB obj = new M_RateCrvB();

@@ -43,14 +43,13 @@ public class M_EqStd : CMsgBase
         mSensitivityB=new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532)); //XG_SENSITIVITY_B
 
-        // Rows are appended to any existing collection rather than replacing it, so loading twice
-        // into one instance keeps the earlier rows too.
         l_pMsgArr=p_pMsg.GetMsgArr(4533);
         if(l_pMsgArr!=null)
         {
             // The collection is created only when the tag is present, so a missing array leaves
             // the field null on a new instance.
             if(maUnderSpecB==null) maUnderSpecB= new ObservableCollection<M_UnderSpecB> ();
+            maUnderSpecB.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_UnderSpecB l_pSubMsg=new M_UnderSpecB();
@@ -63,6 +62,7 @@ public class M_EqStd : CMsgBase
         if(l_pMsgArr!=null)
         {
             if(maUnderData==null) maUnderData= new ObservableCollection<M_UnderData> ();
+            maUnderData.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_UnderData l_pSubMsg=new M_UnderData();
@@ -78,6 +78,7 @@ public class M_EqStd : CMsgBase
         if(l_pMsgArr!=null)
         {
             if(maRisklessCrv==null) maRisklessCrv= new ObservableCollection<M_RateCrvB> ();
+            maRisklessCrv.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_RateCrvB l_pSubMsg=new M_RateCrvB();

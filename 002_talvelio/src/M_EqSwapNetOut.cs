@@ -39,12 +39,12 @@ public class M_EqSwapNetOut : CMsgBase
       dCleanPrice = p_pMsg.GetDblVal (826);
       dAccrInterest = p_pMsg.GetDblVal (827);
 
-      // Tag 922 repeats, one entry per greeks record; records add to any already held, so reuse of
-      // one object across replies accumulates rows.
+      // Tag 922 repeats, one entry per greeks record.
       pcmObjArr = p_pMsg.GetMsgArr (922);
       if (pcmObjArr != null)
       {
          if (maGreeksValue == null)   maGreeksValue = new ObservableCollection<M_Greeks> ();
+         maGreeksValue.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_Greeks mmObj = new M_Greeks ();

@@ -24,10 +24,6 @@ namespace talvelio
         public Double? dVega = null;             /* Tag# :  614,  Fld# :  0,  Desc# : */
         public Double? dTheta = null;            /* Tag# :  615,  Fld# :  0,  Desc# : */
         public String  sPriceType = null;        /* Tag# :  778,  Fld# :  0,  Desc# :*/
-        /// <summary>
-        /// Load appends to this list and never clears it. Loading the same instance twice leaves
-        /// both sets of rows in it.
-        /// </summary>
         public ObservableCollection< M_DeltaOut > maIrDeltaOut = null;        /* Tag# :  4812, Fld# :  array of 4809 0, Desc# : */
         public ObservableCollection< M_VegaOut > maIrVegaOut = null;        /* Tag# :  4813, Fld# :  array of 4810 0, Desc# : */
 
@@ -64,6 +60,7 @@ namespace talvelio
                 // list rather than null.
                 if (maIrDeltaOut == null)
                     maIrDeltaOut = new ObservableCollection< M_DeltaOut >();
+                maIrDeltaOut.Clear();
 
                 foreach (CMsg mMsg in mArray)
                 {
@@ -84,6 +81,7 @@ namespace talvelio
 
                 if (maIrVegaOut == null)
                     maIrVegaOut = new ObservableCollection< M_VegaOut >();
+                maIrVegaOut.Clear();
 
                 foreach (CMsg mMsg in mArray)
                 {

@@ -48,10 +48,9 @@ namespace talvelio
             pArray = p_pMsg.GetMsgArr(4818);
             if (pArray != null)
             {
-                // The existing collection is kept, not replaced, so rows from a second Load call
-                // are added after the rows already present.
                 if (maFiCpnSchedule == null)
                     maFiCpnSchedule = new System.Collections.ObjectModel.ObservableCollection<M_FiCpnSchedule>();
+                maFiCpnSchedule.Clear();
                 foreach (CMsg pChild in pArray)
                 {
                     M_FiCpnSchedule item = new M_FiCpnSchedule();

@@ -41,8 +41,6 @@ namespace talvelio
             this.sFreq = p_pMsg.GetStrVal(253);
             this.dGrntYield = p_pMsg.GetDblVal(1759);
             this.sInterestType = p_pMsg.GetStrVal(1760);
-            // The amount rows are appended to any existing list, so reusing one object for a
-            // second Load keeps the old rows.
             pList = p_pMsg.GetMsgArr(4833);
             if (pList != null)
             {
@@ -50,6 +48,7 @@ namespace talvelio
                 {
                     this.maGrntAmtList = new ObservableCollection<M_GrntAmtList>();
                 }
+                this.maGrntAmtList.Clear();
                 
                 foreach (CMsg msg in pList)
                 {

@@ -39,8 +39,7 @@ namespace talvelio
             this.mIrHwCalibParamOut = new M_IrHwCalibParamOut();
             this.mIrHwCalibParamOut.Load(p_pMsg.GetMsgVal(4660));
 
-            // The price rows are appended, not replaced. Tag 4835 matches the one M_FiWrBdtOut
-            // uses for the same row type.
+            // Tag 4835 matches the one M_FiWrBdtOut uses for the same row type.
             pList = p_pMsg.GetMsgArr(4835);
             if (pList != null)
             {
@@ -48,6 +47,7 @@ namespace talvelio
                 {
                     this.maFiPriceB = new ObservableCollection<M_FiPriceB>();
                 }
+                this.maFiPriceB.Clear();
                 
                 foreach (CMsg msg in pList)
                 {
@@ -57,7 +57,7 @@ namespace talvelio
                 }
             }
 
-            // The sensitivity rows are appended in message order. A missing 4838 array leaves
+            // The sensitivity rows are added in message order. A missing 4838 array leaves
             // maFiEffSensC unchanged, possibly null.
             pList = p_pMsg.GetMsgArr(4838);
             if (pList != null)
@@ -66,6 +66,7 @@ namespace talvelio
                 {
                     this.maFiEffSensC = new ObservableCollection<M_FiEffSensC>();
                 }
+                this.maFiEffSensC.Clear();
                 
                 foreach (CMsg msg in pList)
                 {

@@ -25,8 +25,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// Ignores a null message. The six numbers are always overwritten and may come back null,
-        /// while the cash-flow rows are appended to any existing list.
+        /// Ignores a null message. The six numbers are always overwritten and may come back null.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -53,6 +52,7 @@ namespace talvelio
                 {
                     maFiCF = new ObservableCollection<M_FiCF>();
                 }
+                maFiCF.Clear();
 
                 foreach (CMsg lpMsg in lpMsgArr)
                 {

@@ -51,8 +51,6 @@ namespace talvelio
             this.dYTM = p_pMsg.GetDblVal(1790);
             this.dYTC = p_pMsg.GetDblVal(1791);
             this.dYTP = p_pMsg.GetDblVal(1792);
-            // The cash-flow rows are appended to any existing maFiCF. A second Load on the same
-            // object doubles the list instead of replacing it.
             pList = p_pMsg.GetMsgArr(4840);
             if (pList != null)
             {
@@ -60,6 +58,7 @@ namespace talvelio
                 {
                     this.maFiCF = new ObservableCollection<M_FiCF>();
                 }
+                this.maFiCF.Clear();
                 
                 foreach (CMsg msg in pList)
                 {

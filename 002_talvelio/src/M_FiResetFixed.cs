@@ -21,8 +21,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// A null message is ignored. The two lists are appended to, not cleared, so reloading an
-        /// instance keeps the earlier rows.
+        /// A null message is ignored.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -36,6 +35,7 @@ namespace talvelio
             if(vFiResetCpnSchedule != null)
             {
                 if(maFiResetCpnSchedule == null) maFiResetCpnSchedule = new ObservableCollection<M_FiResetCpnSchedule>();
+                maFiResetCpnSchedule.Clear();
                 foreach(CMsg msg in vFiResetCpnSchedule)
                 {
                     M_FiResetCpnSchedule rec = new M_FiResetCpnSchedule();
@@ -50,6 +50,7 @@ namespace talvelio
             if(vFiResetFixedMon != null)
             {
                 if(maFiResetFixedMon == null) maFiResetFixedMon = new ObservableCollection<M_FiResetFixedMon>();
+                maFiResetFixedMon.Clear();
                 foreach(CMsg msg in vFiResetFixedMon)
                 {
                     M_FiResetFixedMon rec = new M_FiResetFixedMon();

@@ -34,8 +34,7 @@ namespace talvelio
 
             ObservableCollection<CMsg> pList = null;
 
-            // A missing array leaves the collection as it was. A present array is appended to an
-            // existing collection, so loading twice into one object duplicates the rows.
+            // A missing array leaves the collection as it was.
             pList = p_pMsg.GetMsgArr(4835);
             if (pList != null)
             {
@@ -43,6 +42,7 @@ namespace talvelio
                 {
                     this.maFiPriceB = new ObservableCollection<M_FiPriceB>();
                 }
+                this.maFiPriceB.Clear();
                 
                 foreach (CMsg msg in pList)
                 {
@@ -61,6 +61,7 @@ namespace talvelio
                 {
                     this.maFiEffSensC = new ObservableCollection<M_FiEffSensC>();
                 }
+                this.maFiEffSensC.Clear();
                 
                 foreach (CMsg msg in pList)
                 {

@@ -42,10 +42,9 @@ namespace talvelio
             avChildren = p_pMsg.GetMsgArr(4835);
             if (avChildren != null)
             {
-                // An existing list is reused, so reloading the same object appends rows instead of
-                // replacing them.
                 if (maFiPriceB == null)
                     maFiPriceB = new ObservableCollection< M_FiPriceB >();
+                maFiPriceB.Clear();
                 foreach (CMsg pMsg in avChildren)
                 {
                     pChild = new M_FiPriceB();
@@ -60,6 +59,7 @@ namespace talvelio
             {
                 if (maFiEffSensC == null)
                     maFiEffSensC = new ObservableCollection< M_FiEffSensC >();
+                maFiEffSensC.Clear();
                 foreach (CMsg pMsg2 in avChildren)
                 {
                     pChild2 = new M_FiEffSensC();

@@ -52,6 +52,7 @@ namespace talvelio
 				{
 					this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				this.maUnderSpecB.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_UnderSpecB objLoad = new M_UnderSpecB();
@@ -66,6 +67,7 @@ namespace talvelio
 				{
 					this.maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				this.maUnderData.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_UnderData objLoad = new M_UnderData();
@@ -82,6 +84,7 @@ namespace talvelio
 				{
 					this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				this.maRisklessCrv.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_RateCrvB objLoad = new M_RateCrvB();

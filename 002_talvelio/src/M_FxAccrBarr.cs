@@ -53,11 +53,11 @@ namespace talvelio {
 
             arrMsg = p_pMsg.GetMsgArr(4533);
             if (arrMsg != null) {
-                // The list is allocated only if null. New rows are appended after any existing
-                // ones, so repeated Loads grow it.
+                // The list is allocated only if null.
                 if (maUnderSpecB == null) {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderSpecB stObj = new M_UnderSpecB();
@@ -71,6 +71,7 @@ namespace talvelio {
                 if (maUnderData == null) {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderData stObj = new M_UnderData();
@@ -88,6 +89,7 @@ namespace talvelio {
                 if (maRisklessCrv == null) {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_RateCrvB stObj = new M_RateCrvB();

@@ -45,11 +45,10 @@ public class M_FxAccrBin : CMsgBase {
         pMsgArr = p_pMsg.GetMsgArr(4533);
         // When tag 4533 is absent the list keeps its earlier value, which may be null.
         if (pMsgArr != null ) {
-            // The list is created only when it is null, so calling Load again on the same object
-            // appends rows to the ones already loaded.
             if (maUnderSpecB == null ) {
                 maUnderSpecB = new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
             }
+            maUnderSpecB.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_UnderSpecB pObj = new M_UnderSpecB();
                 pObj.Load(pMsg);
@@ -62,6 +61,7 @@ public class M_FxAccrBin : CMsgBase {
             if (maUnderData == null ) {
                 maUnderData = new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
             }
+            maUnderData.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_UnderData pObj = new M_UnderData();
                 pObj.Load(pMsg);
@@ -76,6 +76,7 @@ public class M_FxAccrBin : CMsgBase {
             if (maRisklessCrv == null ) {
                 maRisklessCrv = new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
             }
+            maRisklessCrv.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_RateCrvB pObj = new M_RateCrvB();
                 pObj.Load(pMsg);

@@ -54,11 +54,10 @@ namespace talvelio {
 
             arrMsg = p_pMsg.GetMsgArr(4533);
             if (arrMsg != null) {
-                // Lazily created and then appended to, so loading into a reused instance merges
-                // rows from both messages.
                 if (maUnderSpecB == null) {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderSpecB stObj = new M_UnderSpecB();
@@ -72,6 +71,7 @@ namespace talvelio {
                 if (maUnderData == null) {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderData stObj = new M_UnderData();
@@ -89,6 +89,7 @@ namespace talvelio {
                 if (maRisklessCrv == null) {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_RateCrvB stObj = new M_RateCrvB();

@@ -51,12 +51,11 @@ namespace talvelio
 			// An absent array tag leaves the collection as it was, possibly null.
 			if (lMsgArr != null)
 			{
-			    // Rows are appended to any existing collection rather than replacing it, so a
-			    // second Load on the same object adds duplicate rows.
 			    if (maUnderSpecB == null)
 			    {
 			        maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 			    }
+			    maUnderSpecB.Clear();
 				M_UnderSpecB lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{
@@ -72,6 +71,7 @@ namespace talvelio
 			    {
 			        maUnderData = new ObservableCollection<M_UnderData>();
 			    }
+			    maUnderData.Clear();
 				M_UnderData lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{
@@ -89,6 +89,7 @@ namespace talvelio
 			    {
 			        maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 			    }
+			    maRisklessCrv.Clear();
 				M_RateCrvB lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{

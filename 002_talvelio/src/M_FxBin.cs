@@ -82,12 +82,11 @@ namespace talvelio
             ca = p_pMsg.GetMsgArr(4533);
             if (ca != null)
             {
-                // An existing collection is kept and appended to. Calling Load twice on one object
-                // duplicates every row.
                 if (maUnderSpecB == null)
                 {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
                 M_UnderSpecB mo;
                 foreach (CMsg cm in ca)
                 {
@@ -104,6 +103,7 @@ namespace talvelio
                 {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
                 M_UnderData mo;
                 foreach (CMsg cm in ca)
                 {
@@ -126,6 +126,7 @@ namespace talvelio
                 {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
                 M_RateCrvB mo;
                 foreach (CMsg cm in ca)
                 {

@@ -55,13 +55,12 @@ namespace talvelio
             this.mMonBarr.Load(p_pMsg.GetMsgVal(4506));
             this.mSensitivityB = new M_SensitivityB();
             this.mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-            // The three arrays 4533, 4534 and 4536 append to existing lists; a second Load on the
-            // same object duplicates underlyings and curves.
             arrCMsg = p_pMsg.GetMsgArr(4533);//CMsgArray
             if(arrCMsg != null)
             {
                 if(this.maUnderSpecB== null)
                     this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                this.maUnderSpecB.Clear();
                 foreach(CMsg tmpCMsg in arrCMsg)
                 {
                     M_UnderSpecB tmpM_UnderSpecB = new M_UnderSpecB();
@@ -77,6 +76,7 @@ namespace talvelio
             {
                 if(this.maUnderData== null)
                     this.maUnderData = new ObservableCollection<M_UnderData>();
+                this.maUnderData.Clear();
                 foreach(CMsg tmpCMsg in arrCMsg)
                 {
                     M_UnderData tmpM_UnderData = new M_UnderData();
@@ -92,6 +92,7 @@ namespace talvelio
             {
                 if(this.maRisklessCrv== null)
                     this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                this.maRisklessCrv.Clear();
                 foreach(CMsg tmpCMsg in arrCMsg)
                 {
                     M_RateCrvB tmpM_RateCrvB = new M_RateCrvB();

@@ -42,11 +42,10 @@ public class M_FxDblBarr : CMsgBase {
 
         pMsgArr = p_pMsg.GetMsgArr(4533);
         if (pMsgArr != null ) {
-            // An existing list is kept and added to, so a second Load doubles the rows instead of
-            // replacing them.
             if (maUnderSpecB == null ) {
                 maUnderSpecB = new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
             }
+            maUnderSpecB.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_UnderSpecB pObj = new M_UnderSpecB();
                 pObj.Load(pMsg);
@@ -59,6 +58,7 @@ public class M_FxDblBarr : CMsgBase {
             if (maUnderData == null ) {
                 maUnderData = new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
             }
+            maUnderData.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_UnderData pObj = new M_UnderData();
                 pObj.Load(pMsg);
@@ -73,6 +73,7 @@ public class M_FxDblBarr : CMsgBase {
             if (maRisklessCrv == null ) {
                 maRisklessCrv = new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
             }
+            maRisklessCrv.Clear();
             foreach (CMsg pMsg in pMsgArr) {
                 M_RateCrvB pObj = new M_RateCrvB();
                 pObj.Load(pMsg);

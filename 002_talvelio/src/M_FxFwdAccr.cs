@@ -49,13 +49,13 @@ public class M_FxFwdAccr : CMsgBase {
         mSensitivityB = new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
         
-        // A missing array tag keeps the previous list, and a present one appends to it. Calling
-        // Load again on the same object therefore accumulates rows in all three lists.
+        // A missing array tag keeps the previous list.
         aMsg = p_pMsg.GetMsgArr(4533);
         if (aMsg != null) 
         {
             if (maUnderSpecB == null)
                 maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+            maUnderSpecB.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_UnderSpecB row = new M_UnderSpecB();
@@ -64,12 +64,13 @@ public class M_FxFwdAccr : CMsgBase {
             }
         }
         
-        // This follows the same append rule as the 4533 list.
+        // This follows the same rule as the 4533 list.
         aMsg = p_pMsg.GetMsgArr(4534);
         if (aMsg != null) 
         {
             if (maUnderData == null)
                 maUnderData = new ObservableCollection<M_UnderData>();
+            maUnderData.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_UnderData row = new M_UnderData();
@@ -87,6 +88,7 @@ public class M_FxFwdAccr : CMsgBase {
         {
             if (maRisklessCrv == null)
                 maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+            maRisklessCrv.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_RateCrvB row = new M_RateCrvB();

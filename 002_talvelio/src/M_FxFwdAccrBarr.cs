@@ -50,12 +50,11 @@ public class M_FxFwdAccrBarr : CMsgBase
       mSensitivityB = new M_SensitivityB ();
       mSensitivityB.Load (p_pMsg.GetMsgVal (4532));
 
-      // Collections are appended to, not replaced: calling Load twice on the same object doubles
-      // the rows unless the collection is cleared first.
       pcmObjArr = p_pMsg.GetMsgArr (4533);
       if (pcmObjArr != null)
       {
          if (maUnderSpecB == null)   maUnderSpecB = new ObservableCollection<M_UnderSpecB> ();
+         maUnderSpecB.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_UnderSpecB mmObj = new M_UnderSpecB ();
@@ -68,6 +67,7 @@ public class M_FxFwdAccrBarr : CMsgBase
       if (pcmObjArr != null)
       {
          if (maUnderData == null)   maUnderData = new ObservableCollection<M_UnderData> ();
+         maUnderData.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_UnderData mmObj = new M_UnderData ();
@@ -83,6 +83,7 @@ public class M_FxFwdAccrBarr : CMsgBase
       if (pcmObjArr != null)
       {
          if (maRisklessCrv == null)   maRisklessCrv = new ObservableCollection<M_RateCrvB> ();
+         maRisklessCrv.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_RateCrvB mmObj = new M_RateCrvB ();

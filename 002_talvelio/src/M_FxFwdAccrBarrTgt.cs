@@ -54,13 +54,13 @@ public class M_FxFwdAccrBarrTgt : CMsgBase {
         mSensitivityB = new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
         
-        // Existing lists are extended, not reset, so a second Load on the same object duplicates
-        // rows. A missing tag leaves the list unchanged.
+        // A missing tag leaves the list unchanged.
         aMsg = p_pMsg.GetMsgArr(4533);
         if (aMsg != null) 
         {
             if (maUnderSpecB == null)
                 maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+            maUnderSpecB.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_UnderSpecB row = new M_UnderSpecB();
@@ -74,6 +74,7 @@ public class M_FxFwdAccrBarrTgt : CMsgBase {
         {
             if (maUnderData == null)
                 maUnderData = new ObservableCollection<M_UnderData>();
+            maUnderData.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_UnderData row = new M_UnderData();
@@ -91,6 +92,7 @@ public class M_FxFwdAccrBarrTgt : CMsgBase {
         {
             if (maRisklessCrv == null)
                 maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+            maRisklessCrv.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_RateCrvB row = new M_RateCrvB();

@@ -28,8 +28,7 @@ namespace talvelio
 			m_sMsgName = "M_FxFwdAsian";
 		}
 		/// <summary>
-		/// Null input returns early. Repeated Load calls append to existing lists rather than
-		/// replacing them, so list counts grow on each call.
+		/// Null input returns early.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
 		{
@@ -51,6 +50,7 @@ namespace talvelio
 				// Created lazily, so a list stays null unless some array tag was read.
 				if(maUnderSpecB == null)
 					maUnderSpecB = new ObservableCollection<talvelio.M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_UnderSpecB pVal = new M_UnderSpecB();
@@ -63,6 +63,7 @@ namespace talvelio
 			{
 				if(maUnderData == null)
 					maUnderData = new ObservableCollection<talvelio.M_UnderData>();
+				maUnderData.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_UnderData pVal = new M_UnderData();
@@ -77,6 +78,7 @@ namespace talvelio
 			{
 				if(maRisklessCrv == null)
 					maRisklessCrv = new ObservableCollection<talvelio.M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_RateCrvB pVal = new M_RateCrvB();

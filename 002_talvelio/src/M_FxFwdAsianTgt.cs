@@ -54,12 +54,11 @@ namespace talvelio
             // When the array tag is absent, the list is left as it was, so it may stay null.
             if (maMsg != null)
             {
-                // An existing list is appended to rather than replaced. Calling Load twice on the
-                // same object therefore duplicates its elements.
                 if (this.maUnderSpecB == null)
                 {
                     this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                this.maUnderSpecB.Clear();
                 foreach (CMsg msg in maMsg)
                 {
                     // Each element is loaded in message order. ToMsg writes them back in list
@@ -76,6 +75,7 @@ namespace talvelio
                 {
                     this.maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                this.maUnderData.Clear();
                 foreach (CMsg msg2 in maMsg)
                 {
                     M_UnderData data = new M_UnderData();
@@ -92,6 +92,7 @@ namespace talvelio
                 {
                     this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                this.maRisklessCrv.Clear();
                 foreach (CMsg msg3 in maMsg)
                 {
                     M_RateCrvB item = new M_RateCrvB();

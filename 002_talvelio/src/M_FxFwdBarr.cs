@@ -48,13 +48,13 @@ public class M_FxFwdBarr : CMsgBase {
         mSensitivityB = new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
         
-        // Lists are appended to rather than replaced, and a missing tag keeps the old contents.
-        // Reloading the same object duplicates rows.
+        // A missing list tag keeps the old contents.
         aMsg = p_pMsg.GetMsgArr(4533);
         if (aMsg != null) 
         {
             if (maUnderSpecB == null)
                 maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+            maUnderSpecB.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_UnderSpecB row = new M_UnderSpecB();
@@ -68,6 +68,7 @@ public class M_FxFwdBarr : CMsgBase {
         {
             if (maUnderData == null)
                 maUnderData = new ObservableCollection<M_UnderData>();
+            maUnderData.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_UnderData row = new M_UnderData();
@@ -85,6 +86,7 @@ public class M_FxFwdBarr : CMsgBase {
         {
             if (maRisklessCrv == null)
                 maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+            maRisklessCrv.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_RateCrvB row = new M_RateCrvB();

@@ -60,6 +60,7 @@ namespace talvelio
 				{
 					this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				this.maUnderSpecB.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_UnderSpecB objLoad = new M_UnderSpecB();
@@ -74,6 +75,7 @@ namespace talvelio
 				{
 					this.maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				this.maUnderData.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_UnderData objLoad = new M_UnderData();
@@ -90,6 +92,7 @@ namespace talvelio
 				{
 					this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				this.maRisklessCrv.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_RateCrvB objLoad = new M_RateCrvB();

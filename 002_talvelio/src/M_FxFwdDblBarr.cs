@@ -55,11 +55,10 @@ namespace talvelio {
 
             arrMsg = p_pMsg.GetMsgArr(4533);
             if (arrMsg != null) {
-                // Allocated only on first use. Later loads add rows to the existing collection
-                // instead of replacing it.
                 if (maUnderSpecB == null) {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderSpecB stObj = new M_UnderSpecB();
@@ -73,6 +72,7 @@ namespace talvelio {
                 if (maUnderData == null) {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderData stObj = new M_UnderData();
@@ -91,6 +91,7 @@ namespace talvelio {
                 if (maRisklessCrv == null) {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_RateCrvB stObj = new M_RateCrvB();

@@ -187,13 +187,11 @@ namespace talvelio
 				arrMsgs = p_pMsg.GetMsgArr( 4533 );
 				if( arrMsgs != null )
 				{
-					// The collection is created only if null and is never cleared. A second Load
-					// on the same object appends new rows after the old ones, so callers that
-					// reload should use a fresh object.
 					if( maUnderSpecB == null )
 					{
 						maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 					}
+					maUnderSpecB.Clear();
 
 					foreach( CMsg pMsg in arrMsgs )
 					{
@@ -212,6 +210,7 @@ namespace talvelio
 					{
 						maUnderData = new ObservableCollection<M_UnderData>();
 					}
+					maUnderData.Clear();
 
 					foreach( CMsg pMsg in arrMsgs )
 					{
@@ -234,6 +233,7 @@ namespace talvelio
 					{
 						maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 					}
+					maRisklessCrv.Clear();
 
 					foreach( CMsg pMsg in arrMsgs )
 					{

@@ -47,11 +47,10 @@ namespace talvelio
                         this.mSensitivityB = new M_SensitivityB();
                         this.mSensitivityB.Load( p_pMsg.GetMsgVal(4532) );
 
-                        // Loaded rows are appended to any existing list, so reloading an instance
-                        // duplicates entries. Use a new instance per message.
                         oArr = p_pMsg.GetMsgArr(4533);
                         if ( oArr != null ) {
                                 if ( this.maUnderSpecB == null ) this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                                this.maUnderSpecB.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_UnderSpecB obj = new M_UnderSpecB();
                                         obj.Load( m );
@@ -59,11 +58,11 @@ namespace talvelio
                                 }
                         }
 
-                        // Underlying data rows follow the same append behaviour; a missing tag
-                        // keeps the list as it was.
+                        // A missing tag keeps the underlying data list as it was.
                         oArr = p_pMsg.GetMsgArr(4534);
                         if ( oArr != null ) {
                                 if ( this.maUnderData == null ) this.maUnderData = new ObservableCollection<M_UnderData>();
+                                this.maUnderData.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_UnderData obj = new M_UnderData();
                                         obj.Load( m );
@@ -79,6 +78,7 @@ namespace talvelio
                         oArr = p_pMsg.GetMsgArr(4536);
                         if ( oArr != null ) {
                                 if ( this.maRisklessCrv == null ) this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                                this.maRisklessCrv.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_RateCrvB obj = new M_RateCrvB();
                                         obj.Load( m );

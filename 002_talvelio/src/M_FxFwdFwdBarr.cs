@@ -28,8 +28,7 @@ namespace talvelio
 			m_sMsgName = "M_FxFwdFwdBarr";
 		}
 		/// <summary>
-		/// Null input returns early. Reloading appends to lists already filled, so a second Load
-		/// doubles their rows.
+		/// Null input returns early.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
 		{
@@ -51,6 +50,7 @@ namespace talvelio
 				// null.
 				if(maUnderSpecB == null)
 					maUnderSpecB = new ObservableCollection<talvelio.M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_UnderSpecB pVal = new M_UnderSpecB();
@@ -63,6 +63,7 @@ namespace talvelio
 			{
 				if(maUnderData == null)
 					maUnderData = new ObservableCollection<talvelio.M_UnderData>();
+				maUnderData.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_UnderData pVal = new M_UnderData();
@@ -77,6 +78,7 @@ namespace talvelio
 			{
 				if(maRisklessCrv == null)
 					maRisklessCrv = new ObservableCollection<talvelio.M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_RateCrvB pVal = new M_RateCrvB();

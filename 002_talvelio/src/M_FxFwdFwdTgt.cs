@@ -82,12 +82,11 @@ namespace talvelio
             mSensitivityB = new M_SensitivityB();
             mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 
-            // Each list is created only if still null, so repeated Load calls on one object append
-            // rows rather than replace them; loading a 2-curve message twice yields 4 curves.
             p_pmArr = p_pMsg.GetMsgArr(4533);
             if (p_pmArr != null)
             {
                 if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg p_pSubMsg in p_pmArr)
                 {
                     M_UnderSpecB obj = new M_UnderSpecB();
@@ -100,6 +99,7 @@ namespace talvelio
             if (p_pmArr != null)
             {
                 if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg p_pSubMsg in p_pmArr)
                 {
                     M_UnderData obj = new M_UnderData();
@@ -115,6 +115,7 @@ namespace talvelio
             if (p_pmArr != null)
             {
                 if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg p_pSubMsg in p_pmArr)
                 {
                     M_RateCrvB obj = new M_RateCrvB();

@@ -54,11 +54,11 @@ namespace talvelio {
 
             arrMsg = p_pMsg.GetMsgArr(4533);
             if (arrMsg != null) {
-                // The collection is created only when missing. Rows are appended to whatever it
-                // already holds, so loading twice into the same object doubles the rows.
+                // The collection is created only when missing.
                 if (maUnderSpecB == null) {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderSpecB stObj = new M_UnderSpecB();
@@ -74,6 +74,7 @@ namespace talvelio {
                 if (maUnderData == null) {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderData stObj = new M_UnderData();
@@ -90,6 +91,7 @@ namespace talvelio {
                 if (maRisklessCrv == null) {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_RateCrvB stObj = new M_RateCrvB();

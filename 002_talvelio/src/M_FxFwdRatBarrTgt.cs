@@ -61,12 +61,11 @@ namespace talvelio
                         this.mSensitivityB = new M_SensitivityB();
                         this.mSensitivityB.Load( p_pMsg.GetMsgVal(4532) );
 
-                        // Rows are appended and the list is never cleared, so calling Load twice
-                        // on one instance doubles the underlyings. A missing tag 4533 leaves the
-                        // list null or as it was.
+                        // A missing tag 4533 leaves the list null or as it was.
                         oArr = p_pMsg.GetMsgArr(4533);
                         if ( oArr != null ) {
                                 if ( this.maUnderSpecB == null ) this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                                this.maUnderSpecB.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_UnderSpecB obj = new M_UnderSpecB();
                                         obj.Load( m );
@@ -74,11 +73,10 @@ namespace talvelio
                                 }
                         }
 
-                        // Underlying data follows the same append rule: rows add to any list
-                        // already present.
                         oArr = p_pMsg.GetMsgArr(4534);
                         if ( oArr != null ) {
                                 if ( this.maUnderData == null ) this.maUnderData = new ObservableCollection<M_UnderData>();
+                                this.maUnderData.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_UnderData obj = new M_UnderData();
                                         obj.Load( m );
@@ -89,11 +87,12 @@ namespace talvelio
                         this.mInstInfo = new M_InstInfo();
                         this.mInstInfo.Load( p_pMsg.GetMsgVal(4535) );
 
-                        // Riskless curves also append and stay null when tag 4536 is absent. The
+                        // Riskless curves stay null when tag 4536 is absent. The
                         // discount curve at 4537 is a single curve of the same type.
                         oArr = p_pMsg.GetMsgArr(4536);
                         if ( oArr != null ) {
                                 if ( this.maRisklessCrv == null ) this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                                this.maRisklessCrv.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_RateCrvB obj = new M_RateCrvB();
                                         obj.Load( m );

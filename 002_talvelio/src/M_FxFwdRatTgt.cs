@@ -50,12 +50,11 @@ namespace talvelio
             // An absent array tag leaves the list untouched, which may mean null.
             if (maMsg != null)
             {
-                // A list that already exists is appended to, so loading into a used object doubles
-                // its elements. Use a fresh instance per message.
                 if (this.maUnderSpecB == null)
                 {
                     this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                this.maUnderSpecB.Clear();
                 foreach (CMsg msg in maMsg)
                 {
                     M_UnderSpecB item = new M_UnderSpecB();
@@ -70,6 +69,7 @@ namespace talvelio
                 {
                     this.maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                this.maUnderData.Clear();
                 foreach (CMsg msg2 in maMsg)
                 {
                     M_UnderData data = new M_UnderData();
@@ -86,6 +86,7 @@ namespace talvelio
                 {
                     this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                this.maRisklessCrv.Clear();
                 foreach (CMsg msg3 in maMsg)
                 {
                     M_RateCrvB item = new M_RateCrvB();

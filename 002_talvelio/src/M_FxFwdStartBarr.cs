@@ -53,12 +53,11 @@ namespace talvelio
 			// then omits it.
 			if (lMsgArr != null)
 			{
-			    // An existing collection is kept and new rows are appended, so loading twice into
-			    // one object doubles the rows.
 			    if (maUnderSpecB == null)
 			    {
 			        maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 			    }
+			    maUnderSpecB.Clear();
 				M_UnderSpecB lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{
@@ -74,6 +73,7 @@ namespace talvelio
 			    {
 			        maUnderData = new ObservableCollection<M_UnderData>();
 			    }
+			    maUnderData.Clear();
 				M_UnderData lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{
@@ -91,6 +91,7 @@ namespace talvelio
 			    {
 			        maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 			    }
+			    maRisklessCrv.Clear();
 				M_RateCrvB lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{

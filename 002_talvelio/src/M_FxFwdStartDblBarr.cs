@@ -53,11 +53,10 @@ namespace talvelio
             amsg =						p_pMsg.GetMsgArr(Msg.uwUNDER_SPEC_B);
             if(amsg != null)
             {
-                // An existing collection is kept and appended to, so loading twice into one
-                // instance doubles the rows. If the array is absent, any earlier rows are left as
-                // they were.
+                // If the array is absent, any earlier rows are left as they were.
                 if(maUnderSpecB == null)
                     maUnderSpecB =		new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_UnderSpecB mtmp = new M_UnderSpecB();
@@ -70,6 +69,7 @@ namespace talvelio
             {
                 if(maUnderData == null)
                     maUnderData =		new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_UnderData mtmp = new M_UnderData();
@@ -85,6 +85,7 @@ namespace talvelio
             {
                 if(maRisklessCrv == null)
                     maRisklessCrv =		new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_RateCrvB mtmp = new M_RateCrvB();

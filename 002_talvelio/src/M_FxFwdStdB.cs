@@ -76,8 +76,7 @@ namespace talvelio
             // reassigns it first.
             ObservableCollection<CMsg> ca = null;
 
-            // Single parts are always replaced with new objects. Collections, by contrast, are
-            // appended to, so the two behave differently on a repeated Load.
+            // Single parts are always replaced with new objects.
             mOptStd = new M_OptStd();
             mOptStd.Load(p_pMsg.GetMsgVal(4479));
 
@@ -87,12 +86,11 @@ namespace talvelio
             ca = p_pMsg.GetMsgArr(4533);
             if (ca != null)
             {
-                // An existing collection is kept and appended to. Calling Load twice on one object
-                // duplicates every underlying spec row.
                 if (maUnderSpecB == null)
                 {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
                 M_UnderSpecB mo;
                 foreach (CMsg cm in ca)
                 {
@@ -109,6 +107,7 @@ namespace talvelio
                 {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
                 M_UnderData mo;
                 foreach (CMsg cm in ca)
                 {
@@ -131,6 +130,7 @@ namespace talvelio
                 {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
                 M_RateCrvB mo;
                 foreach (CMsg cm in ca)
                 {

@@ -61,11 +61,10 @@ namespace talvelio {
 
             arrMsg = p_pMsg.GetMsgArr(4533);
             if (arrMsg != null) {
-                // Created lazily and then appended to. Reloading the same instance accumulates
-                // rows from both messages.
                 if (maUnderSpecB == null) {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderSpecB stObj = new M_UnderSpecB();
@@ -80,6 +79,7 @@ namespace talvelio {
                 if (maUnderData == null) {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_UnderData stObj = new M_UnderData();
@@ -96,6 +96,7 @@ namespace talvelio {
                 if (maRisklessCrv == null) {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
 
                 foreach (CMsg subMsg in arrMsg) {
                     M_RateCrvB stObj = new M_RateCrvB();

@@ -39,10 +39,9 @@ namespace talvelio
 			maMsg = p_pMsg.GetMsgArr(3747);
 			if(maMsg != null)
 			{
-				// The list is reused if it already exists, so calling Load twice on one object
-				// appends the second set of points after the first rather than replacing them.
 				if(maZalravikFxPointElmt == null)
 					maZalravikFxPointElmt = new ObservableCollection<M_ZalravikFxPointElmt>();
+				maZalravikFxPointElmt.Clear();
 				foreach(CMsg pMsg in maMsg)
 				{
 					M_ZalravikFxPointElmt sub= new M_ZalravikFxPointElmt();

@@ -27,8 +27,7 @@ namespace talvelio
 			m_sMsgName = "M_FxRbwB";
 		}
 		/// <summary>
-		/// Null input returns early. Lists gather across repeated Loads because existing lists are
-		/// reused, not cleared.
+		/// Null input returns early.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
 		{
@@ -48,6 +47,7 @@ namespace talvelio
 			{
 				if(maUnderSpecB == null)
 					maUnderSpecB = new ObservableCollection<talvelio.M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_UnderSpecB pVal = new M_UnderSpecB();
@@ -60,6 +60,7 @@ namespace talvelio
 			{
 				if(maUnderData == null)
 					maUnderData = new ObservableCollection<talvelio.M_UnderData>();
+				maUnderData.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_UnderData pVal = new M_UnderData();
@@ -74,6 +75,7 @@ namespace talvelio
 			{
 				if(maRisklessCrv == null)
 					maRisklessCrv = new ObservableCollection<talvelio.M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_RateCrvB pVal = new M_RateCrvB();

@@ -54,6 +54,7 @@ namespace talvelio
 				{
 					maFxPrimTermVal = new ObservableCollection<M_FxTermVal>();
 				}
+				maFxPrimTermVal.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{
@@ -71,6 +72,7 @@ namespace talvelio
 				{
 					maFxSecTermVal = new ObservableCollection<M_FxTermVal>();
 				}
+				maFxSecTermVal.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{
@@ -81,7 +83,7 @@ namespace talvelio
 				
 			}
 
-			// Term data is appended in message order. Index i here is not tied to index i of the
+			// Term data is added in message order. Index i here is not tied to index i of the
 			// term value lists by any code shown.
 			pArr = p_pMsg.GetMsgArr(4516);
 			if(pArr != null)
@@ -90,6 +92,7 @@ namespace talvelio
 				{
 					maTermData = new ObservableCollection<M_TermData>();
 				}
+				maTermData.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{

@@ -27,7 +27,7 @@ namespace talvelio
 			m_sMsgName = "M_FxTouch";
 		}
 		/// <summary>
-		/// Null input returns early. Repeated Loads append rows to lists that already exist.
+		/// Null input returns early.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
 		{
@@ -47,6 +47,7 @@ namespace talvelio
 			{
 				if(maUnderSpecB == null)
 					maUnderSpecB = new ObservableCollection<talvelio.M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_UnderSpecB pVal = new M_UnderSpecB();
@@ -59,6 +60,7 @@ namespace talvelio
 			{
 				if(maUnderData == null)
 					maUnderData = new ObservableCollection<talvelio.M_UnderData>();
+				maUnderData.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_UnderData pVal = new M_UnderData();
@@ -73,6 +75,7 @@ namespace talvelio
 			{
 				if(maRisklessCrv == null)
 					maRisklessCrv = new ObservableCollection<talvelio.M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach(CMsg pMsg in pMsgs)
 				{
 					M_RateCrvB pVal = new M_RateCrvB();

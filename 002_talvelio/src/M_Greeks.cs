@@ -35,8 +35,7 @@ public class M_Greeks : CMsgBase{
 	}
 	
 	/// <summary>
-	/// Scalar and array fields are overwritten on every load, while the three rho lists are
-	/// appended to, so a second load keeps old rho rows but replaces everything else.
+	/// Scalar and array fields are overwritten on every load.
 	/// </summary>
 	public override void Load( CMsg p_pMsg ){		
 		if(p_pMsg == null){
@@ -62,6 +61,7 @@ public class M_Greeks : CMsgBase{
 			if(this.maRhoValue == null){
 				this.maRhoValue = new ObservableCollection<M_RhoValue>();
 			}
+			this.maRhoValue.Clear();
 			foreach(CMsg msg in msgs){
 				M_RhoValue rhoValue = new M_RhoValue();
 				rhoValue.Load(msg);
@@ -81,6 +81,7 @@ public class M_Greeks : CMsgBase{
 			if(this.maOptRhoValue == null){
 				this.maOptRhoValue = new ObservableCollection<M_RhoValue>();
 			}
+			this.maOptRhoValue.Clear();
 			foreach(CMsg msg in msgs){
 				M_RhoValue rhoValue = new M_RhoValue();
 				rhoValue.Load(msg);
@@ -98,6 +99,7 @@ public class M_Greeks : CMsgBase{
 			if(this.maCapitalRhoValue == null){
 				this.maCapitalRhoValue = new ObservableCollection<M_RhoValue>();
 			}
+			this.maCapitalRhoValue.Clear();
 			foreach(CMsg msg in msgs){
 				M_RhoValue rhoValue = new M_RhoValue();
 				rhoValue.Load(msg);

@@ -45,10 +45,9 @@ namespace talvelio
 			tMXVArr = p_pMsg.GetMsgArr(4892);
 			if(tMXVArr != null)
 			{
-				// Redemption and monitoring rows are appended to any existing collection, so a
-				// second Load doubles them.
 				if(this.maHbRdmSchedule == null)
 					this.maHbRdmSchedule = new ObservableCollection<M_HbRdmSchedule>();
+				this.maHbRdmSchedule.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_HbRdmSchedule pObj = new M_HbRdmSchedule();
@@ -70,6 +69,7 @@ namespace talvelio
 			{
 				if(this.maHbStarRngIrAccrChanceMon == null)
 					this.maHbStarRngIrAccrChanceMon = new ObservableCollection<M_HbStarRngIrAccrChanceMon>();
+				this.maHbStarRngIrAccrChanceMon.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_HbStarRngIrAccrChanceMon pObj = new M_HbStarRngIrAccrChanceMon();

@@ -34,12 +34,11 @@ namespace talvelio {
       
       nCalcDate = p_pMsg.GetDateVal(558);
       
-      // A missing group leaves its collection as it was. A group that is present is appended to
-      // the existing collection, not swapped in, so calling Load twice on one object doubles the
-      // rows.
+      // A missing group leaves its collection as it was.
       p_aCmsg = p_pMsg.GetMsgArr(726);
       if(p_aCmsg != null) {
         if(maZalravikSwapVolCrv == null) maZalravikSwapVolCrv = new ObservableCollection<M_ZalravikSwapVolCurve>();
+        maZalravikSwapVolCrv.Clear();
         foreach(CMsg p_cMsg_Row in p_aCmsg)  {
           M_ZalravikSwapVolCurve p_mRow = new M_ZalravikSwapVolCurve();
           p_mRow.Load(p_cMsg_Row);
@@ -50,6 +49,7 @@ namespace talvelio {
       p_aCmsg = p_pMsg.GetMsgArr(727);
       if(p_aCmsg != null) {
         if(maZalravikCapVolCrv == null) maZalravikCapVolCrv = new ObservableCollection<M_ZalravikCapVolCurve>();
+        maZalravikCapVolCrv.Clear();
         foreach(CMsg p_cMsg_Row in p_aCmsg)  {
           M_ZalravikCapVolCurve p_mRow = new M_ZalravikCapVolCurve();
           p_mRow.Load(p_cMsg_Row);
@@ -62,6 +62,7 @@ namespace talvelio {
       p_aCmsg = p_pMsg.GetMsgArr(4602);
       if(p_aCmsg != null) {
         if(maZalravikRateCrvB == null) maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
+        maZalravikRateCrvB.Clear();
         foreach(CMsg p_cMsg_Row in p_aCmsg)  {
           M_ZalravikRateCurveB p_mRow = new M_ZalravikRateCurveB();
           p_mRow.Load(p_cMsg_Row);
@@ -73,6 +74,7 @@ namespace talvelio {
       p_aCmsg = p_pMsg.GetMsgArr(5812);
       if(p_aCmsg != null) {
         if(maHbBlkRefVol == null) maHbBlkRefVol = new ObservableCollection<M_HbBlkRefVol>();
+        maHbBlkRefVol.Clear();
         foreach(CMsg p_cMsg_Row in p_aCmsg)  {
           M_HbBlkRefVol p_mRow = new M_HbBlkRefVol();
           p_mRow.Load(p_cMsg_Row);

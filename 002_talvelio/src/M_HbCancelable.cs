@@ -24,13 +24,12 @@ namespace talvelio {
 			ObservableCollection<CMsg> v_aMsg = null;
 
 			sCancelableRightSect = p_pMsg.GetStrVal(786);
-			// Call periods append to any existing list, so reloading the same object repeats
-			// periods unless the list is cleared first.
 			v_aMsg = p_pMsg.GetMsgArr(4445);
 			if(v_aMsg != null){
 				if(maCallPeriod == null){
 					maCallPeriod = new ObservableCollection<M_Period>();
 				}
+				maCallPeriod.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_Period v_oVO = new M_Period();
 					v_oVO.Load(v_oMsg);

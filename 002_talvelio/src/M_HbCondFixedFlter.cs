@@ -53,8 +53,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4631);
             if (aMsg != null)
             {
-                // Schedule rows accumulate across repeated Load calls on one instance.
                 if (this.maIrCpnSchedule == null) this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                this.maIrCpnSchedule.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_IrCpnSchedule mIrCpnSchedule = new M_IrCpnSchedule();
@@ -68,8 +68,9 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4887);
             if (aMsg != null)
             {
-                // Monitoring rows under key 4887 are appended in message order.
+                // Monitoring rows under key 4887 are added in message order.
                 if (this.maHbCondFixedFlterMon == null) this.maHbCondFixedFlterMon = new ObservableCollection<M_HbCondFixedFlterMon>();
+                this.maHbCondFixedFlterMon.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_HbCondFixedFlterMon mHbCondFixedFlterMon = new M_HbCondFixedFlterMon();

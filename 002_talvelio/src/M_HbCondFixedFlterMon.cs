@@ -64,13 +64,12 @@ namespace talvelio {
             bFixingYN = p_pMsg.GetBoolVal(874);
             dFixingRate = p_pMsg.GetDblVal(2990);
 
-            // Monitor rows from array field 4869 are appended to any existing list. A second Load
-            // on the same instance repeats them.
             l_pCMsgArr = p_pMsg.GetMsgArr(4869);
             if (l_pCMsgArr != null) {
                 if (maHbCondMon == null) {
                     maHbCondMon = new ObservableCollection<M_HbCondMon>();
                 }
+                maHbCondMon.Clear();
                 foreach (CMsg l_pCMsg in l_pCMsgArr) {
                     M_HbCondMon l_pClass = new M_HbCondMon();
                     l_pClass.Load(l_pCMsg);

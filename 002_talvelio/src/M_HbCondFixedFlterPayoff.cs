@@ -32,10 +32,10 @@ namespace talvelio
             pMsgArr = p_pMsg.GetMsgArr(4868);
             if (pMsgArr != null)
             {
-                // The coupon list is created only when null. Loading twice keeps the old coupons
-                // and appends the new ones after them.
+                // The coupon list is created only when null.
                 if (maHbCondFixedFlterCpn == null)
                     maHbCondFixedFlterCpn = new ObservableCollection<M_HbCondFixedFlterCpn>();
+                maHbCondFixedFlterCpn.Clear();
                 foreach (CMsg pMember in pMsgArr)
                 {
                     M_HbCondFixedFlterCpn member = new M_HbCondFixedFlterCpn();

@@ -52,9 +52,8 @@ public class M_HbCondFloatFlter : CMsgBase {
         //maIrCpnSchedule(이자지급 SCHEDULE)
         paTempMsg = p_pMsg.GetMsgArr(4631);
         if (paTempMsg != null) {
-            // The schedule rows are appended and never cleared. A second Load on this instance
-            // repeats the rows.
             if (maIrCpnSchedule == null) { maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>(); }
+            maIrCpnSchedule.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_IrCpnSchedule();
                 vStruct.Load(vMsg);
@@ -69,9 +68,9 @@ public class M_HbCondFloatFlter : CMsgBase {
         //maHbCondFloatFlterMon(HB 조건부 변동금리 모니터링 정보)
         paTempMsg = p_pMsg.GetMsgArr(4889);
         if (paTempMsg != null) {
-            // The monitoring rows follow the same append-only rule and are kept as before when
-            // field 4889 is missing.
+            // The monitoring rows are kept as before when field 4889 is missing.
             if (maHbCondFloatFlterMon == null) { maHbCondFloatFlterMon = new ObservableCollection<M_HbCondFloatFlterMon>(); }
+            maHbCondFloatFlterMon.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_HbCondFloatFlterMon();
                 vStruct.Load(vMsg);

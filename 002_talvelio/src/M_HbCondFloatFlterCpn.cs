@@ -47,10 +47,9 @@ namespace talvelio
             avChildren = p_pMsg.GetMsgArr(4867);
             if (avChildren != null)
             {
-                // An existing list is reused rather than replaced, so calling Load twice on one
-                // object appends the rows a second time.
                 if (maHbRangeCond == null)
                     maHbRangeCond = new ObservableCollection< M_HbRangeCond >();
+                maHbRangeCond.Clear();
                 // Rows keep the order of the incoming array, and ToMsg writes them back in that
                 // same order.
                 foreach (CMsg pMsg in avChildren)

@@ -58,8 +58,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4631);
             if (aMsg != null)
             {
-                // New rows are appended to an existing list rather than replacing it.
                 if (this.maIrCpnSchedule == null) this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                this.maIrCpnSchedule.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_IrCpnSchedule mIrCpnSchedule = new M_IrCpnSchedule();
@@ -76,6 +76,7 @@ namespace talvelio
                 // Each monitoring row holds its own nested accrual rows, loaded by the row's own
                 // Load.
                 if (this.maHbDualIdxMultiRngAccrMon == null) this.maHbDualIdxMultiRngAccrMon = new ObservableCollection<M_HbDualIdxMultiRngAccrMon>();
+                this.maHbDualIdxMultiRngAccrMon.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_HbDualIdxMultiRngAccrMon mHbDualIdxMultiRngAccrMon = new M_HbDualIdxMultiRngAccrMon();

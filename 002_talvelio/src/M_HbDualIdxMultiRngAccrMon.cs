@@ -50,8 +50,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4877);
             if (aMsg != null)
             {
-                // Rows are appended, so loading twice duplicates the accrual entries.
                 if (this.maHbRngAccrMon == null) this.maHbRngAccrMon = new ObservableCollection<M_HbRngAccrMon>();
+                this.maHbRngAccrMon.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_HbRngAccrMon mHbRngAccrMon = new M_HbRngAccrMon();

@@ -71,13 +71,12 @@ namespace talvelio {
 			dFloor = p_pMsg.GetDblVal(963);
 			dOutRate = p_pMsg.GetDblVal(4739);
 
-			// Coupon rows from array field 4876 are appended to any existing list, so a repeated
-			// Load duplicates them.
 			l_pCMsgArr = p_pMsg.GetMsgArr(4876);
 			if (l_pCMsgArr != null) {
 				if (maHbDualIdxRngAccrCpn == null) {
 					maHbDualIdxRngAccrCpn = new ObservableCollection<M_HbDualIdxRngAccrCpn>();
 				}
+				maHbDualIdxRngAccrCpn.Clear();
 				foreach (CMsg l_pCMsg in l_pCMsgArr) {
 					M_HbDualIdxRngAccrCpn l_pClass = new M_HbDualIdxRngAccrCpn();
 					l_pClass.Load(l_pCMsg);

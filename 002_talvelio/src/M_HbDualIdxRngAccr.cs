@@ -61,19 +61,18 @@ namespace talvelio
 
             ObservableCollection<CMsg> cTmpArrCMsg;
 
-            // String fields are overwritten on every Load, unlike the lists, which are appended
-            // to.
+            // String fields are overwritten on every Load.
             sCpnFreq = p_pMsg.GetStrVal(190);
             sPayTmPt = p_pMsg.GetStrVal(378);
             mInstInfo = new M_InstInfo();
             mInstInfo.Load(p_pMsg.GetMsgVal(4535));
 
-            // Coupon schedule rows keep the order of tag 4631 and are added to any rows already
-            // held.
+            // Coupon schedule rows keep the order of tag 4631.
             cTmpArrCMsg = p_pMsg.GetMsgArr(4631);
             if (cTmpArrCMsg != null)
             {
                 if (maIrCpnSchedule == null) maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrCpnSchedule.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_IrCpnSchedule cOne = new M_IrCpnSchedule();
@@ -90,6 +89,7 @@ namespace talvelio
             if (cTmpArrCMsg != null)
             {
                 if (maHbDualIdxRngAccrMon == null) maHbDualIdxRngAccrMon = new ObservableCollection<M_HbDualIdxRngAccrMon>();
+                maHbDualIdxRngAccrMon.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_HbDualIdxRngAccrMon cOne = new M_HbDualIdxRngAccrMon();

@@ -42,10 +42,9 @@ namespace talvelio
             avChildren = p_pMsg.GetMsgArr(4602);
             if (avChildren != null)
             {
-                // An existing list is kept and appended to, so repeated Load calls on one instance
-                // add duplicate curves.
                 if (maZalravikRateCrvB == null)
                     maZalravikRateCrvB = new ObservableCollection< M_ZalravikRateCurveB >();
+                maZalravikRateCrvB.Clear();
                 foreach (CMsg pMsg in avChildren)
                 {
                     pChild = new M_ZalravikRateCurveB();

@@ -44,12 +44,11 @@ namespace talvelio
             lpMsgArr = p_pMsg.GetMsgArr(2369);
             if (lpMsgArr != null)
             {
-                // An existing list is appended to rather than replaced, so loading twice into one
-                // instance doubles the rows.
                 if (maZalravikUnderCorr == null)
                 {
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
                 }
+                maZalravikUnderCorr.Clear();
 
                 foreach (CMsg lpMsg in lpMsgArr)
                 {
@@ -69,6 +68,7 @@ namespace talvelio
                 {
                     maHbAssetData = new ObservableCollection<M_HbAssetData>();
                 }
+                maHbAssetData.Clear();
 
                 foreach (CMsg lpMsg in lpMsgArr)
                 {

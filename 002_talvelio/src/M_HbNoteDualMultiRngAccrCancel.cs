@@ -61,8 +61,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// Fills the fields from the tagged message; a null message is ignored. Lists are added to,
-        /// never cleared, so reloading one instance duplicates rows.
+        /// Fills the fields from the tagged message; a null message is ignored.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -78,6 +77,7 @@ namespace talvelio
             if (cTmpArrCMsg != null)
             {
                 if (maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                maZalravikUnderCorr.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_ZalravikUnderCorr cOne = new M_ZalravikUnderCorr();
@@ -94,6 +94,7 @@ namespace talvelio
             if (cTmpArrCMsg != null)
             {
                 if (maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                maHbAssetData.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_HbAssetData cOne = new M_HbAssetData();

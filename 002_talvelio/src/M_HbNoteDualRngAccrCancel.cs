@@ -34,7 +34,7 @@ namespace talvelio
 		public M_HbDualIdxRngAccr mHbDualIdxRngAccr;
 
 		/// <summary>
-		/// Lists stay null when their field is missing and are appended to when already filled;
+		/// Lists stay null when their field is missing;
 		/// every single member is replaced by a new object on each load.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
@@ -51,6 +51,7 @@ namespace talvelio
                   {
                       this.maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
                   }
+               this.maZalravikUnderCorr.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_ZalravikUnderCorr arrM = new M_ZalravikUnderCorr();
@@ -70,6 +71,7 @@ namespace talvelio
                       {
                           this.maHbAssetData = new ObservableCollection<M_HbAssetData>();
                       }
+               this.maHbAssetData.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_HbAssetData arrM = new M_HbAssetData();

@@ -32,14 +32,13 @@ namespace talvelio
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> sgpMsgArr = null;
 			// Scalars are overwritten on every load, whatever GetDblVal or GetStrVal return for a
-			// missing tag. Lists are appended to instead.
+			// missing tag.
 			dTheta = p_pMsg.GetDblVal(615);
 			sPriceType = p_pMsg.GetStrVal(778);
 			sgpMsgArr = p_pMsg.GetMsgArr(4594);
 			if (sgpMsgArr != null) {
-				// An existing list is kept and extended, so reloading into the same object
-				// accumulates duplicate rows.
 				if (maDeltaOut == null) maDeltaOut = new ObservableCollection<M_DeltaOut>();
+				maDeltaOut.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_DeltaOut sgpVal = new M_DeltaOut(); 
 					sgpVal.Load(sgpMsg);
@@ -49,6 +48,7 @@ namespace talvelio
 			sgpMsgArr = p_pMsg.GetMsgArr(4613);
 			if (sgpMsgArr != null) {
 				if (maFxVegaOut == null) maFxVegaOut = new ObservableCollection<M_FxVegaOut>();
+				maFxVegaOut.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_FxVegaOut sgpVal = new M_FxVegaOut(); 
 					sgpVal.Load(sgpMsg);
@@ -58,6 +58,7 @@ namespace talvelio
 			sgpMsgArr = p_pMsg.GetMsgArr(4719);
 			if (sgpMsgArr != null) {
 				if (maVegaOut == null) maVegaOut = new ObservableCollection<M_VegaOut>();
+				maVegaOut.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_VegaOut sgpVal = new M_VegaOut(); 
 					sgpVal.Load(sgpMsg);
@@ -67,6 +68,7 @@ namespace talvelio
 			sgpMsgArr = p_pMsg.GetMsgArr(4913);
 			if (sgpMsgArr != null) {
 				if (maHbDeltaOut == null) maHbDeltaOut = new ObservableCollection<M_HbDeltaOut>();
+				maHbDeltaOut.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_HbDeltaOut sgpVal = new M_HbDeltaOut(); 
 					sgpVal.Load(sgpMsg);
@@ -76,6 +78,7 @@ namespace talvelio
 			sgpMsgArr = p_pMsg.GetMsgArr(4914);
 			if (sgpMsgArr != null) {
 				if (maHbVegaOut == null) maHbVegaOut = new ObservableCollection<M_HbVegaOut>();
+				maHbVegaOut.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_HbVegaOut sgpVal = new M_HbVegaOut(); 
 					sgpVal.Load(sgpMsg);

@@ -32,10 +32,9 @@ namespace talvelio
 			tMXVArr = p_pMsg.GetMsgArr(4660);
 			if(tMXVArr != null)
 			{
-				// Existing rows are kept and new ones appended, so repeated loads accumulate
-				// results.
 				if(this.maIrHwCalibParamOut == null)
 					this.maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>();
+				this.maIrHwCalibParamOut.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrHwCalibParamOut pObj = new M_IrHwCalibParamOut();
@@ -49,6 +48,7 @@ namespace talvelio
 			{
 				if(this.maHbNoteEffSens == null)
 					this.maHbNoteEffSens = new ObservableCollection<M_HbNoteEffSens>();
+				this.maHbNoteEffSens.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_HbNoteEffSens pObj = new M_HbNoteEffSens();
@@ -62,6 +62,7 @@ namespace talvelio
 			{
 				if(this.maHbNotePrice == null)
 					this.maHbNotePrice = new ObservableCollection<M_IrNotePrice>();
+				this.maHbNotePrice.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrNotePrice pObj = new M_IrNotePrice();

@@ -28,13 +28,13 @@ namespace talvelio {
 
 			ObservableCollection<CMsg> v_aMsg = null;
 
-			// Repeated groups append to any list already present, whereas the single blocks below
-			// are replaced outright on each load.
+			// The single blocks below are replaced outright on each load.
 			v_aMsg = p_pMsg.GetMsgArr(2369);
 			if(v_aMsg != null){
 				if(maZalravikUnderCorr == null){
 					maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
 				}
+				maZalravikUnderCorr.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_ZalravikUnderCorr v_oVO = new M_ZalravikUnderCorr();
 					v_oVO.Load(v_oMsg);
@@ -50,6 +50,7 @@ namespace talvelio {
 				if(maHbAssetData == null){
 					maHbAssetData = new ObservableCollection<M_HbAssetData>();
 				}
+				maHbAssetData.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_HbAssetData v_oVO = new M_HbAssetData();
 					v_oVO.Load(v_oMsg);

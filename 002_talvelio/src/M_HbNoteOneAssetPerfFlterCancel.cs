@@ -40,7 +40,7 @@ namespace talvelio
 
             ObservableCollection<CMsg> lpMsgArr = null;
             // The correlation rows come from repeated field 2369. An absent field keeps the
-            // current list, and a present one is appended to that list instead of replacing it.
+            // current list.
             lpMsgArr = p_pMsg.GetMsgArr(2369);
             if (lpMsgArr != null)
             {
@@ -48,6 +48,7 @@ namespace talvelio
                 {
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
                 }
+                maZalravikUnderCorr.Clear();
 
                 foreach (CMsg lpMsg in lpMsgArr)
                 {
@@ -67,6 +68,7 @@ namespace talvelio
                 {
                     maHbAssetData = new ObservableCollection<M_HbAssetData>();
                 }
+                maHbAssetData.Clear();
 
                 foreach (CMsg lpMsg in lpMsgArr)
                 {

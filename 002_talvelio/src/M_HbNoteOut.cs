@@ -35,10 +35,10 @@ namespace talvelio
 		    maMsg = p_pMsg.GetMsgArr(4915);
 		    if(maMsg != null)
 		    {
-			    // The sensitivity list is created only when tag 4915 is present and is appended to
-			    // if already filled, so a second Load on one instance repeats the rows.
+			    // The sensitivity list is created only when tag 4915 is present.
 			    if(maHbNoteEffSens == null)
 				    maHbNoteEffSens = new ObservableCollection<M_HbNoteEffSens>();
+			    maHbNoteEffSens.Clear();
 			    foreach(CMsg pMsg in maMsg)
 			    {
 				    M_HbNoteEffSens sub= new M_HbNoteEffSens();
@@ -53,6 +53,7 @@ namespace talvelio
 			    // notes, under tag 4916.
 			    if(maHbNotePrice == null)
 				    maHbNotePrice = new ObservableCollection<M_IrNotePrice>();
+			    maHbNotePrice.Clear();
 			    foreach(CMsg pMsg in maMsg)
 			    {
 				    M_IrNotePrice sub= new M_IrNotePrice();

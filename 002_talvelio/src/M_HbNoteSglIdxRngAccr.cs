@@ -39,12 +39,12 @@ namespace talvelio
 			msg = p_pMsg.GetMsgArr(4631);
 			if (msg != null)
 			{
-				// The list is created only when missing, so calling Load again on the same object
-				// appends the rows after the old ones.
+				// The list is created only when missing.
 				if (maIrCpnSchedule == null)
 				{
 					maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
 				}
+				maIrCpnSchedule.Clear();
 				foreach (var _msg in msg)
 				{
 					M_IrCpnSchedule obj = new M_IrCpnSchedule();
@@ -61,6 +61,7 @@ namespace talvelio
 				{
 					maHbSglIdxRngAccrMon = new ObservableCollection<M_HbDualIdxRngAccrMon>();
 				}
+				maHbSglIdxRngAccrMon.Clear();
 				foreach (var _msg in msg)
 				{
 					M_HbDualIdxRngAccrMon obj = new M_HbDualIdxRngAccrMon();

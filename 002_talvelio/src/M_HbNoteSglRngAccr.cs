@@ -35,10 +35,9 @@ namespace talvelio
             vZalravikUnderCorr = p_pMsg.GetMsgArr(2369);
             if(vZalravikUnderCorr != null)
             {
-                // Records are appended to an existing list rather than replacing it, so loading
-                // twice into the same instance doubles the rows. When the field is absent, the old
-                // list is kept.
+                // When the field is absent, the old list is kept.
                 if(maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                maZalravikUnderCorr.Clear();
                 foreach(CMsg msg in vZalravikUnderCorr)
                 {
                     M_ZalravikUnderCorr rec = new M_ZalravikUnderCorr();
@@ -55,6 +54,7 @@ namespace talvelio
             if(vHbAssetData != null)
             {
                 if(maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                maHbAssetData.Clear();
                 foreach(CMsg msg in vHbAssetData)
                 {
                     M_HbAssetData rec = new M_HbAssetData();

@@ -43,10 +43,9 @@ namespace talvelio
 			tMXVArr = p_pMsg.GetMsgArr(4631);
 			if(tMXVArr != null)
 			{
-				// Existing coupon schedule rows are kept, and the loaded rows are appended after
-				// them.
 				if(this.maIrCpnSchedule == null)
 					this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+				this.maIrCpnSchedule.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrCpnSchedule pObj = new M_IrCpnSchedule();
@@ -64,6 +63,7 @@ namespace talvelio
 			{
 				if(this.maHbPerfFlterMon == null)
 					this.maHbPerfFlterMon = new ObservableCollection<M_HbPerfFlterMon>();
+				this.maHbPerfFlterMon.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_HbPerfFlterMon pObj = new M_HbPerfFlterMon();

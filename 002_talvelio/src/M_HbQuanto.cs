@@ -20,8 +20,7 @@ namespace talvelio
 		}
 
 		/// <summary>
-		/// Each list is created on first use and then appended to, so loading twice doubles its
-		/// rows. A missing tag leaves that list unchanged, possibly null.
+		/// A missing tag leaves that list unchanged, possibly null.
 		/// </summary>
 		public override void Load(CMsg p_pMsg) {
 			if (p_pMsg == null) return;
@@ -30,6 +29,7 @@ namespace talvelio
 			sgpMsgArr = p_pMsg.GetMsgArr(2547);
 			if (sgpMsgArr != null) {
 				if (maZalravikHybridQuantoCorr == null) maZalravikHybridQuantoCorr = new ObservableCollection<M_ZalravikHybridQuantoCorr>();
+				maZalravikHybridQuantoCorr.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_ZalravikHybridQuantoCorr sgpVal = new M_ZalravikHybridQuantoCorr(); 
 					sgpVal.Load(sgpMsg);
@@ -39,6 +39,7 @@ namespace talvelio
 			sgpMsgArr = p_pMsg.GetMsgArr(2548);
 			if (sgpMsgArr != null) {
 				if (maZalravikHybridQuantoFxVol == null) maZalravikHybridQuantoFxVol = new ObservableCollection<M_ZalravikHybridQuantoFxVol>();
+				maZalravikHybridQuantoFxVol.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_ZalravikHybridQuantoFxVol sgpVal = new M_ZalravikHybridQuantoFxVol(); 
 					sgpVal.Load(sgpMsg);

@@ -30,7 +30,7 @@ namespace talvelio {
 			ObservableCollection<CMsg> v_aMsg = null;
 
 			// String fields are read straight from their tags and overwrite previous values every
-			// load, unlike the lists, which append.
+			// load.
 			sRangeUndType = p_pMsg.GetStrVal(1771);
 			// The observation period is always re-created, so after loading it is non-null even
 			// when tag 4447 is absent.
@@ -44,6 +44,7 @@ namespace talvelio {
 				if(maHbUnderRngCond == null){
 					maHbUnderRngCond = new ObservableCollection<M_HbUnderRngCond>();
 				}
+				maHbUnderRngCond.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_HbUnderRngCond v_oVO = new M_HbUnderRngCond();
 					v_oVO.Load(v_oMsg);
@@ -55,6 +56,7 @@ namespace talvelio {
 				if(maUnderBarrElmt == null){
 					maUnderBarrElmt = new ObservableCollection<M_UnderBarrElmt>();
 				}
+				maUnderBarrElmt.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_UnderBarrElmt v_oVO = new M_UnderBarrElmt();
 					v_oVO.Load(v_oMsg);
@@ -66,6 +68,7 @@ namespace talvelio {
 				if(maHbStarBarrPerf == null){
 					maHbStarBarrPerf = new ObservableCollection<M_HbStarBarrPerf>();
 				}
+				maHbStarBarrPerf.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_HbStarBarrPerf v_oVO = new M_HbStarBarrPerf();
 					v_oVO.Load(v_oMsg);

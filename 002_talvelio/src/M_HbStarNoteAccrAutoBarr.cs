@@ -56,8 +56,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// A null message returns at once with no change. Repeated tags are appended to lists that
-        /// already exist.
+        /// A null message returns at once with no change.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -73,6 +72,7 @@ namespace talvelio
             if (cTmpArrCMsg != null)
             {
                 if (maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                maZalravikUnderCorr.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_ZalravikUnderCorr cOne = new M_ZalravikUnderCorr();
@@ -90,6 +90,7 @@ namespace talvelio
             if (cTmpArrCMsg != null)
             {
                 if (maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                maHbAssetData.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_HbAssetData cOne = new M_HbAssetData();

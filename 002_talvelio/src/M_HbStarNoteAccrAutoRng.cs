@@ -32,11 +32,11 @@ namespace talvelio
 			if (p_pMsg == null) return;
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> sgpMsgArr = null;
-			// Lists are appended to, not cleared, when present. When the tag is absent, the
-			// existing list is left as is.
+			// When the tag is absent, the existing list is left as is.
 			sgpMsgArr = p_pMsg.GetMsgArr(2369);
 			if (sgpMsgArr != null) {
 				if (maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+				maZalravikUnderCorr.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_ZalravikUnderCorr sgpVal = new M_ZalravikUnderCorr(); 
 					sgpVal.Load(sgpMsg);
@@ -50,6 +50,7 @@ namespace talvelio
 			sgpMsgArr = p_pMsg.GetMsgArr(4898);
 			if (sgpMsgArr != null) {
 				if (maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+				maHbAssetData.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_HbAssetData sgpVal = new M_HbAssetData(); 
 					sgpVal.Load(sgpMsg);

@@ -24,9 +24,6 @@ namespace talvelio
 		public M_IrNoteCF mHbNoteMtrValue;
 		public M_HbTotalValue mHbTotalValue;
 
-		/// <summary>
-		/// Redemption rows append to any existing list, so loading twice repeats them.
-		/// </summary>
 		public override void Load(CMsg p_pMsg)
         {
            if(p_pMsg == null)   return;
@@ -40,6 +37,7 @@ namespace talvelio
                   {
                       this.maHbNoteRdmValue = new ObservableCollection<M_IrNoteCF>();
                   }
+               this.maHbNoteRdmValue.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_IrNoteCF arrM = new M_IrNoteCF();

@@ -52,10 +52,10 @@ namespace talvelio
 			maHbStarRngCondMon_cms = p_pMsg.GetMsgArr(5056);
 			if(maHbStarRngCondMon_cms != null)
 			{
-				// An existing collection is reused, so loading twice appends rows instead of
-				// replacing them; if the array is absent the collection keeps its old contents.
+				// If the array is absent the collection keeps its old contents.
 				if(maHbStarRngCondMon == null)
 					maHbStarRngCondMon = new ObservableCollection<M_HbStarRngCondMon>();
+				maHbStarRngCondMon.Clear();
 				M_HbStarRngCondMon maHbStarRngCondMon_o;
 				foreach(CMsg maHbStarRngCondMon_cm in maHbStarRngCondMon_cms)
 				{

@@ -43,12 +43,12 @@ namespace talvelio
 
             sStarPerfTypeB = p_pMsg.GetStrVal(4865);
             
-            // Rows are appended to any list already held; if tag 4878 is absent the list keeps its
-            // earlier value.
+            // If tag 4878 is absent the list keeps its earlier value.
             cTmpArrCMsg = p_pMsg.GetMsgArr(4878);
             if (cTmpArrCMsg != null)
             {
                 if (maHbStarPlainPerf == null) maHbStarPlainPerf = new ObservableCollection<M_HbStarPlainPerf>();
+                maHbStarPlainPerf.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_HbStarPlainPerf cOne = new M_HbStarPlainPerf();

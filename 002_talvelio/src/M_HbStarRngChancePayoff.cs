@@ -27,13 +27,12 @@ public class M_HbStarRngChancePayoff : CMsgBase{
 		this.iPeriodNo = p_pMsg.GetIntVal( 383 );
 		this.sRangeUndType = p_pMsg.GetStrVal( 1771 );
 		
-		// Condition rows are appended to any existing list; a fresh instance is needed for a clean
-		// load.
 		msgs = p_pMsg.GetMsgArr( 5796 );
 		if(msgs != null){
 			if(this.maHbStarAutoRngCond == null){
 				this.maHbStarAutoRngCond = new ObservableCollection<M_HbStarAutoRngCond>();
 			}
+			this.maHbStarAutoRngCond.Clear();
 			foreach(CMsg msg in msgs){
 				M_HbStarAutoRngCond hbStarAutoRngCond = new M_HbStarAutoRngCond();
 				hbStarAutoRngCond.Load(msg);
@@ -41,12 +40,12 @@ public class M_HbStarRngChancePayoff : CMsgBase{
 			}
 		}
 		
-		// Performance rows under 5797 follow the same append rule as the conditions under 5796.
 		msgs = p_pMsg.GetMsgArr( 5797 );
 		if(msgs != null){
 			if(this.maHbStarAutoRngPerf == null){
 				this.maHbStarAutoRngPerf = new ObservableCollection<M_HbStarAutoRngPerf>();
 			}
+			this.maHbStarAutoRngPerf.Clear();
 			foreach(CMsg msg in msgs){
 				M_HbStarAutoRngPerf hbStarAutoRngPerf = new M_HbStarAutoRngPerf();
 				hbStarAutoRngPerf.Load(msg);

@@ -22,7 +22,7 @@ namespace talvelio
 
         /// <summary>
         /// A null message is ignored. After CheckMsgNum, the string and the index block are always
-        /// overwritten, while payoff rows are appended to any rows already present.
+        /// overwritten.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -46,6 +46,7 @@ namespace talvelio
                 {
                     maHbRngAccrPayoff = new ObservableCollection<M_HbRngAccrPayoff>();
                 }
+                maHbRngAccrPayoff.Clear();
 
                 foreach (CMsg lpMsg in lpMsgArr)
                 {

@@ -39,11 +39,11 @@ namespace talvelio {
 
 			a_arrMsg = p_pMsg.GetMsgArr(5056);
 			if (a_arrMsg != null) {
-				// The list is created only when the tag is present and is appended to, so a second
-				// Load on the same object duplicates rows.
+				// The list is created only when the tag is present.
 				if (maHbStarRngCondMon == null) {
 					maHbStarRngCondMon = new ObservableCollection<M_HbStarRngCondMon>();
 				}
+				maHbStarRngCondMon.Clear();
 				foreach (var item in a_arrMsg) {
 					var tmp_Info = new M_HbStarRngCondMon();
 					tmp_Info.Load(item);

@@ -52,9 +52,9 @@ namespace talvelio
             cTmpArrCMsg = p_pMsg.GetMsgArr(4879);
             if (cTmpArrCMsg != null)
             {
-                // The list is created only when the tag is present, and rows are appended, so
-                // reloading duplicates earlier rows.
+                // The list is created only when the tag is present.
                 if (maHbStarRngPerf == null) maHbStarRngPerf = new ObservableCollection<M_HbStarRngPerf>();
+                maHbStarRngPerf.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_HbStarRngPerf cOne = new M_HbStarRngPerf();
@@ -67,6 +67,7 @@ namespace talvelio
             if (cTmpArrCMsg != null)
             {
                 if (maHbUnderRngCond == null) maHbUnderRngCond = new ObservableCollection<M_HbUnderRngCond>();
+                maHbUnderRngCond.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_HbUnderRngCond cOne = new M_HbUnderRngCond();

@@ -56,8 +56,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(2369);
             if (aMsg != null)
             {
-                // Rows are appended to any existing collection rather than replacing it.
                 if (this.maZalravikUnderCorr == null) this.maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                this.maZalravikUnderCorr.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_ZalravikUnderCorr mZalravikUnderCorr = new M_ZalravikUnderCorr();
@@ -72,8 +72,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4898);
             if (aMsg != null)
             {
-                // Asset rows follow the same append rule: a second Load adds to the first.
                 if (this.maHbAssetData == null) this.maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                this.maHbAssetData.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_HbAssetData mHbAssetData = new M_HbAssetData();

@@ -9,7 +9,7 @@ namespace talvelio
 /// </summary>
     public class M_HbSwapDualMultiRngAccr : CMsgBase {
 		/// <summary>
-		/// Each element is written under tag 2369 as its own sub-message, and Load appends them in
+		/// Each element is written under tag 2369 as its own sub-message, and Load adds them in
 		/// the order they arrive.
 		/// </summary>
 		public ObservableCollection<M_ZalravikUnderCorr> maZalravikUnderCorr; // ZALRAVIK_UnderlyingCorr
@@ -39,9 +39,9 @@ namespace talvelio
 			ObservableCollection<CMsg> sgpMsgArr = null;
 			sgpMsgArr = p_pMsg.GetMsgArr(2369);
 			if (sgpMsgArr != null) {
-				// The list is created only when the tag is present. An existing list is appended
-				// to, not cleared, so loading twice duplicates the rows.
+				// The list is created only when the tag is present.
 				if (maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+				maZalravikUnderCorr.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_ZalravikUnderCorr sgpVal = new M_ZalravikUnderCorr(); 
 					sgpVal.Load(sgpMsg);
@@ -55,6 +55,7 @@ namespace talvelio
 			sgpMsgArr = p_pMsg.GetMsgArr(4898);
 			if (sgpMsgArr != null) {
 				if (maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+				maHbAssetData.Clear();
 				foreach(CMsg sgpMsg in sgpMsgArr) {
 					M_HbAssetData sgpVal = new M_HbAssetData(); 
 					sgpVal.Load(sgpMsg);

@@ -43,9 +43,8 @@ public class M_HbSwapDualRngAccr : CMsgBase {
         //maZalravikUnderCorr(상관계수 행렬)
         paTempMsg = p_pMsg.GetMsgArr(2369);
         if (paTempMsg != null) {
-            // Correlation rows are appended and never cleared. Loading twice into the same
-            // instance doubles the matrix rows.
             if (maZalravikUnderCorr == null) { maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>(); }
+            maZalravikUnderCorr.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_ZalravikUnderCorr();
                 vStruct.Load(vMsg);
@@ -62,9 +61,9 @@ public class M_HbSwapDualRngAccr : CMsgBase {
         //maHbAssetData(기초자산정보)
         paTempMsg = p_pMsg.GetMsgArr(4898);
         if (paTempMsg != null) {
-            // Asset rows follow the same append-only rule. If field 4898 is absent, the prior
-            // list, possibly null, is kept.
+            // If field 4898 is absent, the prior list, possibly null, is kept.
             if (maHbAssetData == null) { maHbAssetData = new ObservableCollection<M_HbAssetData>(); }
+            maHbAssetData.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_HbAssetData();
                 vStruct.Load(vMsg);

@@ -49,10 +49,9 @@ namespace talvelio
 		    maMsg = p_pMsg.GetMsgArr(2369);
 		    if(maMsg != null)
 		    {
-			    // An existing correlation list is kept and extended, so loading into a used object
-			    // mixes old and new pairs.
 			    if(maZalravikUnderCorr == null)
 				    maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+			    maZalravikUnderCorr.Clear();
 			    foreach(CMsg pMsg in maMsg)
 			    {
 				    M_ZalravikUnderCorr sub= new M_ZalravikUnderCorr();
@@ -73,6 +72,7 @@ namespace talvelio
 		    {
 			    if(maHbAssetData == null)
 				    maHbAssetData = new ObservableCollection<M_HbAssetData>();
+			    maHbAssetData.Clear();
 			    foreach(CMsg pMsg in maMsg)
 			    {
 				    M_HbAssetData sub= new M_HbAssetData();

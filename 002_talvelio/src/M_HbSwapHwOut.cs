@@ -47,10 +47,9 @@ namespace talvelio
 			tMXVArr = p_pMsg.GetMsgArr(4660);
 			if(tMXVArr != null)
 			{
-				// An existing collection is appended to, never cleared, so calling Load twice on
-				// one object duplicates every row.
 				if(this.maIrHwCalibParamOut == null)
 					this.maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>();
+				this.maIrHwCalibParamOut.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrHwCalibParamOut pObj = new M_IrHwCalibParamOut();
@@ -66,6 +65,7 @@ namespace talvelio
 			{
 				if(this.maIrNoteEffSens == null)
 					this.maIrNoteEffSens = new ObservableCollection<M_IrNoteEffSens>();
+				this.maIrNoteEffSens.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrNoteEffSens pObj = new M_IrNoteEffSens();
@@ -79,6 +79,7 @@ namespace talvelio
 			{
 				if(this.maIrNotePrice == null)
 					this.maIrNotePrice = new ObservableCollection<M_IrNotePrice>();
+				this.maIrNotePrice.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrNotePrice pObj = new M_IrNotePrice();
@@ -92,6 +93,7 @@ namespace talvelio
 			{
 				if(this.maHbNoteEffSens == null)
 					this.maHbNoteEffSens = new ObservableCollection<M_HbNoteEffSens>();
+				this.maHbNoteEffSens.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_HbNoteEffSens pObj = new M_HbNoteEffSens();
@@ -105,6 +107,7 @@ namespace talvelio
 			{
 				if(this.maHbNotePrice == null)
 					this.maHbNotePrice = new ObservableCollection<M_IrNotePrice>();
+				this.maHbNotePrice.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrNotePrice pObj = new M_IrNotePrice();
@@ -118,6 +121,7 @@ namespace talvelio
 			{
 				if(this.maHbSwapNetPrice == null)
 					this.maHbSwapNetPrice = new ObservableCollection<M_IrSwapNetPrice>();
+				this.maHbSwapNetPrice.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrSwapNetPrice pObj = new M_IrSwapNetPrice();
@@ -131,6 +135,7 @@ namespace talvelio
 			{
 				if(this.maHbSwapNetEffSens == null)
 					this.maHbSwapNetEffSens = new ObservableCollection<M_IrNoteEffSens>();
+				this.maHbSwapNetEffSens.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_IrNoteEffSens pObj = new M_IrNoteEffSens();

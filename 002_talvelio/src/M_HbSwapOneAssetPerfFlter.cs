@@ -38,10 +38,9 @@ namespace talvelio
             pMsgArr = p_pMsg.GetMsgArr(2369);
             if (pMsgArr != null)
             {
-                // The list is only created when null, so repeated loads add to the rows already
-                // held.
                 if (maZalravikUnderCorr == null)
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                maZalravikUnderCorr.Clear();
                 foreach (CMsg pMember in pMsgArr)
                 {
                     M_ZalravikUnderCorr member = new M_ZalravikUnderCorr();
@@ -58,6 +57,7 @@ namespace talvelio
             {
                 if (maHbAssetData == null)
                     maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                maHbAssetData.Clear();
                 foreach (CMsg pMember in pMsgArr)
                 {
                     M_HbAssetData member = new M_HbAssetData();

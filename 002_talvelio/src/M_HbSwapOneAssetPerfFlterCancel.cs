@@ -83,9 +83,8 @@ namespace talvelio
             cTmpArrCMsg = p_pMsg.GetMsgArr(2369);
             if (cTmpArrCMsg != null)
             {
-                // Rows are appended to an existing list, not replacing it, so calling Load twice
-                // on one object doubles the rows.
                 if (maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                maZalravikUnderCorr.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_ZalravikUnderCorr cOne = new M_ZalravikUnderCorr();
@@ -103,6 +102,7 @@ namespace talvelio
             if (cTmpArrCMsg != null)
             {
                 if (maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                maHbAssetData.Clear();
                 foreach (CMsg cMsg in cTmpArrCMsg)
                 {
                     M_HbAssetData cOne = new M_HbAssetData();

@@ -35,11 +35,11 @@ namespace talvelio {
 
 			v_aMsg = p_pMsg.GetMsgArr(4671);
 			if(v_aMsg != null){
-				// An existing list is kept and appended to, so loading twice into the same object
-				// doubles its rows; a missing tag leaves the list as it was, possibly null.
+				// A missing tag leaves the list as it was, possibly null.
 				if(maIrNoteEffSens == null){
 					maIrNoteEffSens = new ObservableCollection<M_IrNoteEffSens>();
 				}
+				maIrNoteEffSens.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_IrNoteEffSens v_oVO = new M_IrNoteEffSens();
 					v_oVO.Load(v_oMsg);
@@ -51,6 +51,7 @@ namespace talvelio {
 				if(maIrNotePrice == null){
 					maIrNotePrice = new ObservableCollection<M_IrNotePrice>();
 				}
+				maIrNotePrice.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_IrNotePrice v_oVO = new M_IrNotePrice();
 					v_oVO.Load(v_oMsg);
@@ -62,6 +63,7 @@ namespace talvelio {
 				if(maHbNoteEffSens == null){
 					maHbNoteEffSens = new ObservableCollection<M_HbNoteEffSens>();
 				}
+				maHbNoteEffSens.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_HbNoteEffSens v_oVO = new M_HbNoteEffSens();
 					v_oVO.Load(v_oMsg);
@@ -73,6 +75,7 @@ namespace talvelio {
 				if(maHbNotePrice == null){
 					maHbNotePrice = new ObservableCollection<M_IrNotePrice>();
 				}
+				maHbNotePrice.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_IrNotePrice v_oVO = new M_IrNotePrice();
 					v_oVO.Load(v_oMsg);
@@ -84,6 +87,7 @@ namespace talvelio {
 				if(maHbSwapNetPrice == null){
 					maHbSwapNetPrice = new ObservableCollection<M_IrSwapNetPrice>();
 				}
+				maHbSwapNetPrice.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_IrSwapNetPrice v_oVO = new M_IrSwapNetPrice();
 					v_oVO.Load(v_oMsg);
@@ -95,6 +99,7 @@ namespace talvelio {
 				if(maHbSwapNetEffSens == null){
 					maHbSwapNetEffSens = new ObservableCollection<M_IrNoteEffSens>();
 				}
+				maHbSwapNetEffSens.Clear();
 				foreach(CMsg v_oMsg in v_aMsg){
 					M_IrNoteEffSens v_oVO = new M_IrNoteEffSens();
 					v_oVO.Load(v_oMsg);

@@ -43,10 +43,9 @@ namespace talvelio
             pMsgArr = p_pMsg.GetMsgArr(2369);
             if (pMsgArr != null)
             {
-                // The list is created only when it is null, so a second Load on the same object
-                // appends rows after the existing ones instead of replacing them.
                 if (maZalravikUnderCorr == null)
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                maZalravikUnderCorr.Clear();
                 foreach (CMsg pMember in pMsgArr)
                 {
                     M_ZalravikUnderCorr member = new M_ZalravikUnderCorr();
@@ -63,6 +62,7 @@ namespace talvelio
             {
                 if (maHbAssetData == null)
                     maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                maHbAssetData.Clear();
                 foreach (CMsg pMember in pMsgArr)
                 {
                     M_HbAssetData member = new M_HbAssetData();

@@ -38,10 +38,9 @@ namespace talvelio
 			tMXVArr = p_pMsg.GetMsgArr(2369);
 			if(tMXVArr != null)
 			{
-				// Rows are appended to any collection already present, so load into a fresh object
-				// to avoid duplicates.
 				if(this.maZalravikUnderCorr == null)
 					this.maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+				this.maZalravikUnderCorr.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_ZalravikUnderCorr pObj = new M_ZalravikUnderCorr();
@@ -59,6 +58,7 @@ namespace talvelio
 			{
 				if(this.maHbAssetData == null)
 					this.maHbAssetData = new ObservableCollection<M_HbAssetData>();
+				this.maHbAssetData.Clear();
 				foreach (CMsg mMsg in tMXVArr)
 				{
 					M_HbAssetData pObj = new M_HbAssetData();

@@ -40,29 +40,28 @@ namespace talvelio {
             // earlier rows in place.
             ObservableCollection<CMsg> pCMsgArr2369 = p_pMsg.GetMsgArr(2369);
             if (pCMsgArr2369 != null) {
-                // The list is created once and then appended to, so repeated Loads on one object
-                // accumulate rows.
                 if (maZalravikUnderCorr == null) {
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
                 }
+                maZalravikUnderCorr.Clear();
                 foreach (CMsg pCMsg in pCMsgArr2369) {
                     M_ZalravikUnderCorr mZalravikUnderCorr = new M_ZalravikUnderCorr();
                     mZalravikUnderCorr.Load(pCMsg);
                     maZalravikUnderCorr.Add(mZalravikUnderCorr);
                 }
             }
-            // Single members are always replaced with new objects, unlike the lists, which keep
-            // earlier rows.
+            // Single members are always replaced with new objects, unlike the lists, which are
+            // left untouched when their tag is absent.
             mHbNotionalInfo = new M_HbNotionalInfo();
             mHbNotionalInfo.Load(p_pMsg.GetMsgVal(4897));
 
-            // Asset data follows the same rule: rows are appended to any existing list in message
-            // order.
+            // Asset data is loaded like the correlation list, with rows in message order.
             ObservableCollection<CMsg> pCMsgArr4898 = p_pMsg.GetMsgArr(4898);
             if (pCMsgArr4898 != null) {
                 if (maHbAssetData == null) {
                     maHbAssetData = new ObservableCollection<M_HbAssetData>();
                 }
+                maHbAssetData.Clear();
                 foreach (CMsg pCMsg in pCMsgArr4898) {
                     M_HbAssetData mHbAssetData = new M_HbAssetData();
                     mHbAssetData.Load(pCMsg);

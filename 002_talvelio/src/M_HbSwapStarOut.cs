@@ -32,10 +32,11 @@ namespace talvelio
             //--------------------------------------------------------------------------------------
             ObservableCollection<CMsg> oaMsgTmp = null;
             // Each list here follows one rule: an absent tag leaves it null, and a present tag
-            // appends rows to the list, which is created if needed.
+            // replaces its rows, creating the list if needed.
             oaMsgTmp = p_pMsg.GetMsgArr((int)TAGS.MAIRHWCALIBPARAMOUT);
             if (oaMsgTmp != null) {
                 if (this.maIrHwCalibParamOut == null) this.maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>();
+                this.maIrHwCalibParamOut.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_IrHwCalibParamOut uM_IrHwCalibParamOut = new M_IrHwCalibParamOut();
                     uM_IrHwCalibParamOut.Load(oMsg);
@@ -45,6 +46,7 @@ namespace talvelio
             oaMsgTmp = p_pMsg.GetMsgArr((int)TAGS.MAIRNOTEEFFSENS);
             if (oaMsgTmp != null) {
                 if (this.maIrNoteEffSens == null) this.maIrNoteEffSens = new ObservableCollection<M_IrNoteEffSens>();
+                this.maIrNoteEffSens.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_IrNoteEffSens uM_IrNoteEffSens = new M_IrNoteEffSens();
                     uM_IrNoteEffSens.Load(oMsg);
@@ -57,6 +59,7 @@ namespace talvelio
             oaMsgTmp = p_pMsg.GetMsgArr((int)TAGS.MAHBNOTEEFFSENS);
             if (oaMsgTmp != null) {
                 if (this.maHbNoteEffSens == null) this.maHbNoteEffSens = new ObservableCollection<M_HbNoteEffSens>();
+                this.maHbNoteEffSens.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_HbNoteEffSens uM_HbNoteEffSens = new M_HbNoteEffSens();
                     uM_HbNoteEffSens.Load(oMsg);
@@ -68,6 +71,7 @@ namespace talvelio
             oaMsgTmp = p_pMsg.GetMsgArr((int)TAGS.MAHBSWAPNETPRICE);
             if (oaMsgTmp != null) {
                 if (this.maHbSwapNetPrice == null) this.maHbSwapNetPrice = new ObservableCollection<M_IrSwapNetPrice>();
+                this.maHbSwapNetPrice.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_IrSwapNetPrice uM_IrSwapNetPrice = new M_IrSwapNetPrice();
                     uM_IrSwapNetPrice.Load(oMsg);
@@ -77,6 +81,7 @@ namespace talvelio
             oaMsgTmp = p_pMsg.GetMsgArr((int)TAGS.MAHBSWAPNETEFFSENS);
             if (oaMsgTmp != null) {
                 if (this.maHbSwapNetEffSens == null) this.maHbSwapNetEffSens = new ObservableCollection<M_IrNoteEffSens>();
+                this.maHbSwapNetEffSens.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_IrNoteEffSens uM_IrNoteEffSens = new M_IrNoteEffSens();
                     uM_IrNoteEffSens.Load(oMsg);

@@ -56,6 +56,7 @@ namespace talvelio
 				{
 					maUnderSglBarr = new ObservableCollection<M_UnderSglBarr>();
 				}
+				maUnderSglBarr.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{
@@ -66,7 +67,6 @@ namespace talvelio
 				
 			}
 
-			// Rows are appended to any existing list, so reloading the same instance repeats them.
 			pArr = p_pMsg.GetMsgArr(4455);
 			if(pArr != null)
 			{
@@ -74,6 +74,7 @@ namespace talvelio
 				{
 					maSubUnderSglBarr = new ObservableCollection<M_UnderSglBarr>();
 				}
+				maSubUnderSglBarr.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{

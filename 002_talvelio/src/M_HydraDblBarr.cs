@@ -31,12 +31,11 @@ namespace talvelio
 			msgs = p_pMsg.GetMsgArr(4452);
 			if (msgs != null)
 			{
-				// Each list is created only when absent and then appended to, so repeated Loads
-				// accumulate rows.
 				if (this.maUnderDblBarr == null)
 				{
 					this.maUnderDblBarr = new ObservableCollection<M_UnderDblBarr>();
 				}
+				this.maUnderDblBarr.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_UnderDblBarr();
@@ -51,6 +50,7 @@ namespace talvelio
 				{
 					this.maSubUnderDblBarr1 = new ObservableCollection<M_UnderDblBarr>();
 				}
+				this.maSubUnderDblBarr1.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_UnderDblBarr();
@@ -65,6 +65,7 @@ namespace talvelio
 				{
 					this.maSubUnderDblBarr2 = new ObservableCollection<M_UnderDblBarr>();
 				}
+				this.maSubUnderDblBarr2.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_UnderDblBarr();

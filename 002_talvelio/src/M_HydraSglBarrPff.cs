@@ -25,12 +25,11 @@ public class M_HydraSglBarrPff : CMsgBase {
     // Both strings are copied as given; no value check is made in this class.
     sRangeUndType = p_pMsg.GetStrVal(1771);
     sPerfTypeC = p_pMsg.GetStrVal(4464);
-    // Performance rows append to any existing list, so reloading without clearing keeps older
-    // rows.
     arrMsg = p_pMsg.GetMsgArr(4468);
     if(arrMsg != null) {
       if(maStarHydraBarrPerf == null)
         maStarHydraBarrPerf = new ObservableCollection<M_StarHydraBarrPerf>();
+      maStarHydraBarrPerf.Clear();
       foreach(CMsg pMsg in arrMsg) {
         M_StarHydraBarrPerf pM_StarHydraBarrPerf = new M_StarHydraBarrPerf();
         pM_StarHydraBarrPerf.Load(pMsg);

@@ -41,11 +41,11 @@ namespace talvelio
             pList = p_pMsg.GetMsgArr((int)EDerivative.F_IR_AVG_MON);
             if (pList != null)
             {
-                // Appends to any rows already present; Load does not reset the list.
                 if (maIrAvgMon == null)
                 {
                     maIrAvgMon = new ObservableCollection<M_IrAvgMon>();
                 }
+                maIrAvgMon.Clear();
                 M_IrAvgMon lData;
                 foreach (CMsg item in pList)
                 {
@@ -63,6 +63,7 @@ namespace talvelio
                 {
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
                 }
+                maIrCpnSchedule.Clear();
                 M_IrCpnSchedule lData;
                 foreach (CMsg item in pList)
                 {

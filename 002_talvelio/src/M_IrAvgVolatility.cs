@@ -41,12 +41,11 @@ namespace talvelio
             pList = p_pMsg.GetMsgArr((int)EDerivative.F_IR_AVG_VOLATILITY_MON);
             if (pList != null)
             {
-                // Existing rows are kept and new ones appended, so reloading the same instance
-                // duplicates monitoring rows.
                 if (maIrAvgVolatilityMon == null)
                 {
                     maIrAvgVolatilityMon = new ObservableCollection<M_IrAvgVolatilityMon>();
                 }
+                maIrAvgVolatilityMon.Clear();
                 M_IrAvgVolatilityMon lData;
                 foreach (CMsg item in pList)
                 {
@@ -58,12 +57,11 @@ namespace talvelio
             pList = p_pMsg.GetMsgArr((int)EDerivative.F_IR_CPN_SCHEDULE);
             if (pList != null)
             {
-                // Same append behaviour as the monitoring rows; clear the collection first if an
-                // instance is reused.
                 if (maIrCpnSchedule == null)
                 {
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
                 }
+                maIrCpnSchedule.Clear();
                 M_IrCpnSchedule lData;
                 foreach (CMsg item in pList)
                 {

@@ -38,12 +38,11 @@ namespace talvelio
             pList = p_pMsg.GetMsgArr((int)EDerivative.F_ZALRAVIK_VOL_CRV);
             if (pList != null)
             {
-                // Rows are appended to an existing collection and not replacing it, so calling
-                // Load twice on one instance doubles the curve rows.
                 if (maZalravikVolCrv == null)
                 {
                     maZalravikVolCrv = new ObservableCollection<M_ZalravikVolCurve>();
                 }
+                maZalravikVolCrv.Clear();
                 M_ZalravikVolCurve lData;
                 foreach (CMsg item in pList)
                 {
@@ -62,6 +61,7 @@ namespace talvelio
                 {
                     maZalravikFxPointRateCrv = new ObservableCollection<M_ZalravikFxPointRateCurve>();
                 }
+                maZalravikFxPointRateCrv.Clear();
                 M_ZalravikFxPointRateCurve lData;
                 foreach (CMsg item in pList)
                 {
@@ -77,6 +77,7 @@ namespace talvelio
                 {
                     maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
                 }
+                maZalravikRateCrvB.Clear();
                 M_ZalravikRateCurveB lData;
                 foreach (CMsg item in pList)
                 {

@@ -46,9 +46,8 @@ public class M_IrBlkCapParam : CMsgBase {
         //maZalravikRateCrvB(기타통화 금리커브)
         paTempMsg = p_pMsg.GetMsgArr(4602);
         if (paTempMsg != null) {
-            // The rate curves are only appended to. A second Load on the same instance keeps the
-            // first set of curves in front.
             if (maZalravikRateCrvB == null) { maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>(); }
+            maZalravikRateCrvB.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_ZalravikRateCurveB();
                 vStruct.Load(vMsg);

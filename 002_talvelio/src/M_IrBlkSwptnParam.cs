@@ -39,12 +39,11 @@ namespace talvelio
 			mZalravikSwapVolCrv.Load(p_pMsg.GetMsgVal(726));
 			ObservableCollection<CMsg> maZalravikRateCrvB_cms = null;
 			maZalravikRateCrvB_cms = p_pMsg.GetMsgArr(4602);
-			// Rate curves are appended to an existing collection, so reloading the same object
-			// duplicates them.
 			if(maZalravikRateCrvB_cms != null)
 			{
 				if(maZalravikRateCrvB == null)
 					maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
+				maZalravikRateCrvB.Clear();
 				M_ZalravikRateCurveB maZalravikRateCrvB_o;
 				foreach(CMsg maZalravikRateCrvB_cm in maZalravikRateCrvB_cms)
 				{

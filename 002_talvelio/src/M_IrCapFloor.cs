@@ -46,9 +46,8 @@ public class M_IrCapFloor : CMsgBase {
         //maIrCpnSchedule(이자지급 SCHEDULE)
         paTempMsg = p_pMsg.GetMsgArr(4631);
         if (paTempMsg != null) {
-            // The schedule is appended to and never cleared. Reusing this instance for a second
-            // Load doubles up the rows.
             if (maIrCpnSchedule == null) { maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>(); }
+            maIrCpnSchedule.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_IrCpnSchedule();
                 vStruct.Load(vMsg);
@@ -59,9 +58,9 @@ public class M_IrCapFloor : CMsgBase {
         //maIrCapFloorMon(행사가격이벤트 모니터링)
         paTempMsg = p_pMsg.GetMsgArr(4962);
         if (paTempMsg != null) {
-            // The same append rule applies to the monitoring rows. If field 4962 is absent, the
-            // old list is kept.
+            // If field 4962 is absent, the old list is kept.
             if (maIrCapFloorMon == null) { maIrCapFloorMon = new ObservableCollection<M_IrCapFloorMon>(); }
+            maIrCapFloorMon.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_IrCapFloorMon();
                 vStruct.Load(vMsg);

@@ -56,9 +56,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4631);
             if (aMsg != null)
             {
-                // Rows are appended, never cleared, so loading twice into one instance doubles the
-                // schedule rows.
                 if (this.maIrCpnSchedule == null) this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                this.maIrCpnSchedule.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_IrCpnSchedule mIrCpnSchedule = new M_IrCpnSchedule();
@@ -70,6 +69,7 @@ namespace talvelio
             if (aMsg != null)
             {
                 if (this.maIrCapFloorAsianMon == null) this.maIrCapFloorAsianMon = new ObservableCollection<M_IrCapFloorAsianMon>();
+                this.maIrCapFloorAsianMon.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_IrCapFloorAsianMon mIrCapFloorAsianMon = new M_IrCapFloorAsianMon();

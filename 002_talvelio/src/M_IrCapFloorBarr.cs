@@ -44,10 +44,9 @@ namespace talvelio
 			maIrCpnSchedule_cms = p_pMsg.GetMsgArr(4631);
 			if(maIrCpnSchedule_cms != null)
 			{
-				// The collection is reused and appended to, so repeated loads into one object add
-				// rows.
 				if(maIrCpnSchedule == null)
 					maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+				maIrCpnSchedule.Clear();
 				M_IrCpnSchedule maIrCpnSchedule_o;
 				foreach(CMsg maIrCpnSchedule_cm in maIrCpnSchedule_cms)
 				{
@@ -62,6 +61,7 @@ namespace talvelio
 			{
 				if(maIrCapFloorBarrMon == null)
 					maIrCapFloorBarrMon = new ObservableCollection<M_IrCapFloorBarrMon>();
+				maIrCapFloorBarrMon.Clear();
 				M_IrCapFloorBarrMon maIrCapFloorBarrMon_o;
 				foreach(CMsg maIrCapFloorBarrMon_cm in maIrCapFloorBarrMon_cms)
 				{

@@ -44,11 +44,11 @@ namespace talvelio
            aMsg = p_pMsg.GetMsgArr(4594);
            if (aMsg != null)
            {
-               // An existing delta list is appended to rather than cleared.
                if (this.maDeltaOut == null)
                   {
                       this.maDeltaOut = new ObservableCollection<M_DeltaOut>();
                   }
+               this.maDeltaOut.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_DeltaOut arrM = new M_DeltaOut();
@@ -68,6 +68,7 @@ namespace talvelio
                   {
                       this.maVegaOut = new ObservableCollection<M_VegaOut>();
                   }
+               this.maVegaOut.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_VegaOut arrM = new M_VegaOut();

@@ -37,12 +37,11 @@ namespace talvelio
 			msg = p_pMsg.GetMsgArr(4983);
 			if (msg != null)
 			{
-				// The list is created only when missing, so a repeated Load appends the
-				// per-cashflow rows to the existing ones.
 				if (maIrCapFloorCFDiffSens == null)
 				{
 					maIrCapFloorCFDiffSens = new ObservableCollection<M_IrCapFloorCFDiffSens>();
 				}
+				maIrCapFloorCFDiffSens.Clear();
 				foreach (var _msg in msg)
 				{
 					M_IrCapFloorCFDiffSens obj = new M_IrCapFloorCFDiffSens();

@@ -37,12 +37,11 @@ namespace talvelio
            aMsg = p_pMsg.GetMsgArr(4660);
            if (aMsg != null)
            {
-               // Lists are created only on first need and then appended to, so repeated loads
-               // accumulate rows rather than replacing them.
                if (this.maIrHwCalibParamOut == null)
                       {
                           this.maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>();
                       }
+               this.maIrHwCalibParamOut.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_IrHwCalibParamOut arrM = new M_IrHwCalibParamOut();
@@ -58,6 +57,7 @@ namespace talvelio
                   {
                       this.maIrCapFloorPrice = new ObservableCollection<M_IrCapFloorPrice>();
                   }
+               this.maIrCapFloorPrice.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_IrCapFloorPrice arrM = new M_IrCapFloorPrice();
@@ -73,6 +73,7 @@ namespace talvelio
                   {
                       this.maIrCapFloorEffSens = new ObservableCollection<M_IrCapFloorEffSens>();
                   }
+               this.maIrCapFloorEffSens.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_IrCapFloorEffSens arrM = new M_IrCapFloorEffSens();

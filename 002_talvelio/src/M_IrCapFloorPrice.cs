@@ -29,8 +29,7 @@ namespace talvelio
 
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> _arr = null;
-			// The scalars are overwritten on each Load, while maIrCapFloorCF accumulates across
-			// repeated Loads.
+			// The scalars are overwritten on each Load.
 			dPrice= p_pMsg.GetDblVal(388); 
 			dIrr= p_pMsg.GetDblVal(829); 
 			_arr = p_pMsg.GetMsgArr(4981); 			
@@ -42,6 +41,7 @@ namespace talvelio
 				{
 					maIrCapFloorCF = new ObservableCollection<M_IrCapFloorCF>();
 				}
+				maIrCapFloorCF.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_IrCapFloorCF _item = new M_IrCapFloorCF();

@@ -35,12 +35,13 @@ namespace talvelio
 			_arr = p_pMsg.GetMsgArr(4654); 			
 			if(_arr != null)
 			{
-				// The list is created lazily and appended to. If tag 4654 is absent the field
+				// The list is created lazily. If tag 4654 is absent the field
 				// stays null, or keeps earlier rows.
 				if( maIrFloaterMon == null)
 				{
 					maIrFloaterMon = new ObservableCollection<M_IrFloaterMon>();
 				}
+				maIrFloaterMon.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_IrFloaterMon _item = new M_IrFloaterMon();
@@ -55,6 +56,7 @@ namespace talvelio
 				{
 					maIrRatchetMon = new ObservableCollection<M_IrVanillaMon>();
 				}
+				maIrRatchetMon.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_IrVanillaMon _item = new M_IrVanillaMon();

@@ -25,8 +25,8 @@ namespace talvelio
         }
         
         /// <summary>
-        /// As in the other loaders, a null message is ignored. Collections are appended to rather
-        /// than replaced, and the coupon object is always recreated.
+        /// As in the other loaders, a null message is ignored, and the coupon object is always
+        /// recreated.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -48,10 +48,9 @@ namespace talvelio
             msgArray = p_pMsg.GetMsgArr(4631);
             if (null != msgArray)
             {
-                // The collection is not cleared first, so reloading the same object duplicates the
-                // schedule rows.
                 if (null == maIrCpnSchedule)
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrCpnSchedule.Clear();
                 foreach (CMsg msg in msgArray)
                 {
                     M_IrCpnSchedule obj = new M_IrCpnSchedule();
@@ -70,6 +69,7 @@ namespace talvelio
             {
                 if (null == maIrDualAccrAvgMon)
                     maIrDualAccrAvgMon = new ObservableCollection<M_IrDualAccrAvgMon>();
+                maIrDualAccrAvgMon.Clear();
                 foreach (CMsg msg in msgArray)
                 {
                     M_IrDualAccrAvgMon obj = new M_IrDualAccrAvgMon();

@@ -139,13 +139,11 @@ namespace talvelio
 				arrMsgs = p_pMsg.GetMsgArr( 4631 );
 				if( arrMsgs != null )
 				{
-					// The collection is created only when missing and is never cleared. Calling
-					// Load twice on the same object appends the second message's rows after the
-					// first message's rows.
 					if( maIrCpnSchedule == null )
 					{
 						maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
 					}
+					maIrCpnSchedule.Clear();
 
 					foreach( CMsg pMsg in arrMsgs )
 					{
@@ -162,7 +160,7 @@ namespace talvelio
 			mIrDualAccrFixedCpn.Load( p_pMsg.GetMsgVal( 4636 ) );
 			{
 				// This array follows the same rules as the schedule block above: created only when
-				// missing, appended to, and unchanged when absent.
+				// missing, and unchanged when absent.
 				arrMsgs = p_pMsg.GetMsgArr( 4637 );
 				if( arrMsgs != null )
 				{
@@ -170,6 +168,7 @@ namespace talvelio
 					{
 						maIrDualAccrFixedMon = new ObservableCollection<M_IrDualAccrFixedMon>();
 					}
+					maIrDualAccrFixedMon.Clear();
 
 					foreach( CMsg pMsg in arrMsgs )
 					{

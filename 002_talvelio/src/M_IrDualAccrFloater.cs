@@ -35,9 +35,8 @@ namespace talvelio
             vObjs = p_pMsg.GetMsgArr(4631);
             if (null != vObjs)
             {
-                // Appends to any schedule already present, so Load is not idempotent on a reused
-                // instance.
                 if (null == maIrCpnSchedule) maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrCpnSchedule.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrCpnSchedule vMsgObj = new M_IrCpnSchedule();
@@ -55,6 +54,7 @@ namespace talvelio
             if (null != vObjs)
             {
                 if (null == maIrDualAccrFloaterMon) maIrDualAccrFloaterMon = new ObservableCollection<M_IrDualAccrFloaterMon>();
+                maIrDualAccrFloaterMon.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrDualAccrFloaterMon vMsgObj = new M_IrDualAccrFloaterMon();
@@ -90,8 +90,7 @@ namespace talvelio
             {
                 foreach (M_IrDualAccrFloaterMon o in maIrDualAccrFloaterMon)
                 {
-                    // Same append rule as the schedule list, with one 4640 entry per row in list
-                    // order.
+                    // As with the schedule list, one 4640 entry per row in list order.
                     vMsg.SetValue(4640, o.ToMsg());
                 }
             }

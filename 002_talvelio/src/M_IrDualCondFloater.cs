@@ -44,13 +44,13 @@ public class M_IrDualCondFloater : CMsgBase {
         // This is nullable so that "not supplied" stays distinct from period number zero.
         iFixedPeriodNo = p_pMsg.GetIntVal(4607);                // Initial period number
         
-        // The schedule list is appended to rather than replaced, and a missing tag keeps the old
-        // rows.
+        // A missing tag keeps the old schedule rows.
         aMsg = p_pMsg.GetMsgArr(4631);
         if (aMsg != null) 
         {
             if (maIrCpnSchedule == null)
                 maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+            maIrCpnSchedule.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_IrCpnSchedule row = new M_IrCpnSchedule();
@@ -63,12 +63,13 @@ public class M_IrDualCondFloater : CMsgBase {
         mIrDualCondFloaterCpn = new M_IrDualCondFloaterCpn();
         mIrDualCondFloaterCpn.Load(p_pMsg.GetMsgVal(4642));
         
-        // This follows the same append rule as the schedule list.
+        // As with the schedule list, a missing tag keeps the old rows.
         aMsg = p_pMsg.GetMsgArr(4643);
         if (aMsg != null) 
         {
             if (maIrDualCondFloaterMon == null)
                 maIrDualCondFloaterMon = new ObservableCollection<M_IrDualCondFloaterMon>();
+            maIrDualCondFloaterMon.Clear();
             foreach (CMsg it in aMsg) 
             {
                 M_IrDualCondFloaterMon row = new M_IrDualCondFloaterMon();

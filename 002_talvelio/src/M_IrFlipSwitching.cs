@@ -45,8 +45,7 @@ namespace talvelio
 			iSwitObservedPeriodNo = p_pMsg.GetIntVal(5075);
 			bSwitOccuredYN = p_pMsg.GetBoolVal(5076);
 			sAppPeriodType = p_pMsg.GetStrVal(5145);
-			// The list is replaced by the one read from tag 5146 rather than appended to, unlike
-			// the lists in the rate curve.
+			// The list is replaced by the one read from tag 5146 rather than appended to.
 			iaAppPeriodNo = p_pMsg.GetIntArr(5146);
 		}
 

@@ -52,12 +52,11 @@ namespace talvelio
 			pMsgArr = p_pMsg.GetMsgArr(4631); // 金利クーポンスケジュール
 			if (pMsgArr != null)
 			{
-				// Coupon schedule and monitoring rows are appended to any existing lists, so
-				// repeated loads accumulate duplicates.
 				if (this.maIrCpnSchedule == null)
 				{
 					this.maIrCpnSchedule = new System.Collections.ObjectModel.ObservableCollection<M_IrCpnSchedule>();
 				}
+				this.maIrCpnSchedule.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrCpnSchedule();
@@ -77,6 +76,7 @@ namespace talvelio
 				{
 					this.maIrFloaterMon = new System.Collections.ObjectModel.ObservableCollection<M_IrFloaterMon>();
 				}
+				this.maIrFloaterMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrFloaterMon();

@@ -37,9 +37,8 @@ namespace talvelio
             vObjs = p_pMsg.GetMsgArr(4631);
             if (null != vObjs)
             {
-                // Loading into an instance that already has rows appends, so repeated Load calls
-                // duplicate the schedule.
                 if (null == maIrCpnSchedule) maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrCpnSchedule.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrCpnSchedule vMsgObj = new M_IrCpnSchedule();
@@ -53,6 +52,7 @@ namespace talvelio
                 // The coupon list and the monitoring list are loaded separately, so nothing ties
                 // their counts together.
                 if (null == maIrFloaterCombiCpnU) maIrFloaterCombiCpnU = new ObservableCollection<M_IrFloaterCombiCpnU>();
+                maIrFloaterCombiCpnU.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrFloaterCombiCpnU vMsgObj = new M_IrFloaterCombiCpnU();
@@ -64,6 +64,7 @@ namespace talvelio
             if (null != vObjs)
             {
                 if (null == maIrFloaterCombiMonU) maIrFloaterCombiMonU = new ObservableCollection<M_IrFloaterCombiMonU>();
+                maIrFloaterCombiMonU.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrFloaterCombiMonU vMsgObj = new M_IrFloaterCombiMonU();

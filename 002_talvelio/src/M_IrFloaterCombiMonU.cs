@@ -37,14 +37,13 @@ public class M_IrFloaterCombiMonU : CMsgBase {
     // block must test it again.
     ObservableCollection<CMsg> paMsg = null;
     // Each block follows one pattern: an absent field leaves its list null, and a present field
-    // appends items in message order.
+    // replaces its items, in message order.
     paMsg = p_pMsg.GetMsgArr(4619);
     if (paMsg != null) {
-      // The list is created only when missing, so loading into an object that already holds rows
-      // appends to them instead of replacing them.
       if (maIrAvgMon == null) {
         maIrAvgMon = new ObservableCollection<M_IrAvgMon>();
       }
+      maIrAvgMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrAvgMon item = new M_IrAvgMon();
         // Each item checks its own message number, so a wrongly typed element fails here rather
@@ -58,6 +57,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrAvgVolatilityMon == null) {
         maIrAvgVolatilityMon = new ObservableCollection<M_IrAvgVolatilityMon>();
       }
+      maIrAvgVolatilityMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrAvgVolatilityMon item = new M_IrAvgVolatilityMon();
         item.Load(pItemMsg);
@@ -69,6 +69,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrCondFloaterMon == null) {
         maIrCondFloaterMon = new ObservableCollection<M_IrCondFloaterMon>();
       }
+      maIrCondFloaterMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrCondFloaterMon item = new M_IrCondFloaterMon();
         item.Load(pItemMsg);
@@ -83,6 +84,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrDualAccrAvgMon == null) {
         maIrDualAccrAvgMon = new ObservableCollection<M_IrDualAccrAvgMon>();
       }
+      maIrDualAccrAvgMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrDualAccrAvgMon item = new M_IrDualAccrAvgMon();
         item.Load(pItemMsg);
@@ -94,6 +96,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrDualAccrFixedMon == null) {
         maIrDualAccrFixedMon = new ObservableCollection<M_IrDualAccrFixedMon>();
       }
+      maIrDualAccrFixedMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrDualAccrFixedMon item = new M_IrDualAccrFixedMon();
         item.Load(pItemMsg);
@@ -105,6 +108,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrDualAccrFloaterMon == null) {
         maIrDualAccrFloaterMon = new ObservableCollection<M_IrDualAccrFloaterMon>();
       }
+      maIrDualAccrFloaterMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrDualAccrFloaterMon item = new M_IrDualAccrFloaterMon();
         item.Load(pItemMsg);
@@ -116,6 +120,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrDualCondFloaterMon == null) {
         maIrDualCondFloaterMon = new ObservableCollection<M_IrDualCondFloaterMon>();
       }
+      maIrDualCondFloaterMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrDualCondFloaterMon item = new M_IrDualCondFloaterMon();
         item.Load(pItemMsg);
@@ -127,6 +132,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrFloaterMon == null) {
         maIrFloaterMon = new ObservableCollection<M_IrFloaterMon>();
       }
+      maIrFloaterMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrFloaterMon item = new M_IrFloaterMon();
         item.Load(pItemMsg);
@@ -138,6 +144,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrHighestMon == null) {
         maIrHighestMon = new ObservableCollection<M_IrHighestMon>();
       }
+      maIrHighestMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrHighestMon item = new M_IrHighestMon();
         item.Load(pItemMsg);
@@ -149,6 +156,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrLowestMon == null) {
         maIrLowestMon = new ObservableCollection<M_IrLowestMon>();
       }
+      maIrLowestMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrLowestMon item = new M_IrLowestMon();
         item.Load(pItemMsg);
@@ -160,6 +168,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrMultiAccrFixedMon == null) {
         maIrMultiAccrFixedMon = new ObservableCollection<M_IrMultiAccrFixedMon>();
       }
+      maIrMultiAccrFixedMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrMultiAccrFixedMon item = new M_IrMultiAccrFixedMon();
         item.Load(pItemMsg);
@@ -171,6 +180,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrSingleAccrAvgMon == null) {
         maIrSingleAccrAvgMon = new ObservableCollection<M_IrSingleAccrAvgMon>();
       }
+      maIrSingleAccrAvgMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrSingleAccrAvgMon item = new M_IrSingleAccrAvgMon();
         item.Load(pItemMsg);
@@ -182,6 +192,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrSingleAccrFixedMon == null) {
         maIrSingleAccrFixedMon = new ObservableCollection<M_IrSingleAccrFixedMon>();
       }
+      maIrSingleAccrFixedMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrSingleAccrFixedMon item = new M_IrSingleAccrFixedMon();
         item.Load(pItemMsg);
@@ -193,6 +204,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrSingleAccrFloaterMon == null) {
         maIrSingleAccrFloaterMon = new ObservableCollection<M_IrSingleAccrFloaterMon>();
       }
+      maIrSingleAccrFloaterMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrSingleAccrFloaterMon item = new M_IrSingleAccrFloaterMon();
         item.Load(pItemMsg);
@@ -204,6 +216,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrVanillaMon == null) {
         maIrVanillaMon = new ObservableCollection<M_IrVanillaMon>();
       }
+      maIrVanillaMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrVanillaMon item = new M_IrVanillaMon();
         item.Load(pItemMsg);
@@ -215,6 +228,7 @@ public class M_IrFloaterCombiMonU : CMsgBase {
       if (maIrVolatilityMon == null) {
         maIrVolatilityMon = new ObservableCollection<M_IrVolatilityMon>();
       }
+      maIrVolatilityMon.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_IrVolatilityMon item = new M_IrVolatilityMon();
         item.Load(pItemMsg);

@@ -33,12 +33,11 @@ namespace talvelio
 			_arr = p_pMsg.GetMsgArr(4631); 			
 			if(_arr != null)
 			{
-				// The schedule and monitoring lists only ever grow. Reusing one instance for
-				// several messages mixes their rows.
 				if( maIrCpnSchedule == null)
 				{
 					maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
 				}
+				maIrCpnSchedule.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_IrCpnSchedule _item = new M_IrCpnSchedule();
@@ -53,6 +52,7 @@ namespace talvelio
 				{
 					maIrFraMon = new ObservableCollection<M_IrFraMon>();
 				}
+				maIrFraMon.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_IrFraMon _item = new M_IrFraMon();

@@ -54,8 +54,6 @@ namespace talvelio
 		
 			dIrr = p_pMsg.GetDblVal(829);
 		
-			// Cash-flow rows are appended to any list already present; reusing this object for a
-			// second load keeps the old rows in front.
 			aTmplst = p_pMsg.GetMsgArr(4982);
 			if(aTmplst != null)
 			{
@@ -65,6 +63,7 @@ namespace talvelio
 				{
 					 maIrFraCF = new ObservableCollection<M_IrFraCF>();
 				}
+				maIrFraCF.Clear();
 				
 				foreach(CMsg item in aTmplst)
 				{

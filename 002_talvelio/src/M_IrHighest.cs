@@ -58,10 +58,9 @@ namespace talvelio
             arrCMsg = p_pMsg.GetMsgArr(4631);//CMsgArray
             if(arrCMsg != null)
             {
-                // Rows are appended to an existing list, not replacing it, so calling Load twice
-                // on the same object duplicates schedule rows.
                 if(this.maIrCpnSchedule== null)
                     this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                this.maIrCpnSchedule.Clear();
                 foreach(CMsg tmpCMsg in arrCMsg)
                 {
                     M_IrCpnSchedule tmpM_IrCpnSchedule = new M_IrCpnSchedule();
@@ -77,10 +76,9 @@ namespace talvelio
             arrCMsg = p_pMsg.GetMsgArr(4657);//CMsgArray
             if(arrCMsg != null)
             {
-                // Same append rule as the schedule list: a second Load adds its monitoring rows
-                // after the earlier ones.
                 if(this.maIrHighestMon== null)
                     this.maIrHighestMon = new ObservableCollection<M_IrHighestMon>();
+                this.maIrHighestMon.Clear();
                 foreach(CMsg tmpCMsg in arrCMsg)
                 {
                     M_IrHighestMon tmpM_IrHighestMon = new M_IrHighestMon();

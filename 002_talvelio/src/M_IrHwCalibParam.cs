@@ -38,9 +38,8 @@ namespace talvelio
             vObjs = p_pMsg.GetMsgArr(722);
             if (null != vObjs)
             {
-                // Appends to any existing list, so loading twice into one instance duplicates the
-                // volatility elements.
                 if (null == maZalravikVolElmt) maZalravikVolElmt = new ObservableCollection<M_ZalravikVolElmt>();
+                maZalravikVolElmt.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_ZalravikVolElmt vMsgObj = new M_ZalravikVolElmt();
@@ -63,9 +62,9 @@ namespace talvelio
             vObjs = p_pMsg.GetMsgArr(5529);
             if (null != vObjs)
             {
-                // Same append rule as the first list, and an absent tag leaves this list as it
-                // was.
+                // An absent tag leaves this list as it was.
                 if (null == maZalravikVolElmt2) maZalravikVolElmt2 = new ObservableCollection<M_ZalravikVolElmt>();
+                maZalravikVolElmt2.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_ZalravikVolElmt vMsgObj = new M_ZalravikVolElmt();

@@ -53,10 +53,9 @@ namespace talvelio {
 			// the list stays null, not empty.
 			pTmpArray = p_pMsg.GetMsgArr(722);
 			if (pTmpArray != null) {
-				// An existing list is appended to, not cleared. Calling Load twice on the same
-				// instance therefore duplicates its rows.
 				if (maZalravikVolElmt == null)
 					maZalravikVolElmt = new ObservableCollection<M_ZalravikVolElmt>();
+				maZalravikVolElmt.Clear();
 				foreach (CMsg pRecord in pTmpArray) {
 					M_ZalravikVolElmt mZalravikVolElmt = new M_ZalravikVolElmt();
 					mZalravikVolElmt.Load(pRecord);
@@ -70,12 +69,13 @@ namespace talvelio {
 
 			sHwVolCrvType = p_pMsg.GetStrVal(3077);
 
-			// The term cap rate rows come from field 3209 and follow the same append rule as the
+			// The term cap rate rows come from field 3209 and follow the same rules as the
 			// list above.
 			pTmpArray = p_pMsg.GetMsgArr(3209);
 			if (pTmpArray != null) {
 				if (maTermCapRate == null)
 					maTermCapRate = new ObservableCollection<M_TivValue>();
+				maTermCapRate.Clear();
 				foreach (CMsg pRecord in pTmpArray) {
 					M_TivValue mTivValue = new M_TivValue();
 					mTivValue.Load(pRecord);
@@ -88,6 +88,7 @@ namespace talvelio {
 			if (pTmpArray != null) {
 				if (maTermSwapRate == null)
 					maTermSwapRate = new ObservableCollection<M_TivValue2>();
+				maTermSwapRate.Clear();
 				foreach (CMsg pRecord in pTmpArray) {
 					M_TivValue2 mTivValue2 = new M_TivValue2();
 					mTivValue2.Load(pRecord);
@@ -107,6 +108,7 @@ namespace talvelio {
 			if (pTmpArray != null) {
 				if (maZalravikVolElmt2 == null)
 					maZalravikVolElmt2 = new ObservableCollection<M_ZalravikVolElmt>();
+				maZalravikVolElmt2.Clear();
 				foreach (CMsg pRecord in pTmpArray) {
 					M_ZalravikVolElmt mZalravikVolElmt = new M_ZalravikVolElmt();
 					mZalravikVolElmt.Load(pRecord);

@@ -47,10 +47,9 @@ namespace talvelio
             msgArray = p_pMsg.GetMsgArr(726);
             if (null != msgArray)
             {
-                // The collection is created only if it is null and is never cleared, so calling
-                // Load twice on one object appends duplicate rows rather than replacing them.
                 if (null == maZalravikSwapVolCrv)
                     maZalravikSwapVolCrv = new ObservableCollection<M_ZalravikSwapVolCurve>();
+                maZalravikSwapVolCrv.Clear();
                 // Rows keep the order in which they appear in the message.
                 foreach (CMsg msg in msgArray)
                 {
@@ -65,6 +64,7 @@ namespace talvelio
             {
                 if (null == maZalravikCapVolCrv)
                     maZalravikCapVolCrv = new ObservableCollection<M_ZalravikCapVolCurve>();
+                maZalravikCapVolCrv.Clear();
                 foreach (CMsg msg in msgArray)
                 {
                     M_ZalravikCapVolCurve obj = new M_ZalravikCapVolCurve();
@@ -82,6 +82,7 @@ namespace talvelio
             {
                 if (null == maZalravikFxPointRateCrv)
                     maZalravikFxPointRateCrv = new ObservableCollection<M_ZalravikFxPointRateCurve>();
+                maZalravikFxPointRateCrv.Clear();
                 foreach (CMsg msg in msgArray)
                 {
                     M_ZalravikFxPointRateCurve obj = new M_ZalravikFxPointRateCurve();
@@ -95,6 +96,7 @@ namespace talvelio
             {
                 if (null == maZalravikRateCrvB)
                     maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
+                maZalravikRateCrvB.Clear();
                 foreach (CMsg msg in msgArray)
                 {
                     M_ZalravikRateCurveB obj = new M_ZalravikRateCurveB();
@@ -108,6 +110,7 @@ namespace talvelio
             {
                 if (null == maIrHwCalibParam)
                     maIrHwCalibParam = new ObservableCollection<M_IrHwCalibParam>();
+                maIrHwCalibParam.Clear();
                 foreach (CMsg msg in msgArray)
                 {
                     M_IrHwCalibParam obj = new M_IrHwCalibParam();
@@ -121,6 +124,7 @@ namespace talvelio
             {
                 if (null == maIrRateQuanto)
                     maIrRateQuanto = new ObservableCollection<M_IrRateQuanto>();
+                maIrRateQuanto.Clear();
                 foreach (CMsg msg in msgArray)
                 {
                     M_IrRateQuanto obj = new M_IrRateQuanto();
@@ -134,6 +138,7 @@ namespace talvelio
             {
                 if (null == maRIdxCorrCoeff)
                     maRIdxCorrCoeff = new ObservableCollection<M_RIdxCorrCoeff>();
+                maRIdxCorrCoeff.Clear();
                 foreach (CMsg msg in msgArray)
                 {
                     M_RIdxCorrCoeff obj = new M_RIdxCorrCoeff();

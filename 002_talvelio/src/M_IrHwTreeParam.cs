@@ -61,8 +61,6 @@ namespace talvelio
             // The calculation date is read through the date accessor but kept as a string, so its
             // format is whatever GetDateVal returns.
             this.nCalcDate = p_pMsg.GetDateVal(558);
-            // Swap volatility rows are appended to any existing collection; reloading the same
-            // object doubles them.
             pMsgs = p_pMsg.GetMsgArr(726);
             if(pMsgs != null) 
             {
@@ -70,6 +68,7 @@ namespace talvelio
                 {
                     this.maZalravikSwapVolCrv = new ObservableCollection<M_ZalravikSwapVolCurve>();
                 }
+                this.maZalravikSwapVolCrv.Clear();
                 foreach(CMsg pMsg in pMsgs) 
                 {
                     M_ZalravikSwapVolCurve temp = new M_ZalravikSwapVolCurve();
@@ -77,7 +76,7 @@ namespace talvelio
                     this.maZalravikSwapVolCrv.Add(temp);
                 }
             }
-            // Cap volatility rows use tag 727 and follow the same append rule.
+            // Cap volatility rows use tag 727.
             pMsgs = p_pMsg.GetMsgArr(727);
             if(pMsgs != null) 
             {
@@ -85,6 +84,7 @@ namespace talvelio
                 {
                     this.maZalravikCapVolCrv = new ObservableCollection<M_ZalravikCapVolCurve>();
                 }
+                this.maZalravikCapVolCrv.Clear();
                 foreach(CMsg pMsg in pMsgs) 
                 {
                     M_ZalravikCapVolCurve temp = new M_ZalravikCapVolCurve();
@@ -104,6 +104,7 @@ namespace talvelio
                 {
                     this.maZalravikFxPointRateCrv = new ObservableCollection<M_ZalravikFxPointRateCurve>();
                 }
+                this.maZalravikFxPointRateCrv.Clear();
                 foreach(CMsg pMsg in pMsgs) 
                 {
                     M_ZalravikFxPointRateCurve temp = new M_ZalravikFxPointRateCurve();
@@ -111,7 +112,6 @@ namespace talvelio
                     this.maZalravikFxPointRateCrv.Add(temp);
                 }
             }
-            // Rate curves under 4602 are appended the same way as the other repeated tags.
             pMsgs = p_pMsg.GetMsgArr(4602);
             if(pMsgs != null) 
             {
@@ -119,6 +119,7 @@ namespace talvelio
                 {
                     this.maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
                 }
+                this.maZalravikRateCrvB.Clear();
                 foreach(CMsg pMsg in pMsgs) 
                 {
                     M_ZalravikRateCurveB temp = new M_ZalravikRateCurveB();
@@ -138,6 +139,7 @@ namespace talvelio
                 {
                     this.maIrHwCalibParam = new ObservableCollection<M_IrHwCalibParam>();
                 }
+                this.maIrHwCalibParam.Clear();
                 foreach(CMsg pMsg in pMsgs) 
                 {
                     M_IrHwCalibParam temp = new M_IrHwCalibParam();

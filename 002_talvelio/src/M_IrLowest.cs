@@ -34,8 +34,8 @@ namespace talvelio
             vObjs = p_pMsg.GetMsgArr(4631);
             if (null != vObjs)
             {
-                // An existing schedule is appended to instead of replaced.
                 if (null == maIrCpnSchedule) maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrCpnSchedule.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrCpnSchedule vMsgObj = new M_IrCpnSchedule();
@@ -53,6 +53,7 @@ namespace talvelio
             if (null != vObjs)
             {
                 if (null == maIrLowestMon) maIrLowestMon = new ObservableCollection<M_IrLowestMon>();
+                maIrLowestMon.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrLowestMon vMsgObj = new M_IrLowestMon();

@@ -59,13 +59,12 @@ namespace talvelio
             this.dFloorRate = p_pMsg.GetDblVal(248);
             this.dGearing = p_pMsg.GetDblVal(275);
             this.dMargin = p_pMsg.GetDblVal(337);
-            // Range conditions are appended to any existing list, so repeated Loads accumulate
-            // rows.
             arrCMsg = p_pMsg.GetMsgArr(988);//CMsgArray
             if(arrCMsg != null)
             {
                 if(this.maRangeCond== null)
                     this.maRangeCond = new ObservableCollection<M_Range>();
+                this.maRangeCond.Clear();
                 foreach(CMsg tmpCMsg in arrCMsg)
                 {
                     M_Range tmpM_Range = new M_Range();

@@ -36,9 +36,8 @@ namespace talvelio
             vObjs = p_pMsg.GetMsgArr(4671);
             if (null != vObjs)
             {
-                // An existing list is kept and appended to, so calling Load twice on one object
-                // doubles the rows.
                 if (null == maIrNoteEffSens) maIrNoteEffSens = new ObservableCollection<M_IrNoteEffSens>();
+                maIrNoteEffSens.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrNoteEffSens vMsgObj = new M_IrNoteEffSens();
@@ -51,6 +50,7 @@ namespace talvelio
             if (null != vObjs)
             {
                 if (null == maIrNotePrice) maIrNotePrice = new ObservableCollection<M_IrNotePrice>();
+                maIrNotePrice.Clear();
                 foreach (CMsg vMsg in vObjs)
                 {
                     M_IrNotePrice vMsgObj = new M_IrNotePrice();

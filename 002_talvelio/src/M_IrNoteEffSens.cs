@@ -25,11 +25,10 @@ public class M_IrNoteEffSens : CMsgBase {
     paMsg = p_pMsg.GetMsgArr(4594);
     // An absent repeated field leaves its list null, not empty; ToMsg and ToString then skip it.
     if (paMsg != null) {
-      // An existing list is appended to rather than replaced, so calling Load twice on one object
-      // yields duplicate rows.
       if (maDeltaOut == null) {
         maDeltaOut = new ObservableCollection<M_DeltaOut>();
       }
+      maDeltaOut.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_DeltaOut item = new M_DeltaOut();
         item.Load(pItemMsg);
@@ -41,6 +40,7 @@ public class M_IrNoteEffSens : CMsgBase {
       if (maFxVegaOut == null) {
         maFxVegaOut = new ObservableCollection<M_FxVegaOut>();
       }
+      maFxVegaOut.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_FxVegaOut item = new M_FxVegaOut();
         item.Load(pItemMsg);
@@ -52,6 +52,7 @@ public class M_IrNoteEffSens : CMsgBase {
       if (maVegaOut == null) {
         maVegaOut = new ObservableCollection<M_VegaOut>();
       }
+      maVegaOut.Clear();
       foreach (CMsg pItemMsg in paMsg) {
         M_VegaOut item = new M_VegaOut();
         item.Load(pItemMsg);

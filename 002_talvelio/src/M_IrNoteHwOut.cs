@@ -40,10 +40,9 @@ namespace talvelio
 			msgMaIrHwCalibParamOut = p_pMsg.GetMsgArr(4660);
 			if (msgMaIrHwCalibParamOut != null)
 			{
-				// Rows are appended to any list already present, so loading into a reused object
-				// keeps the old rows in front of the new ones.
 				if (this.maIrHwCalibParamOut == null)
 					this.maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>();
+				this.maIrHwCalibParamOut.Clear();
 				foreach (CMsg msg in msgMaIrHwCalibParamOut)
 				{
 					M_IrHwCalibParamOut elt = new M_IrHwCalibParamOut();
@@ -58,6 +57,7 @@ namespace talvelio
 			{
 				if (this.maIrNoteEffSens == null)
 					this.maIrNoteEffSens = new ObservableCollection<M_IrNoteEffSens>();
+				this.maIrNoteEffSens.Clear();
 				foreach (CMsg msg in msgMaIrNoteEffSens)
 				{
 					M_IrNoteEffSens elt = new M_IrNoteEffSens();
@@ -72,6 +72,7 @@ namespace talvelio
 			{
 				if (this.maIrNotePrice == null)
 					this.maIrNotePrice = new ObservableCollection<M_IrNotePrice>();
+				this.maIrNotePrice.Clear();
 				foreach (CMsg msg in msgMaIrNotePrice)
 				{
 					M_IrNotePrice elt = new M_IrNotePrice();

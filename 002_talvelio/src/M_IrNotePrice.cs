@@ -33,8 +33,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// Scalar fields are overwritten on each load, but cash-flow rows are appended, so loading
-        /// twice into one instance doubles the rows.
+        /// Scalar fields are overwritten on each load.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -59,6 +58,7 @@ namespace talvelio
                 {
                     this.maIrNoteCF = new System.Collections.ObjectModel.ObservableCollection<M_IrNoteCF>();
                 }
+                this.maIrNoteCF.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrNoteCF)
                 {
                     M_IrNoteCF obj = new M_IrNoteCF();

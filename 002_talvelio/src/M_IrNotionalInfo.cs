@@ -32,12 +32,11 @@ namespace talvelio
             pList = p_pMsg.GetMsgArr((int)EDerivative.F_IR_AMORT_SCHEDULE);
             if (pList != null)
             {
-                // Rows are appended to an existing list, so a reused instance keeps earlier
-                // schedule rows.
                 if (maIrAmortSchedule == null)
                 {
                     maIrAmortSchedule = new ObservableCollection<M_IrAmortSchedule>();
                 }
+                maIrAmortSchedule.Clear();
                 M_IrAmortSchedule lData;
                 foreach (CMsg item in pList)
                 {

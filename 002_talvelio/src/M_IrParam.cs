@@ -60,12 +60,11 @@ namespace talvelio
             // nothing was ever loaded.
             if (ca != null)
             {
-                // An existing collection is appended to, not cleared. Loading the same object
-                // twice doubles its rows, for example 3 curves become 6.
                 if (maZalravikFxPointRateCrv == null)
                 {
                     maZalravikFxPointRateCrv = new ObservableCollection<M_ZalravikFxPointRateCurve>();
                 }
+                maZalravikFxPointRateCrv.Clear();
                 M_ZalravikFxPointRateCurve mo;
                 foreach (CMsg cm in ca)
                 {
@@ -82,6 +81,7 @@ namespace talvelio
                 {
                     maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
                 }
+                maZalravikRateCrvB.Clear();
                 M_ZalravikRateCurveB mo;
                 foreach (CMsg cm in ca)
                 {

@@ -35,8 +35,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// Scalars are overwritten on each load, but the three row lists append to any existing
-        /// rows, so reuse an instance only after clearing them.
+        /// Scalars are overwritten on each load.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -61,6 +60,7 @@ namespace talvelio
                 {
                     this.maIrCpnSchedule = new System.Collections.ObjectModel.ObservableCollection<M_IrCpnSchedule>();
                 }
+                this.maIrCpnSchedule.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrCpnSchedule)
                 {
                     M_IrCpnSchedule obj = new M_IrCpnSchedule();
@@ -76,6 +76,7 @@ namespace talvelio
                 {
                     this.maIrRatchetCombiCpnU = new System.Collections.ObjectModel.ObservableCollection<M_IrRatchetCombiCpnU>();
                 }
+                this.maIrRatchetCombiCpnU.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrRatchetCombiCpnU)
                 {
                     M_IrRatchetCombiCpnU obj = new M_IrRatchetCombiCpnU();
@@ -91,6 +92,7 @@ namespace talvelio
                 {
                     this.maIrRatchetCombiMonU = new System.Collections.ObjectModel.ObservableCollection<M_IrRatchetCombiMonU>();
                 }
+                this.maIrRatchetCombiMonU.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrRatchetCombiMonU)
                 {
                     M_IrRatchetCombiMonU obj = new M_IrRatchetCombiMonU();

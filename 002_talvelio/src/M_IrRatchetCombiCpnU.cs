@@ -304,9 +304,8 @@ namespace talvelio
 			mIrVolatilityCpn = new M_IrVolatilityCpn();
 			mIrVolatilityCpn.Load( p_pMsg.GetMsgVal( 4705 ) );
 			sAppPeriodType = p_pMsg.GetStrVal( 5145 );
-			// Unlike the message arrays in other classes, this list is replaced outright rather
-			// than appended to. If field 5146 is absent, the list becomes whatever GetIntArr
-			// returns for an absent field.
+			// This list is replaced outright rather than appended to. If field 5146 is absent,
+			// the list becomes whatever GetIntArr returns for an absent field.
 			iaAppPeriodNo = p_pMsg.GetIntArr( 5146 );
 			mIrRatchetCpn = new M_IrRatchetCpn();
 			mIrRatchetCpn.Load( p_pMsg.GetMsgVal( 5148 ) );

@@ -72,13 +72,11 @@ namespace talvelio {
 			// object. An array with no children still creates an empty collection.
 			if (pMsgArr != null)
 			{
-				// Existing entries are kept and new ones are appended. Loading the same object
-				// twice doubles every list, so callers wanting a fresh state must start from a new
-				// instance or clear the collections.
 				if (this.maIrAvgMon == null)
 				{
 					this.maIrAvgMon = new System.Collections.ObjectModel.ObservableCollection<M_IrAvgMon>();
 				}
+				this.maIrAvgMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrAvgMon();
@@ -93,6 +91,7 @@ namespace talvelio {
 				{
 					this.maIrAvgVolatilityMon = new System.Collections.ObjectModel.ObservableCollection<M_IrAvgVolatilityMon>();
 				}
+				this.maIrAvgVolatilityMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrAvgVolatilityMon();
@@ -107,6 +106,7 @@ namespace talvelio {
 				{
 					this.maIrCondFloaterMon = new System.Collections.ObjectModel.ObservableCollection<M_IrCondFloaterMon>();
 				}
+				this.maIrCondFloaterMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrCondFloaterMon();
@@ -124,6 +124,7 @@ namespace talvelio {
 				{
 					this.maIrDualAccrAvgMon = new System.Collections.ObjectModel.ObservableCollection<M_IrDualAccrAvgMon>();
 				}
+				this.maIrDualAccrAvgMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrDualAccrAvgMon();
@@ -138,6 +139,7 @@ namespace talvelio {
 				{
 					this.maIrDualAccrFixedMon = new System.Collections.ObjectModel.ObservableCollection<M_IrDualAccrFixedMon>();
 				}
+				this.maIrDualAccrFixedMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrDualAccrFixedMon();
@@ -152,6 +154,7 @@ namespace talvelio {
 				{
 					this.maIrDualAccrFloaterMon = new System.Collections.ObjectModel.ObservableCollection<M_IrDualAccrFloaterMon>();
 				}
+				this.maIrDualAccrFloaterMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrDualAccrFloaterMon();
@@ -166,6 +169,7 @@ namespace talvelio {
 				{
 					this.maIrDualCondFloaterMon = new System.Collections.ObjectModel.ObservableCollection<M_IrDualCondFloaterMon>();
 				}
+				this.maIrDualCondFloaterMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrDualCondFloaterMon();
@@ -181,6 +185,7 @@ namespace talvelio {
 				{
 					this.maIrFloaterMon = new System.Collections.ObjectModel.ObservableCollection<M_IrFloaterMon>();
 				}
+				this.maIrFloaterMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrFloaterMon();
@@ -195,6 +200,7 @@ namespace talvelio {
 				{
 					this.maIrHighestMon = new System.Collections.ObjectModel.ObservableCollection<M_IrHighestMon>();
 				}
+				this.maIrHighestMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrHighestMon();
@@ -209,6 +215,7 @@ namespace talvelio {
 				{
 					this.maIrLowestMon = new System.Collections.ObjectModel.ObservableCollection<M_IrLowestMon>();
 				}
+				this.maIrLowestMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrLowestMon();
@@ -223,6 +230,7 @@ namespace talvelio {
 				{
 					this.maIrMultiAccrFixedMon = new System.Collections.ObjectModel.ObservableCollection<M_IrMultiAccrFixedMon>();
 				}
+				this.maIrMultiAccrFixedMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrMultiAccrFixedMon();
@@ -237,6 +245,7 @@ namespace talvelio {
 				{
 					this.maIrSingleAccrAvgMon = new System.Collections.ObjectModel.ObservableCollection<M_IrSingleAccrAvgMon>();
 				}
+				this.maIrSingleAccrAvgMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrSingleAccrAvgMon();
@@ -251,6 +260,7 @@ namespace talvelio {
 				{
 					this.maIrSingleAccrFixedMon = new System.Collections.ObjectModel.ObservableCollection<M_IrSingleAccrFixedMon>();
 				}
+				this.maIrSingleAccrFixedMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrSingleAccrFixedMon();
@@ -265,6 +275,7 @@ namespace talvelio {
 				{
 					this.maIrSingleAccrFloaterMon = new System.Collections.ObjectModel.ObservableCollection<M_IrSingleAccrFloaterMon>();
 				}
+				this.maIrSingleAccrFloaterMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrSingleAccrFloaterMon();
@@ -279,6 +290,7 @@ namespace talvelio {
 				{
 					this.maIrVanillaMon = new System.Collections.ObjectModel.ObservableCollection<M_IrVanillaMon>();
 				}
+				this.maIrVanillaMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrVanillaMon();
@@ -293,6 +305,7 @@ namespace talvelio {
 				{
 					this.maIrVolatilityMon = new System.Collections.ObjectModel.ObservableCollection<M_IrVolatilityMon>();
 				}
+				this.maIrVolatilityMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrVolatilityMon();
@@ -310,6 +323,7 @@ namespace talvelio {
 				{
 					this.maIrRatchetMon = new System.Collections.ObjectModel.ObservableCollection<M_IrVanillaMon>();
 				}
+				this.maIrRatchetMon.Clear();
 				foreach (CMsg msgChild in pMsgArr)
 				{
 					var item = new M_IrVanillaMon();

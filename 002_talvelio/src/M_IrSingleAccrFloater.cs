@@ -68,6 +68,7 @@ namespace talvelio
 				{
 					this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
 				}
+				this.maIrCpnSchedule.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_IrCpnSchedule objLoad = new M_IrCpnSchedule();
@@ -84,6 +85,7 @@ namespace talvelio
 				{
 					this.maIrSingleAccrFloaterMon = new ObservableCollection<M_IrSingleAccrFloaterMon>();
 				}
+				this.maIrSingleAccrFloaterMon.Clear();
 				foreach (CMsg msg in aMsgArr)
 				{
 					M_IrSingleAccrFloaterMon objLoad = new M_IrSingleAccrFloaterMon();

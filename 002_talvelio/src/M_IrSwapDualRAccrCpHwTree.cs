@@ -26,8 +26,8 @@ namespace talvelio
         public M_IrVanillaB mIrVanillaB = null; // #_ir_vanilla_b.
 
         /// <summary>
-        /// Children are always rebuilt fresh, so unlike the list-bearing classes a repeated Load
-        /// does not accumulate state. A missing tag yields a default child, not null.
+        /// Children are always rebuilt fresh, so a repeated Load does not accumulate state. A
+        /// missing tag yields a default child, not null.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {

@@ -47,10 +47,9 @@ namespace talvelio
 			msgMaIrHwCalibParamOut = p_pMsg.GetMsgArr(4660);
 			if (msgMaIrHwCalibParamOut != null)
 			{
-				// A list that already exists is appended to, not cleared, so a second Load on the
-				// same object doubles its rows.
 				if (this.maIrHwCalibParamOut == null)
 					this.maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>();
+				this.maIrHwCalibParamOut.Clear();
 				// Rows are added in array order, and the index shown by ToString counts in that
 				// order.
 				foreach (CMsg msg in msgMaIrHwCalibParamOut)
@@ -67,6 +66,7 @@ namespace talvelio
 			{
 				if (this.maIrNoteEffSens == null)
 					this.maIrNoteEffSens = new ObservableCollection<M_IrNoteEffSens>();
+				this.maIrNoteEffSens.Clear();
 				foreach (CMsg msg in msgMaIrNoteEffSens)
 				{
 					M_IrNoteEffSens elt = new M_IrNoteEffSens();
@@ -83,6 +83,7 @@ namespace talvelio
 			{
 				if (this.maIrNoteEffSens2 == null)
 					this.maIrNoteEffSens2 = new ObservableCollection<M_IrNoteEffSens>();
+				this.maIrNoteEffSens2.Clear();
 				foreach (CMsg msg in msgMaIrNoteEffSens2)
 				{
 					M_IrNoteEffSens elt = new M_IrNoteEffSens();
@@ -97,6 +98,7 @@ namespace talvelio
 			{
 				if (this.maIrNotePrice == null)
 					this.maIrNotePrice = new ObservableCollection<M_IrNotePrice>();
+				this.maIrNotePrice.Clear();
 				foreach (CMsg msg in msgMaIrNotePrice)
 				{
 					M_IrNotePrice elt = new M_IrNotePrice();
@@ -111,6 +113,7 @@ namespace talvelio
 			{
 				if (this.maIrNotePrice2 == null)
 					this.maIrNotePrice2 = new ObservableCollection<M_IrNotePrice>();
+				this.maIrNotePrice2.Clear();
 				foreach (CMsg msg in msgMaIrNotePrice2)
 				{
 					M_IrNotePrice elt = new M_IrNotePrice();
@@ -125,6 +128,7 @@ namespace talvelio
 			{
 				if (this.maIrSwapNetEffSens == null)
 					this.maIrSwapNetEffSens = new ObservableCollection<M_IrNoteEffSens>();
+				this.maIrSwapNetEffSens.Clear();
 				foreach (CMsg msg in msgMaIrSwapNetEffSens)
 				{
 					M_IrNoteEffSens elt = new M_IrNoteEffSens();
@@ -139,6 +143,7 @@ namespace talvelio
 			{
 				if (this.maIrSwapNetPrice == null)
 					this.maIrSwapNetPrice = new ObservableCollection<M_IrSwapNetPrice>();
+				this.maIrSwapNetPrice.Clear();
 				foreach (CMsg msg in msgMaIrSwapNetPrice)
 				{
 					M_IrSwapNetPrice elt = new M_IrSwapNetPrice();

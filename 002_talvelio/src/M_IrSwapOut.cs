@@ -36,8 +36,7 @@ namespace talvelio
 
         /// <summary>
         /// On a null message nothing changes. Otherwise the two difference sensitivity records are
-        /// always rebuilt, while the six lists only grow, as rows are appended to any existing
-        /// list.
+        /// always rebuilt.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -69,6 +68,7 @@ namespace talvelio
                 {
                     this.maIrNoteEffSens = new System.Collections.ObjectModel.ObservableCollection<M_IrNoteEffSens>();
                 }
+                this.maIrNoteEffSens.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrNoteEffSens)
                 {
                     M_IrNoteEffSens obj = new M_IrNoteEffSens();
@@ -84,6 +84,7 @@ namespace talvelio
                 {
                     this.maIrNoteEffSens2 = new System.Collections.ObjectModel.ObservableCollection<M_IrNoteEffSens>();
                 }
+                this.maIrNoteEffSens2.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrNoteEffSens2)
                 {
                     M_IrNoteEffSens obj = new M_IrNoteEffSens();
@@ -99,6 +100,7 @@ namespace talvelio
                 {
                     this.maIrNotePrice = new System.Collections.ObjectModel.ObservableCollection<M_IrNotePrice>();
                 }
+                this.maIrNotePrice.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrNotePrice)
                 {
                     M_IrNotePrice obj = new M_IrNotePrice();
@@ -114,6 +116,7 @@ namespace talvelio
                 {
                     this.maIrNotePrice2 = new System.Collections.ObjectModel.ObservableCollection<M_IrNotePrice>();
                 }
+                this.maIrNotePrice2.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrNotePrice2)
                 {
                     M_IrNotePrice obj = new M_IrNotePrice();
@@ -131,6 +134,7 @@ namespace talvelio
                     // tag, 4691.
                     this.maIrSwapNetEffSens = new System.Collections.ObjectModel.ObservableCollection<M_IrNoteEffSens>();
                 }
+                this.maIrSwapNetEffSens.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrSwapNetEffSens)
                 {
                     M_IrNoteEffSens obj = new M_IrNoteEffSens();
@@ -146,6 +150,7 @@ namespace talvelio
                 {
                     this.maIrSwapNetPrice = new System.Collections.ObjectModel.ObservableCollection<M_IrSwapNetPrice>();
                 }
+                this.maIrSwapNetPrice.Clear();
                 foreach (CMsg tmpMsg in pArrMsgTmpMaIrSwapNetPrice)
                 {
                     M_IrSwapNetPrice obj = new M_IrSwapNetPrice();

@@ -32,12 +32,11 @@ namespace talvelio {
       
       sPriceType = p_pMsg.GetStrVal(778);
       
-      // Delta and vega rows are appended to the existing collections, so loading into a used
-      // instance keeps the old rows. When a group is absent its collection stays null on a fresh
-      // object.
+      // When a group is absent its collection stays null on a fresh object.
       p_aCmsg = p_pMsg.GetMsgArr(4594);
       if(p_aCmsg != null) {
         if(maDeltaOut == null) maDeltaOut = new ObservableCollection<M_DeltaOut>();
+        maDeltaOut.Clear();
         foreach(CMsg p_cMsg_Row in p_aCmsg)  {
           M_DeltaOut p_mRow = new M_DeltaOut();
           p_mRow.Load(p_cMsg_Row);
@@ -53,6 +52,7 @@ namespace talvelio {
       p_aCmsg = p_pMsg.GetMsgArr(4719);
       if(p_aCmsg != null) {
         if(maVegaOut == null) maVegaOut = new ObservableCollection<M_VegaOut>();
+        maVegaOut.Clear();
         foreach(CMsg p_cMsg_Row in p_aCmsg)  {
           M_VegaOut p_mRow = new M_VegaOut();
           p_mRow.Load(p_cMsg_Row);

@@ -45,9 +45,8 @@ public class M_IrSwptnHwOut : CMsgBase {
         paTempMsg = p_pMsg.GetMsgArr(4660);
         // If field 4660 is absent, the collection keeps whatever it held before, including null.
         if (paTempMsg != null) {
-            // The list is created only when it is null and is never cleared. Loading twice into
-            // the same instance appends the second message's rows after the first.
             if (maIrHwCalibParamOut == null) { maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>(); }
+            maIrHwCalibParamOut.Clear();
             foreach (CMsg vMsg in paTempMsg) {
                 var vStruct = new M_IrHwCalibParamOut();
                 vStruct.Load(vMsg);

@@ -69,8 +69,7 @@ namespace talvelio
             this.iSwitObservedPeriodNo = p_pMsg.GetIntVal(5075);
             this.bSwitOccuredYN = p_pMsg.GetBoolVal(5076);
             this.sAppPeriodType = p_pMsg.GetStrVal(5145);
-            // The period-number array is replaced outright rather than appended to, unlike the
-            // message collections in the other classes.
+            // The period-number array is replaced outright rather than appended to.
             this.iaAppPeriodNo = p_pMsg.GetIntArr(5146);
         }
         

@@ -65,10 +65,8 @@ namespace talvelio
             p_pmArr = p_pMsg.GetMsgArr(4631);
             if (p_pmArr != null)
             {
-                // The list is only created when absent, so loading twice into the same object
-                // appends rows instead of replacing them; two loads of a 3-row message give 6
-                // rows.
                 if (maIrCpnSchedule == null) maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrCpnSchedule.Clear();
                 foreach (CMsg p_pSubMsg in p_pmArr)
                 {
                     M_IrCpnSchedule obj = new M_IrCpnSchedule();
@@ -82,11 +80,11 @@ namespace talvelio
             mIrVolatilityCpn = new M_IrVolatilityCpn();
             mIrVolatilityCpn.Load(p_pMsg.GetMsgVal(4705));
 
-            // Same append-on-reload rule as the coupon schedule list applies to the monthly rows.
             p_pmArr = p_pMsg.GetMsgArr(4706);
             if (p_pmArr != null)
             {
                 if (maIrVolatilityMon == null) maIrVolatilityMon = new ObservableCollection<M_IrVolatilityMon>();
+                maIrVolatilityMon.Clear();
                 foreach (CMsg p_pSubMsg in p_pmArr)
                 {
                     M_IrVolatilityMon obj = new M_IrVolatilityMon();

@@ -31,10 +31,11 @@ namespace talvelio
 			sPerfTypeC                            = p_pMsg.GetStrVal( 4464 ) ; //( 4464) CPerf형식1
 
 			aTmpMsgLst = p_pMsg.GetMsgArr(  4465 ) ;
-			// An absent 4465 keeps the previous list; if one is present its rows are appended.
+			// An absent 4465 keeps the previous list.
 			if( aTmpMsgLst != null )                              
             {
 				if( maStarPerf == null ) maStarPerf  = new ObservableCollection< M_StarPerf >( ); //나스닥성과평가별Perf정보(basket지수포함)
+				maStarPerf.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_StarPerf a_Ele = new M_StarPerf( );

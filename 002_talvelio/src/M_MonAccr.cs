@@ -31,11 +31,12 @@ public class M_MonAccr : CMsgBase
       mBarrHitInfo = new M_BarrHitInfo ();
       mBarrHitInfo.Load (p_pMsg.GetMsgVal (891));
 
-      // Tag 900 repeats, one entry per accumulation record, appended in received order.
+      // Tag 900 repeats, one entry per accumulation record, added in received order.
       pcmObjArr = p_pMsg.GetMsgArr (900);
       if (pcmObjArr != null)
       {
          if (maAccumData == null)   maAccumData = new ObservableCollection<M_AccumData> ();
+         maAccumData.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_AccumData mmObj = new M_AccumData ();

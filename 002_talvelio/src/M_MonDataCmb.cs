@@ -52,8 +52,6 @@ namespace talvelio
             this.mSubBarrHitInfo.Load(p_pMsg.GetMsgVal(892));
             this.iRungHitNo = p_pMsg.GetIntVal(898);
             this.dAvgPrice = p_pMsg.GetDblVal(899);
-            // The existing list is reused when present, so rows from tag 900 are appended; loading
-            // twice into the same object doubles the rows.
             c_maAccumData = p_pMsg.GetMsgArr(900);
             if ((c_maAccumData != null))
             {
@@ -61,6 +59,7 @@ namespace talvelio
                 {
                     this.maAccumData = new ObservableCollection<M_AccumData>();
                 }
+                this.maAccumData.Clear();
                 M_AccumData t_maAccumData;
                 foreach (CMsg t_msg in c_maAccumData)
                 {

@@ -30,9 +30,8 @@ namespace talvelio
             aMsgTmp = p_pMsg.GetMsgArr(4921);
             if (aMsgTmp != null)
             {
-                // Lists are created lazily and then appended to, so reloading one instance adds
-                // duplicate rows.
                 if (maUnderMonPrdic == null) maUnderMonPrdic = new ObservableCollection<M_UnderMonPrdic>();
+                maUnderMonPrdic.Clear();
                 foreach (CMsg pRecA in aMsgTmp)
                 {
                     M_UnderMonPrdic pDtlA = new M_UnderMonPrdic();
@@ -45,6 +44,7 @@ namespace talvelio
             if (aMsgTmp != null)
             {
                 if (maPrdicFixing == null) maPrdicFixing = new ObservableCollection<M_PrdicFixing>();
+                maPrdicFixing.Clear();
                 foreach (CMsg pRecA in aMsgTmp)
                 {
                     M_PrdicFixing pDtlA = new M_PrdicFixing();

@@ -20,12 +20,11 @@ public class M_OptAccr : CMsgBase {
     if(p_pMsg == null) { return; }
  CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
     ObservableCollection<CMsg> arrMsg = null; 
-    // Gearing rows append to an existing collection, so reloading an instance without clearing it
-    // duplicates rows.
     arrMsg = p_pMsg.GetMsgArr(955);
     if(arrMsg != null) {
       if(maAccrGearing == null)
         maAccrGearing = new ObservableCollection<M_AccrGearing>();
+      maAccrGearing.Clear();
       foreach(CMsg pMsg in arrMsg) {
         M_AccrGearing pM_AccrGearing = new M_AccrGearing();
         pM_AccrGearing.Load(pMsg);

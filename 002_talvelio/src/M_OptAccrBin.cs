@@ -18,8 +18,7 @@ namespace talvelio
 		}
 
 		/// <summary>
-		/// A null message returns without change; the cash payment is always recreated, and the
-		/// gearing list is appended to.
+		/// A null message returns without change; the cash payment is always recreated.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
 		{
@@ -40,6 +39,7 @@ namespace talvelio
 				{
 					this.maAccrGearing = new ObservableCollection<M_AccrGearing>();
 				}
+				this.maAccrGearing.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_AccrGearing child = new M_AccrGearing();

@@ -46,9 +46,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4533);
             if (aMsg != null)
             {
-                // Existing rows are kept and new ones appended, so repeated Load calls accumulate
-                // underlyings.
                 if (this.maUnderSpecB == null) this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                this.maUnderSpecB.Clear();
                 foreach (CMsg each in aMsg)
                 {
                     M_UnderSpecB mUnderSpecB = new M_UnderSpecB();

@@ -26,12 +26,12 @@ namespace talvelio
 
 			sOptRight                             = p_pMsg.GetStrVal( 927 ) ; //(  927) Option right
 
-			// Strike rows keep message order; an absent tag leaves maRatchetStrike untouched, and
-			// existing rows are appended to.
+			// Strike rows keep message order; an absent tag leaves maRatchetStrike untouched.
 			aTmpMsgLst = p_pMsg.GetMsgArr(  943 ) ;
 			if( aTmpMsgLst != null )                              
             {
 				if( maRatchetStrike == null ) maRatchetStrike  = new ObservableCollection< M_RatchetStrike >( ); //Ratchet Option Strike Info
+				maRatchetStrike.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_RatchetStrike a_Ele = new M_RatchetStrike( );

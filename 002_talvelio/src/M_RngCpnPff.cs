@@ -51,8 +51,6 @@ namespace talvelio
             // Tag 4464 is read as a string field here, although 4464 is also the message number of
             // M_CreditProtectionInfo.
             this.sPerfTypeC = p_pMsg.GetStrVal(4464);
-            // Range rows are appended to any existing maUnderRangeB, so reloading the same object
-            // duplicates ranges.
             c_maUnderRangeB = p_pMsg.GetMsgArr(5034);
             if ((c_maUnderRangeB != null))
             {
@@ -60,6 +58,7 @@ namespace talvelio
                 {
                     this.maUnderRangeB = new ObservableCollection<M_Range>();
                 }
+                this.maUnderRangeB.Clear();
                 M_Range t_maUnderRangeB;
                 foreach (CMsg t_msg in c_maUnderRangeB)
                 {

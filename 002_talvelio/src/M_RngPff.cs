@@ -27,11 +27,11 @@ namespace talvelio
 			msgs = p_pMsg.GetMsgArr(4465);
 			if (msgs != null)
 			{
-				// Created only when absent, so calling Load again appends to the old rows.
 				if (this.maStarPerf == null)
 				{
 					this.maStarPerf = new ObservableCollection<M_StarPerf>();
 				}
+				this.maStarPerf.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_StarPerf();

@@ -35,13 +35,13 @@ namespace talvelio
 			nStartDate = p_pMsg.GetDateVal(451);
 			nCalcDate = p_pMsg.GetDateVal(558);
 			lMsgArr = p_pMsg.GetMsgArr(4569);
-			// Periods are appended to an existing collection, so repeated Loads accumulate rows.
 			if (lMsgArr != null)
 			{
 			    if (maTrmPeriod == null)
 			    {
 			        maTrmPeriod = new ObservableCollection<M_Period>();
 			    }
+			    maTrmPeriod.Clear();
 				M_Period lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{

@@ -28,12 +28,12 @@ public override void Load (CMsg p_pMsg)
 			   CheckMsgNum(this.m_iMsgNum, p_pMsg.GetSelfNum());
 
     ObservableCollection<CMsg> msgarr = null;
-   // Three of the four fields are row arrays. Missing arrays leave their lists null, and repeated
-   // loads append rows to the existing lists.
+   // Three of the four fields are row arrays. Missing arrays leave their lists null.
    msgarr=p_pMsg.GetMsgArr(4516);
 					
 					if (msgarr !=null){
 					 if (maTermData ==null){maTermData=new ObservableCollection<M_TermData>();}
+					 maTermData.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_TermData _tmp=new M_TermData();
@@ -45,6 +45,7 @@ public override void Load (CMsg p_pMsg)
 					
 					if (msgarr !=null){
 					 if (maTermVal ==null){maTermVal=new ObservableCollection<M_TermVal>();}
+					 maTermVal.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_TermVal _tmp=new M_TermVal();
@@ -58,6 +59,7 @@ msgarr=p_pMsg.GetMsgArr(4519);
 					
 					if (msgarr !=null){
 					 if (maMaturVal ==null){maMaturVal=new ObservableCollection<M_MaturVal>();}
+					 maMaturVal.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_MaturVal _tmp=new M_MaturVal();

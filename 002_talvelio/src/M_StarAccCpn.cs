@@ -58,10 +58,10 @@ namespace talvelio
 			maUnderSpecB_cms = p_pMsg.GetMsgArr(4533);
 			if(maUnderSpecB_cms != null)
 			{
-				// Collections are created only when the array is present and are appended to, not
-				// cleared, so repeated loads into one object accumulate rows.
+				// Collections are created only when the array is present.
 				if(maUnderSpecB == null)
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				M_UnderSpecB maUnderSpecB_o;
 				foreach(CMsg maUnderSpecB_cm in maUnderSpecB_cms)
 				{
@@ -76,6 +76,7 @@ namespace talvelio
 			{
 				if(maUnderData == null)
 					maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				M_UnderData maUnderData_o;
 				foreach(CMsg maUnderData_cm in maUnderData_cms)
 				{
@@ -92,6 +93,7 @@ namespace talvelio
 			{
 				if(maRisklessCrv == null)
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				M_RateCrvB maRisklessCrv_o;
 				foreach(CMsg maRisklessCrv_cm in maRisklessCrv_cms)
 				{
@@ -112,6 +114,7 @@ namespace talvelio
 			{
 				if(maAccCpnPff == null)
 					maAccCpnPff = new ObservableCollection<M_AccCpnPff>();
+				maAccCpnPff.Clear();
 				M_AccCpnPff maAccCpnPff_o;
 				foreach(CMsg maAccCpnPff_cm in maAccCpnPff_cms)
 				{

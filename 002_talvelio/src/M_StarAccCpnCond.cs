@@ -66,10 +66,9 @@ namespace talvelio
 			maMsg = p_pMsg.GetMsgArr(4533);
 			if(maMsg != null)
 			{
-				// An existing list is appended to rather than cleared, so a repeated Load on one
-				// instance doubles the underlyings.
 				if(maUnderSpecB == null)
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach(CMsg pMsg in maMsg)
 				{
 					M_UnderSpecB sub= new M_UnderSpecB();
@@ -82,6 +81,7 @@ namespace talvelio
 			{
 				if(maUnderData == null)
 					maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach(CMsg pMsg in maMsg)
 				{
 					M_UnderData sub= new M_UnderData();
@@ -103,6 +103,7 @@ namespace talvelio
 			{
 				if(maRisklessCrv == null)
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach(CMsg pMsg in maMsg)
 				{
 					M_RateCrvB sub= new M_RateCrvB();
@@ -127,6 +128,7 @@ namespace talvelio
 			{
 				if(maAccCpnPff == null)
 					maAccCpnPff = new ObservableCollection<M_AccCpnPff>();
+				maAccCpnPff.Clear();
 				foreach(CMsg pMsg in maMsg)
 				{
 					M_AccCpnPff sub= new M_AccCpnPff();

@@ -50,11 +50,11 @@ namespace talvelio
             cmsgArr = p_pMsg.GetMsgArr(4533);
             if (cmsgArr != null)
             {
-                // Lists are only created when the tag is present, and rows are appended to any
-                // existing list, so loading twice into one object doubles the rows. When the tag
-                // is absent the old list is kept.
+                // Lists are only created when the tag is present. When the tag is absent the old
+                // list is kept.
                 if (this.maUnderSpecB == null)
                     this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                this.maUnderSpecB.Clear();
                 foreach (CMsg p_pMsg1 in cmsgArr)
                 {
                     M_UnderSpecB mUnderSpecB = new M_UnderSpecB();
@@ -67,6 +67,7 @@ namespace talvelio
             {
                 if (this.maUnderData == null)
                     this.maUnderData = new ObservableCollection<M_UnderData>();
+                this.maUnderData.Clear();
                 foreach (CMsg p_pMsg1 in cmsgArr)
                 {
                     M_UnderData mUnderData = new M_UnderData();
@@ -81,6 +82,7 @@ namespace talvelio
             {
                 if (this.maRisklessCrv == null)
                     this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                this.maRisklessCrv.Clear();
                 foreach (CMsg p_pMsg1 in cmsgArr)
                 {
                     M_RateCrvB mRateCrvB = new M_RateCrvB();

@@ -47,10 +47,9 @@ public class M_StarAutoBarrCancel : CMsgBase {
     mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
     arrMsg = p_pMsg.GetMsgArr(4533);
     if(arrMsg != null) {
-      // List fields are created only when needed and appended to, so calling Load twice on one
-      // instance doubles their rows instead of replacing them.
       if(maUnderSpecB == null)
         maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+      maUnderSpecB.Clear();
       foreach(CMsg pMsg in arrMsg) {
         M_UnderSpecB pM_UnderSpecB = new M_UnderSpecB();
         pM_UnderSpecB.Load(pMsg);
@@ -61,6 +60,7 @@ public class M_StarAutoBarrCancel : CMsgBase {
     if(arrMsg != null) {
       if(maUnderData == null)
         maUnderData = new ObservableCollection<M_UnderData>();
+      maUnderData.Clear();
       foreach(CMsg pMsg in arrMsg) {
         M_UnderData pM_UnderData = new M_UnderData();
         pM_UnderData.Load(pMsg);
@@ -73,6 +73,7 @@ public class M_StarAutoBarrCancel : CMsgBase {
     if(arrMsg != null) {
       if(maRisklessCrv == null)
         maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+      maRisklessCrv.Clear();
       foreach(CMsg pMsg in arrMsg) {
         M_RateCrvB pM_RateCrvB = new M_RateCrvB();
         pM_RateCrvB.Load(pMsg);

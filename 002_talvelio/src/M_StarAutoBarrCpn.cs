@@ -63,12 +63,11 @@ namespace talvelio
             mMcParam.Load(p_pMsg.GetMsgVal(4529));  // Load  4529(M_MC_PARAM)
             mSensitivityB = new M_SensitivityB();  // Load  4532(M_SENSITIVITY_B) 
             mSensitivityB.Load(p_pMsg.GetMsgVal(4532));  // Load  4532(M_SENSITIVITY_B)
-            // When field 4533 is present its rows are appended to any existing collection, so
-            // reloading the same instance accumulates rows.
             aMsg = p_pMsg.GetMsgArr(4533);  // Load  4533(MA_UNDER_SPEC_B)
             if (aMsg != null) {
                     if (maUnderSpecB == null)
                         maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                    maUnderSpecB.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance
@@ -84,6 +83,7 @@ namespace talvelio
             if (aMsg != null) {
                     if (maUnderData == null)
                         maUnderData = new ObservableCollection<M_UnderData>();
+                    maUnderData.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance
@@ -95,12 +95,11 @@ namespace talvelio
 
             mInstInfo = new M_InstInfo();  // Load  4535(M_INST_INFO) 
             mInstInfo.Load(p_pMsg.GetMsgVal(4535));  // Load  4535(M_INST_INFO)
-            // Curve rows are appended in message order, so a second Load adds to the rows from the
-            // first.
             aMsg = p_pMsg.GetMsgArr(4536);  // Load  4536(MA_RISKLESS_CRV)
             if (aMsg != null) {
                     if (maRisklessCrv == null)
                         maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                    maRisklessCrv.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance

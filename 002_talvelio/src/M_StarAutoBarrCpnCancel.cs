@@ -49,12 +49,11 @@ namespace talvelio
 			aMsg = p_pMsg.GetMsgArr(4533);
 			if (aMsg != null)
 			{
-				// Lists already held are appended to rather than replaced, so a second Load
-				// duplicates rows unless the list is cleared first.
 				if (this.maUnderSpecB == null)
 				{
 					this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				this.maUnderSpecB.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_UnderSpecB child = new M_UnderSpecB();
@@ -69,6 +68,7 @@ namespace talvelio
 				{
 					this.maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				this.maUnderData.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_UnderData child = new M_UnderData();
@@ -85,6 +85,7 @@ namespace talvelio
 				{
 					this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				this.maRisklessCrv.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_RateCrvB child = new M_RateCrvB();

@@ -45,12 +45,11 @@ namespace talvelio
 
             sStarUnderType = p_pMsg.GetStrVal(449);  // Load  449(S_STAR_UNDER_TYPE)
             sStarCpnType = p_pMsg.GetStrVal(2460);  // Load  2460(S_STAR_CPN_TYPE)
-            // The three repeated fields each append to an existing collection, so a second Load on
-            // one instance accumulates rows in all of them.
             aMsg = p_pMsg.GetMsgArr(4313);  // Load  4313(MA_ZALRAVIK_STAR_CANCEL_PAYOFF)
             if (aMsg != null) {
                     if (maZalravikStarCancelPayoff == null)
                         maZalravikStarCancelPayoff = new ObservableCollection<M_ZalravikStarCancel>();
+                    maZalravikStarCancelPayoff.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance
@@ -64,6 +63,7 @@ namespace talvelio
             if (aMsg != null) {
                     if (maChancePayoff == null)
                         maChancePayoff = new ObservableCollection<M_ChancePayoff>();
+                    maChancePayoff.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance
@@ -81,6 +81,7 @@ namespace talvelio
             if (aMsg != null) {
                     if (maStarCpnPayoffU == null)
                         maStarCpnPayoffU = new ObservableCollection<M_StarCpnPayoffU>();
+                    maStarCpnPayoffU.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance

@@ -55,11 +55,10 @@ namespace talvelio
                         this.mSensitivityB = new M_SensitivityB();
                         this.mSensitivityB.Load( p_pMsg.GetMsgVal(4532) );
 
-                        // List loading appends and never clears, so loading twice duplicates
-                        // underlyings, data rows and curves.
                         oArr = p_pMsg.GetMsgArr(4533);
                         if ( oArr != null ) {
                                 if ( this.maUnderSpecB == null ) this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                                this.maUnderSpecB.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_UnderSpecB obj = new M_UnderSpecB();
                                         obj.Load( m );
@@ -70,6 +69,7 @@ namespace talvelio
                         oArr = p_pMsg.GetMsgArr(4534);
                         if ( oArr != null ) {
                                 if ( this.maUnderData == null ) this.maUnderData = new ObservableCollection<M_UnderData>();
+                                this.maUnderData.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_UnderData obj = new M_UnderData();
                                         obj.Load( m );
@@ -85,6 +85,7 @@ namespace talvelio
                         oArr = p_pMsg.GetMsgArr(4536);
                         if ( oArr != null ) {
                                 if ( this.maRisklessCrv == null ) this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                                this.maRisklessCrv.Clear();
                                 foreach ( CMsg m in oArr ) {
                                         M_RateCrvB obj = new M_RateCrvB();
                                         obj.Load( m );

@@ -31,11 +31,12 @@ public class M_StarAutoBarrPayoff : CMsgBase
       // Strings are copied as read, and ToMsg writes this tag even when the value is null.
       sStarUnderType = p_pMsg.GetStrVal (449);
 
-      // Tag 4463 repeats, one entry per chance payoff; rows are appended to any existing list.
+      // Tag 4463 repeats, one entry per chance payoff.
       pcmObjArr = p_pMsg.GetMsgArr (4463);
       if (pcmObjArr != null)
       {
          if (maChancePayoff == null)   maChancePayoff = new ObservableCollection<M_ChancePayoff> ();
+         maChancePayoff.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_ChancePayoff mmObj = new M_ChancePayoff ();

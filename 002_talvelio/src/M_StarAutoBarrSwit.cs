@@ -62,12 +62,11 @@ namespace talvelio
             mMcParam.Load(p_pMsg.GetMsgVal(4529));  // Load  4529(M_MC_PARAM)
             mSensitivityB = new M_SensitivityB();  // Load  4532(M_SENSITIVITY_B) 
             mSensitivityB.Load(p_pMsg.GetMsgVal(4532));  // Load  4532(M_SENSITIVITY_B)
-            // Present arrays are appended to an existing collection, so loading twice doubles the
-            // underlying specs.
             aMsg = p_pMsg.GetMsgArr(4533);  // Load  4533(MA_UNDER_SPEC_B)
             if (aMsg != null) {
                     if (maUnderSpecB == null)
                         maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                    maUnderSpecB.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance
@@ -83,6 +82,7 @@ namespace talvelio
             if (aMsg != null) {
                     if (maUnderData == null)
                         maUnderData = new ObservableCollection<M_UnderData>();
+                    maUnderData.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance
@@ -94,12 +94,12 @@ namespace talvelio
 
             mInstInfo = new M_InstInfo();  // Load  4535(M_INST_INFO) 
             mInstInfo.Load(p_pMsg.GetMsgVal(4535));  // Load  4535(M_INST_INFO)
-            // The riskless curves follow the same append rule, and a missing field 4536 leaves
-            // maRisklessCrv as it was.
+            // A missing field 4536 leaves maRisklessCrv as it was.
             aMsg = p_pMsg.GetMsgArr(4536);  // Load  4536(MA_RISKLESS_CRV)
             if (aMsg != null) {
                     if (maRisklessCrv == null)
                         maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                    maRisklessCrv.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance

@@ -23,8 +23,7 @@ namespace talvelio
 		}
 
 		/// <summary>
-		/// A null message returns at once; the two lists are appended to, not cleared, on repeated
-		/// loads.
+		/// A null message returns at once.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
 		{
@@ -43,6 +42,7 @@ namespace talvelio
 				{
 					this.maChancePayoff = new ObservableCollection<M_ChancePayoff>();
 				}
+				this.maChancePayoff.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_ChancePayoff child = new M_ChancePayoff();
@@ -63,6 +63,7 @@ namespace talvelio
 				{
 					this.maSwitChancePayoff = new ObservableCollection<M_ChancePayoff>();
 				}
+				this.maSwitChancePayoff.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_ChancePayoff child = new M_ChancePayoff();

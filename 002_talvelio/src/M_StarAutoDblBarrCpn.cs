@@ -51,12 +51,11 @@ namespace talvelio
 			aMsg = p_pMsg.GetMsgArr(4533);
 			if (aMsg != null)
 			{
-				// An existing list is reused, not cleared, so loading twice into one object
-				// appends the second message's rows after the first.
 				if (this.maUnderSpecB == null)
 				{
 					this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				this.maUnderSpecB.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_UnderSpecB child = new M_UnderSpecB();
@@ -71,6 +70,7 @@ namespace talvelio
 				{
 					this.maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				this.maUnderData.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_UnderData child = new M_UnderData();
@@ -87,6 +87,7 @@ namespace talvelio
 				{
 					this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				this.maRisklessCrv.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_RateCrvB child = new M_RateCrvB();

@@ -30,13 +30,12 @@ public class M_StarAutoDblBarrCpnPayoff : CMsgBase{
 		this.sStarUnderType = p_pMsg.GetStrVal( 449 );
 		this.sStarCpnType = p_pMsg.GetStrVal( 2460 );
 		
-		// Rows are appended to any list already present, so loading twice into one instance
-		// doubles the rows.
 		msgs = p_pMsg.GetMsgArr( 4463 );
 		if(msgs != null){
 			if(this.maChancePayoff == null){
 				this.maChancePayoff = new ObservableCollection<M_ChancePayoff>();
 			}
+			this.maChancePayoff.Clear();
 			foreach(CMsg msg in msgs){
 				M_ChancePayoff chancePayoff = new M_ChancePayoff();
 				chancePayoff.Load(msg);
@@ -49,6 +48,7 @@ public class M_StarAutoDblBarrCpnPayoff : CMsgBase{
 			if(this.maStarCpnPayoffU == null){
 				this.maStarCpnPayoffU = new ObservableCollection<M_StarCpnPayoffU>();
 			}
+			this.maStarCpnPayoffU.Clear();
 			foreach(CMsg msg in msgs){
 				M_StarCpnPayoffU starCpnPayoffU = new M_StarCpnPayoffU();
 				starCpnPayoffU.Load(msg);

@@ -39,12 +39,12 @@ namespace talvelio
             ObservableCollection<CMsg> aMsg = null;
 
             sStarUnderType = p_pMsg.GetStrVal(449);  // Load  449(S_STAR_UNDER_TYPE)
-            // A present array appends to the existing list, so reloading the same instance repeats
-            // the rows; a missing array leaves it unchanged.
+            // A missing array leaves the list unchanged.
             aMsg = p_pMsg.GetMsgArr(4463);  // Load  4463(MA_CHANCE_PAYOFF)
             if (aMsg != null) {
                     if (maChancePayoff == null)
                         maChancePayoff = new ObservableCollection<M_ChancePayoff>();
+                    maChancePayoff.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance

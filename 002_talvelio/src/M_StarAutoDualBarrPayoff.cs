@@ -28,12 +28,11 @@ namespace talvelio
 			msgs = p_pMsg.GetMsgArr(4463);
 			if (msgs != null)
 			{
-				// The list is created only when absent, so loading twice into one object appends
-				// rows instead of replacing them.
 				if (this.maChancePayoff == null)
 				{
 					this.maChancePayoff = new ObservableCollection<M_ChancePayoff>();
 				}
+				this.maChancePayoff.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_ChancePayoff();

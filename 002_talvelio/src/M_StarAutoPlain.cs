@@ -58,9 +58,8 @@ namespace talvelio
 			// list from an earlier load.
 			if( aTmpMsgLst != null )                              
             {
-				// An existing list is appended to, not replaced, so loading twice into one
-				// instance doubles the rows.
 				if( maUnderSpecB == null ) maUnderSpecB  = new ObservableCollection< M_UnderSpecB >( ); //UnderSpecB
+				maUnderSpecB.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_UnderSpecB a_Ele = new M_UnderSpecB( );
@@ -73,6 +72,7 @@ namespace talvelio
 			if( aTmpMsgLst != null )                              
             {
 				if( maUnderData == null ) maUnderData  = new ObservableCollection< M_UnderData >( ); //UnderData
+				maUnderData.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_UnderData a_Ele = new M_UnderData( );
@@ -90,6 +90,7 @@ namespace talvelio
 			if( aTmpMsgLst != null )                              
             {
 				if( maRisklessCrv == null ) maRisklessCrv  = new ObservableCollection< M_RateCrvB >( ); //RateCrvB
+				maRisklessCrv.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_RateCrvB a_Ele = new M_RateCrvB( );

@@ -54,6 +54,7 @@ namespace talvelio
 				{
 					this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				this.maUnderSpecB.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_UnderSpecB child = new M_UnderSpecB();
@@ -68,6 +69,7 @@ namespace talvelio
 				{
 					this.maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				this.maUnderData.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_UnderData child = new M_UnderData();
@@ -84,6 +86,7 @@ namespace talvelio
 				{
 					this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				this.maRisklessCrv.Clear();
 				foreach (CMsg i_child in aMsg)
 				{
 					M_RateCrvB child = new M_RateCrvB();

@@ -60,8 +60,6 @@ namespace talvelio
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 
-			// Rows are added to any collection already present rather than replacing it. A reused
-			// instance therefore keeps its earlier entries.
 			pArr = p_pMsg.GetMsgArr(4533);
 			if(pArr != null)
 			{
@@ -69,6 +67,7 @@ namespace talvelio
 				{
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				maUnderSpecB.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{
@@ -86,6 +85,7 @@ namespace talvelio
 				{
 					maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				maUnderData.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{
@@ -107,6 +107,7 @@ namespace talvelio
 				{
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				maRisklessCrv.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{

@@ -23,8 +23,6 @@ namespace talvelio
 			ObservableCollection<CMsg> msgs = null;
 			this.sStarUnderType = p_pMsg.GetStrVal(449);
 			this.sStarCpnType = p_pMsg.GetStrVal(2460);
-			// Each list below is created only when absent and then appended to, so a second Load
-			// doubles the rows already held.
 			msgs = p_pMsg.GetMsgArr(4313);
 			if (msgs != null)
 			{
@@ -32,6 +30,7 @@ namespace talvelio
 				{
 					this.maZalravikStarCancelPayoff = new ObservableCollection<M_ZalravikStarCancel>();
 				}
+				this.maZalravikStarCancelPayoff.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_ZalravikStarCancel();
@@ -46,6 +45,7 @@ namespace talvelio
 				{
 					this.maChancePayoff = new ObservableCollection<M_ChancePayoff>();
 				}
+				this.maChancePayoff.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_ChancePayoff();
@@ -64,6 +64,7 @@ namespace talvelio
 				{
 					this.maStarCpnPayoffU = new ObservableCollection<M_StarCpnPayoffU>();
 				}
+				this.maStarCpnPayoffU.Clear();
 				foreach (var lmsg in msgs)
 				{
 					var lm = new M_StarCpnPayoffU();

@@ -55,12 +55,11 @@ namespace talvelio
 			// A missing array tag leaves the collection untouched and possibly null.
 			if (lMsgArr != null)
 			{
-			    // New rows are appended to an existing collection instead of replacing it, so a
-			    // reused object gains duplicate rows on each Load.
 			    if (maUnderSpecB == null)
 			    {
 			        maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 			    }
+			    maUnderSpecB.Clear();
 				M_UnderSpecB lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{
@@ -76,6 +75,7 @@ namespace talvelio
 			    {
 			        maUnderData = new ObservableCollection<M_UnderData>();
 			    }
+			    maUnderData.Clear();
 				M_UnderData lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{
@@ -93,6 +93,7 @@ namespace talvelio
 			    {
 			        maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 			    }
+			    maRisklessCrv.Clear();
 				M_RateCrvB lVal;
 				foreach (CMsg l_Msg in lMsgArr)
 				{

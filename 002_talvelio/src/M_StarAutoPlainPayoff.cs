@@ -30,10 +30,9 @@ namespace talvelio
             cmsgArr = p_pMsg.GetMsgArr(4463);
             if (cmsgArr != null)
             {
-                // Rows are appended to any existing list, so reloading the same object duplicates
-                // chance payoff rows.
                 if (this.maChancePayoff == null)
                     this.maChancePayoff = new ObservableCollection<M_ChancePayoff>();
+                this.maChancePayoff.Clear();
                 foreach (CMsg p_pMsg1 in cmsgArr)
                 {
                     M_ChancePayoff mChancePayoff = new M_ChancePayoff();

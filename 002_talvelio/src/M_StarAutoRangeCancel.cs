@@ -53,12 +53,12 @@ public class M_StarAutoRangeCancel : CMsgBase
       mSensitivityB = new M_SensitivityB ();
       mSensitivityB.Load (p_pMsg.GetMsgVal (4532));
 
-      // Repeated tag 4533 becomes one row per entry, appended to any rows already present from an
-      // earlier Load.
+      // Repeated tag 4533 becomes one row per entry.
       pcmObjArr = p_pMsg.GetMsgArr (4533);
       if (pcmObjArr != null)
       {
          if (maUnderSpecB == null)   maUnderSpecB = new ObservableCollection<M_UnderSpecB> ();
+         maUnderSpecB.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_UnderSpecB mmObj = new M_UnderSpecB ();
@@ -71,6 +71,7 @@ public class M_StarAutoRangeCancel : CMsgBase
       if (pcmObjArr != null)
       {
          if (maUnderData == null)   maUnderData = new ObservableCollection<M_UnderData> ();
+         maUnderData.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_UnderData mmObj = new M_UnderData ();
@@ -86,6 +87,7 @@ public class M_StarAutoRangeCancel : CMsgBase
       if (pcmObjArr != null)
       {
          if (maRisklessCrv == null)   maRisklessCrv = new ObservableCollection<M_RateCrvB> ();
+         maRisklessCrv.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_RateCrvB mmObj = new M_RateCrvB ();

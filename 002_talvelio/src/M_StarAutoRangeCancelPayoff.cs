@@ -27,8 +27,8 @@ namespace talvelio
             sStarUnderType = p_pMsg.GetStrVal(449);
             oClassMsgArray = p_pMsg.GetMsgArr(4313);
             if (oClassMsgArray != null) {
-                // The list is appended to and not cleared, so loading twice repeats its elements.
                 if (maZalravikStarCancelPayoff == null) { maZalravikStarCancelPayoff = new System.Collections.ObjectModel.ObservableCollection<M_ZalravikStarCancel>(); }
+                maZalravikStarCancelPayoff.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_ZalravikStarCancel e = new M_ZalravikStarCancel();
                     e.Load(o);
@@ -38,6 +38,7 @@ namespace talvelio
             oClassMsgArray = p_pMsg.GetMsgArr(4463);
             if (oClassMsgArray != null) {
                 if (maChancePayoff == null) { maChancePayoff = new System.Collections.ObjectModel.ObservableCollection<M_ChancePayoff>(); }
+                maChancePayoff.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_ChancePayoff e = new M_ChancePayoff();
                     e.Load(o);

@@ -50,14 +50,13 @@ public class M_StarAutoRangeCpn : CMsgBase
         mSensitivityB=new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532)); //XG_SENSITIVITY_B
 
-        // New rows are added after existing ones. Loading twice into the same instance keeps both
-        // sets.
         l_pMsgArr=p_pMsg.GetMsgArr(4533);
         if(l_pMsgArr!=null)
         {
             // The collection is created only when the array tag is present. Otherwise it stays
             // null on a new instance.
             if(maUnderSpecB==null) maUnderSpecB= new ObservableCollection<M_UnderSpecB> ();
+            maUnderSpecB.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_UnderSpecB l_pSubMsg=new M_UnderSpecB();
@@ -70,6 +69,7 @@ public class M_StarAutoRangeCpn : CMsgBase
         if(l_pMsgArr!=null)
         {
             if(maUnderData==null) maUnderData= new ObservableCollection<M_UnderData> ();
+            maUnderData.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_UnderData l_pSubMsg=new M_UnderData();
@@ -85,6 +85,7 @@ public class M_StarAutoRangeCpn : CMsgBase
         if(l_pMsgArr!=null)
         {
             if(maRisklessCrv==null) maRisklessCrv= new ObservableCollection<M_RateCrvB> ();
+            maRisklessCrv.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_RateCrvB l_pSubMsg=new M_RateCrvB();

@@ -90,9 +90,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4533);
             if (aMsg != null)
             {
-                // The list is created only when the field is present and is not cleared, so a
-                // second Load appends to the earlier rows.
                 if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
 
                 // Rows are kept in message order, and ToMsg writes them back in the same order.
                 foreach (CMsg imsg in aMsg)
@@ -107,6 +106,7 @@ namespace talvelio
             if (aMsg != null)
             {
                 if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
 
                 foreach (CMsg imsg in aMsg)
                 {
@@ -123,6 +123,7 @@ namespace talvelio
             if (aMsg != null)
             {
                 if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
 
                 foreach (CMsg imsg in aMsg)
                 {

@@ -32,12 +32,13 @@ namespace talvelio
 			sStarUnderType                        = p_pMsg.GetStrVal( 449 ) ; //(  449) Under 형식
 			sStarCpnType                          = p_pMsg.GetStrVal( 2460 ) ; //( 2460) Star 쿠폰형식
 
-			// Chance payoffs are appended in message order; when tag 4463 is absent the list stays
-			// as it was.
+			// Chance payoffs are added in message order; when tag 4463 is absent the list stays as
+			// it was.
 			aTmpMsgLst = p_pMsg.GetMsgArr(  4463 ) ;
 			if( aTmpMsgLst != null )                              
             {
 				if( maChancePayoff == null ) maChancePayoff  = new ObservableCollection< M_ChancePayoff >( ); //Chance_Payoff
+				maChancePayoff.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_ChancePayoff a_Ele = new M_ChancePayoff( );
@@ -56,6 +57,7 @@ namespace talvelio
 			if( aTmpMsgLst != null )                              
             {
 				if( maStarCpnPayoffU == null ) maStarCpnPayoffU  = new ObservableCollection< M_StarCpnPayoffU >( ); //Period별쿠폰구간별Payoff
+				maStarCpnPayoffU.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_StarCpnPayoffU a_Ele = new M_StarCpnPayoffU( );

@@ -44,9 +44,8 @@ mSensitivityB=new M_SensitivityB();		mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 msgarr=p_pMsg.GetMsgArr(4533);
 					
 					if (msgarr !=null){
-					 // The existing list is reused and added to, so rows from an earlier Load
-					 // remain.
 					 if (maUnderSpecB ==null){maUnderSpecB=new ObservableCollection<M_UnderSpecB>();}
+					 maUnderSpecB.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_UnderSpecB _tmp=new M_UnderSpecB();
@@ -58,6 +57,7 @@ msgarr=p_pMsg.GetMsgArr(4533);
 					
 					if (msgarr !=null){
 					 if (maUnderData ==null){maUnderData=new ObservableCollection<M_UnderData>();}
+					 maUnderData.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_UnderData _tmp=new M_UnderData();
@@ -70,6 +70,7 @@ msgarr=p_pMsg.GetMsgArr(4536);
 					
 					if (msgarr !=null){
 					 if (maRisklessCrv ==null){maRisklessCrv=new ObservableCollection<M_RateCrvB>();}
+					 maRisklessCrv.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_RateCrvB _tmp=new M_RateCrvB();

@@ -31,12 +31,11 @@ public class M_StarAutoRangeSwitPayoff : CMsgBase {
     ObservableCollection<CMsg> arrMsg = null; 
     sStarUnderType = p_pMsg.GetStrVal(449);
     sStarSwitPayoffSect = p_pMsg.GetStrVal(2677);
-    // Both chance-payoff lists append on Load, so repeated Loads accumulate rows rather than
-    // replace them.
     arrMsg = p_pMsg.GetMsgArr(4463);
     if(arrMsg != null) {
       if(maChancePayoff == null)
         maChancePayoff = new ObservableCollection<M_ChancePayoff>();
+      maChancePayoff.Clear();
       foreach(CMsg pMsg in arrMsg) {
         M_ChancePayoff pM_ChancePayoff = new M_ChancePayoff();
         pM_ChancePayoff.Load(pMsg);
@@ -53,6 +52,7 @@ public class M_StarAutoRangeSwitPayoff : CMsgBase {
     if(arrMsg != null) {
       if(maSwitChancePayoff == null)
         maSwitChancePayoff = new ObservableCollection<M_ChancePayoff>();
+      maSwitChancePayoff.Clear();
       foreach(CMsg pMsg in arrMsg) {
         M_ChancePayoff pM_ChancePayoff = new M_ChancePayoff();
         pM_ChancePayoff.Load(pMsg);

@@ -41,7 +41,6 @@ namespace talvelio
 			// a missing tag is stored as it is.
 			sStarUnderType = p_pMsg.GetStrVal(449);
 
-			// Rows are appended to an existing list, so calling Load again accumulates duplicates.
 			pArr = p_pMsg.GetMsgArr(4313);
 			if(pArr != null)
 			{
@@ -49,6 +48,7 @@ namespace talvelio
 				{
 					maZalravikStarCancelPayoff = new ObservableCollection<M_ZalravikStarCancel>();
 				}
+				maZalravikStarCancelPayoff.Clear();
 				
 				foreach(CMsg pMsg in pArr)
 				{

@@ -38,13 +38,12 @@ namespace talvelio
             mMcParam.Load(p_pMsg.GetMsgVal(4529));
             mSensitivityB = new M_SensitivityB();
             mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-            // List loads append to any existing list. Call Load on a fresh instance to avoid
-            // duplicated rows.
             ObservableCollection<CMsg> vUnderSpecB;
             vUnderSpecB = p_pMsg.GetMsgArr(4533);
             if(vUnderSpecB != null)
             {
                 if(maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach(CMsg msg in vUnderSpecB)
                 {
                     M_UnderSpecB rec = new M_UnderSpecB();
@@ -57,6 +56,7 @@ namespace talvelio
             if(vUnderData != null)
             {
                 if(maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach(CMsg msg in vUnderData)
                 {
                     M_UnderData rec = new M_UnderData();
@@ -75,6 +75,7 @@ namespace talvelio
             if(vRisklessCrv != null)
             {
                 if(maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach(CMsg msg in vRisklessCrv)
                 {
                     M_RateCrvB rec = new M_RateCrvB();
@@ -93,6 +94,7 @@ namespace talvelio
             if(vPerfCpnPff != null)
             {
                 if(maPerfCpnPff == null) maPerfCpnPff = new ObservableCollection<M_PerfPff>();
+                maPerfCpnPff.Clear();
                 foreach(CMsg msg in vPerfCpnPff)
                 {
                     M_PerfPff rec = new M_PerfPff();

@@ -6,7 +6,7 @@ namespace talvelio
 {
 	/// <summary>
 	/// Message 4558 bundles lookback inputs, curves, schedule and payoff rows. Single sub-messages
-	/// are always rebuilt on Load. List fields add to whatever rows they already hold.
+	/// are always rebuilt on Load.
 	/// </summary>
 	public class M_StarCpnLbk : CMsgBase
 	{
@@ -48,11 +48,11 @@ namespace talvelio
 			_arr = p_pMsg.GetMsgArr(4533); 			
 			if(_arr != null)
 			{
-				// Existing rows are kept. Loading twice into one instance doubles maUnderSpecB.
 				if( maUnderSpecB == null)
 				{
 					maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				maUnderSpecB.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_UnderSpecB _item = new M_UnderSpecB();
@@ -67,6 +67,7 @@ namespace talvelio
 				{
 					maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				maUnderData.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_UnderData _item = new M_UnderData();
@@ -85,6 +86,7 @@ namespace talvelio
 				{
 					maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				maRisklessCrv.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_RateCrvB _item = new M_RateCrvB();
@@ -103,6 +105,7 @@ namespace talvelio
 				{
 					maLbkCpnPff = new ObservableCollection<M_LbkCpnPff>();
 				}
+				maLbkCpnPff.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_LbkCpnPff _item = new M_LbkCpnPff();

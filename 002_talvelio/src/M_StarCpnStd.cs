@@ -87,9 +87,8 @@ namespace talvelio
 			paChld = p_pMsg.GetMsgArr(4533);
 			if (paChld != null)
 			{
-				// The list is created only when absent, so loading again into the same object
-				// appends rows instead of replacing them.
 				if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach (CMsg m in paChld)
 				{
 					 M_UnderSpecB e = new M_UnderSpecB();
@@ -101,6 +100,7 @@ namespace talvelio
 			if (paChld != null)
 			{
 				if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach (CMsg m in paChld)
 				{
 					 M_UnderData e = new M_UnderData();
@@ -114,6 +114,7 @@ namespace talvelio
 			if (paChld != null)
 			{
 				if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach (CMsg m in paChld)
 				{
 					 M_RateCrvB e = new M_RateCrvB();

@@ -80,8 +80,6 @@ namespace talvelio
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal(4532));			
 
-			// Arrays are appended to, not replaced: loading twice into the same object doubles the
-			// rows.
 			aTmplst = p_pMsg.GetMsgArr(4533);
 			if(aTmplst != null)
 			{
@@ -91,6 +89,7 @@ namespace talvelio
 				{
 					 maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
 				}
+				maUnderSpecB.Clear();
 				
 				foreach(CMsg item in aTmplst)
 				{
@@ -107,6 +106,7 @@ namespace talvelio
 				{
 					 maUnderData = new ObservableCollection<M_UnderData>();
 				}
+				maUnderData.Clear();
 				
 				foreach(CMsg item in aTmplst)
 				{
@@ -128,6 +128,7 @@ namespace talvelio
 				{
 					 maRisklessCrv = new ObservableCollection<M_RateCrvB>();
 				}
+				maRisklessCrv.Clear();
 				
 				foreach(CMsg item in aTmplst)
 				{

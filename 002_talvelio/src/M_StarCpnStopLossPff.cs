@@ -32,13 +32,12 @@ namespace talvelio
 
 
 			ObservableCollection<CMsg> maCpnPff_cms = null;
-			// Coupon payoff rows are appended to any existing collection, so reloading the same
-			// object duplicates them.
 			maCpnPff_cms = p_pMsg.GetMsgArr(5028);
 			if(maCpnPff_cms != null)
 			{
 				if(maCpnPff == null)
 					maCpnPff = new ObservableCollection<M_CpnPff>();
+				maCpnPff.Clear();
 				M_CpnPff maCpnPff_o;
 				foreach(CMsg maCpnPff_cm in maCpnPff_cms)
 				{

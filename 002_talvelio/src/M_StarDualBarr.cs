@@ -48,6 +48,7 @@ msgarr=p_pMsg.GetMsgArr(4533);
 					 // A missing field 4533 leaves maUnderSpecB null, while an array with no rows
 					 // leaves an empty list.
 					 if (maUnderSpecB ==null){maUnderSpecB=new ObservableCollection<M_UnderSpecB>();}
+					 maUnderSpecB.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_UnderSpecB _tmp=new M_UnderSpecB();
@@ -59,6 +60,7 @@ msgarr=p_pMsg.GetMsgArr(4533);
 					
 					if (msgarr !=null){
 					 if (maUnderData ==null){maUnderData=new ObservableCollection<M_UnderData>();}
+					 maUnderData.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_UnderData _tmp=new M_UnderData();
@@ -71,6 +73,7 @@ msgarr=p_pMsg.GetMsgArr(4536);
 					
 					if (msgarr !=null){
 					 if (maRisklessCrv ==null){maRisklessCrv=new ObservableCollection<M_RateCrvB>();}
+					 maRisklessCrv.Clear();
 					foreach (CMsg msg in msgarr)
 					{
 					  M_RateCrvB _tmp=new M_RateCrvB();

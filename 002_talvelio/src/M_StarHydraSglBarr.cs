@@ -52,14 +52,13 @@ public class M_StarHydraSglBarr : CMsgBase
         mSensitivityB=new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532)); //XG_SENSITIVITY_B
 
-        // Rows are added to the existing collection, not to a cleared one. Loading the same
-        // instance twice doubles the rows.
         l_pMsgArr=p_pMsg.GetMsgArr(4533);
         if(l_pMsgArr!=null)
         {
             // The collection is only created when the array tag exists. Otherwise the field stays
             // as it was, which is null on a new instance.
             if(maUnderSpecB==null) maUnderSpecB= new ObservableCollection<M_UnderSpecB> ();
+            maUnderSpecB.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_UnderSpecB l_pSubMsg=new M_UnderSpecB();
@@ -72,6 +71,7 @@ public class M_StarHydraSglBarr : CMsgBase
         if(l_pMsgArr!=null)
         {
             if(maUnderData==null) maUnderData= new ObservableCollection<M_UnderData> ();
+            maUnderData.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_UnderData l_pSubMsg=new M_UnderData();
@@ -87,6 +87,7 @@ public class M_StarHydraSglBarr : CMsgBase
         if(l_pMsgArr!=null)
         {
             if(maRisklessCrv==null) maRisklessCrv= new ObservableCollection<M_RateCrvB> ();
+            maRisklessCrv.Clear();
             foreach(CMsg l_pMsg in l_pMsgArr)
             {
                 M_RateCrvB l_pSubMsg=new M_RateCrvB();

@@ -34,13 +34,12 @@ namespace talvelio
             CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
             ObservableCollection<CMsg> arrCMsg = null;//임시 변수
             this.sStarUnderType = p_pMsg.GetStrVal(449);
-            // Cancel payoffs under 4313 are appended to any existing list, so a second Load
-            // duplicates them.
             arrCMsg = p_pMsg.GetMsgArr(4313);//CMsgArray
             if(arrCMsg != null)
             {
                 if(this.maZalravikStarCancelPayoff== null)
                     this.maZalravikStarCancelPayoff = new ObservableCollection<M_ZalravikStarCancel>();
+                this.maZalravikStarCancelPayoff.Clear();
                 foreach(CMsg tmpCMsg in arrCMsg)
                 {
                     M_ZalravikStarCancel tmpM_ZalravikStarCancel = new M_ZalravikStarCancel();

@@ -91,9 +91,8 @@ namespace talvelio
             aMsg = p_pMsg.GetMsgArr(4533);
             if (aMsg != null)
             {
-                // The list is created only when the field is present and is not cleared first, so
-                // loading twice into one instance appends rows to the earlier ones.
                 if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
 
                 // Rows are added in message order; ToMsg writes them back in the same order under
                 // the same field number.
@@ -109,6 +108,7 @@ namespace talvelio
             if (aMsg != null)
             {
                 if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
 
                 foreach (CMsg imsg in aMsg)
                 {
@@ -121,11 +121,11 @@ namespace talvelio
             mInstInfo = new M_InstInfo();
             mInstInfo.Load(p_pMsg.GetMsgVal(4535));
 
-            // Same append-without-clear rule as the other arrays.
             aMsg = p_pMsg.GetMsgArr(4536);
             if (aMsg != null)
             {
                 if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
 
                 foreach (CMsg imsg in aMsg)
                 {

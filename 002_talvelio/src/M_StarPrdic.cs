@@ -34,7 +34,7 @@ namespace talvelio
 
 		/// <summary>
 		/// Single members are always recreated on load, while the three lists stay null when their
-		/// field is absent and are appended to when already present.
+		/// field is absent.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
         {
@@ -57,6 +57,7 @@ namespace talvelio
                       {
                           this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                       }
+               this.maUnderSpecB.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_UnderSpecB arrM = new M_UnderSpecB();
@@ -72,6 +73,7 @@ namespace talvelio
                       {
                           this.maUnderData = new ObservableCollection<M_UnderData>();
                       }
+               this.maUnderData.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_UnderData arrM = new M_UnderData();
@@ -93,6 +95,7 @@ namespace talvelio
                       {
                           this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                       }
+               this.maRisklessCrv.Clear();
                foreach (CMsg m in aMsg)
                {
                    M_RateCrvB arrM = new M_RateCrvB();

@@ -51,9 +51,8 @@ namespace talvelio
             aMsgTmp = p_pMsg.GetMsgArr(4533);
             if (aMsgTmp != null)
             {
-                // An existing list is appended to, not cleared, so calling Load twice on one
-                // instance doubles the rows.
                 if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg pRecA in aMsgTmp)
                 {
                     M_UnderSpecB pDtlA = new M_UnderSpecB();
@@ -66,6 +65,7 @@ namespace talvelio
             if (aMsgTmp != null)
             {
                 if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg pRecA in aMsgTmp)
                 {
                     M_UnderData pDtlA = new M_UnderData();
@@ -81,6 +81,7 @@ namespace talvelio
             if (aMsgTmp != null)
             {
                 if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg pRecA in aMsgTmp)
                 {
                     M_RateCrvB pDtlA = new M_RateCrvB();

@@ -44,9 +44,8 @@ namespace talvelio
             // A list is created only when its tag yields an array, so an absent tag leaves the
             // list null. That null is kept apart from an empty list.
             if (oaMsgTmp != null) {
-                // An existing list is appended to and not cleared. Loading the same object twice
-                // therefore doubles the rows: two loads of 3 rows give 6.
                 if (this.maUnderSpecB == null) this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                this.maUnderSpecB.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_UnderSpecB uM_UnderSpecB = new M_UnderSpecB();
                     uM_UnderSpecB.Load(oMsg);
@@ -56,6 +55,7 @@ namespace talvelio
             oaMsgTmp = p_pMsg.GetMsgArr((int)TAGS.MAUNDERDATA);
             if (oaMsgTmp != null) {
                 if (this.maUnderData == null) this.maUnderData = new ObservableCollection<M_UnderData>();
+                this.maUnderData.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_UnderData uM_UnderData = new M_UnderData();
                     uM_UnderData.Load(oMsg);
@@ -69,6 +69,7 @@ namespace talvelio
                 // Riskless curves reuse the M_RateCrvB type that mDcntCrv also uses, but they
                 // travel under their own tag.
                 if (this.maRisklessCrv == null) this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                this.maRisklessCrv.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_RateCrvB uM_RateCrvB = new M_RateCrvB();
                     uM_RateCrvB.Load(oMsg);

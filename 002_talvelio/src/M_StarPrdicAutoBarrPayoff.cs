@@ -50,10 +50,9 @@ namespace talvelio
 			maRdmPff_cms = p_pMsg.GetMsgArr(4924);
 			if(maRdmPff_cms != null)
 			{
-				// The collection is reused and appended to, so a second load adds its rows after
-				// the first.
 				if(maRdmPff == null)
 					maRdmPff = new ObservableCollection<M_PrdicPff>();
+				maRdmPff.Clear();
 				M_PrdicPff maRdmPff_o;
 				foreach(CMsg maRdmPff_cm in maRdmPff_cms)
 				{

@@ -30,11 +30,11 @@ namespace talvelio
             this.sPerfBaseSect = p_pMsg.GetStrVal((int)TAGS.SPERFBASESECT);
             this.sStarUnderTypeB = p_pMsg.GetStrVal((int)TAGS.SSTARUNDERTYPEB);
             this.sPrdicPerfType = p_pMsg.GetStrVal((int)TAGS.SPRDICPERFTYPE);
-            // As in the other types, the list stays null when its tag is absent, and new rows are
-            // appended to any existing list.
+            // As in the other types, the list stays null when its tag is absent.
             oaMsgTmp = p_pMsg.GetMsgArr((int)TAGS.MARDMPFF);
             if (oaMsgTmp != null) {
                 if (this.maRdmPff == null) this.maRdmPff = new ObservableCollection<M_PrdicPff>();
+                this.maRdmPff.Clear();
                 foreach (CMsg oMsg in oaMsgTmp) {
                     M_PrdicPff uM_PrdicPff = new M_PrdicPff();
                     uM_PrdicPff.Load(oMsg);

@@ -33,12 +33,12 @@ namespace talvelio
             sPerfBaseSect = p_pMsg.GetStrVal(382);
             sStarUnderTypeB = p_pMsg.GetStrVal(450);
             sPrdicPerfType = p_pMsg.GetStrVal(4859);
-            // A missing redemption array leaves maRdmPff untouched, possibly null; a present one
-            // is appended to any rows already held.
+            // A missing redemption array leaves maRdmPff untouched, possibly null.
             aMsgTmp = p_pMsg.GetMsgArr(4924);
             if (aMsgTmp != null)
             {
                 if (maRdmPff == null) maRdmPff = new ObservableCollection<M_PrdicPff>();
+                maRdmPff.Clear();
                 foreach (CMsg pRecA in aMsgTmp)
                 {
                     M_PrdicPff pDtlA = new M_PrdicPff();

@@ -58,9 +58,8 @@ namespace talvelio
 			list = p_pMsg.GetMsgArr(4533);
 			if(list != null)
 			{
-				// The collection is created only when still null, so calling Load twice on one
-				// instance appends the new rows after the old ones instead of replacing them.
 				if(maUnderSpecB == null) maUnderSpecB = new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_UnderSpecB pMsg1 = new M_UnderSpecB();
@@ -72,6 +71,7 @@ namespace talvelio
 			if(list != null)
 			{
 				if(maUnderData == null) maUnderData = new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_UnderData pMsg1 = new M_UnderData();
@@ -87,6 +87,7 @@ namespace talvelio
 			if(list != null)
 			{
 				if(maRisklessCrv == null) maRisklessCrv = new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_RateCrvB pMsg1 = new M_RateCrvB();
@@ -236,9 +237,8 @@ namespace talvelio
 			list = p_pMsg.GetMsgArr(2369);
 			if(list != null)
 			{
-				// Created only when null, so repeated Load calls append correlation rows to the
-				// existing ones.
 				if(maZalravikUnderCorr == null) maZalravikUnderCorr = new System.Collections.ObjectModel.ObservableCollection<M_ZalravikUnderCorr>();
+				maZalravikUnderCorr.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_ZalravikUnderCorr pMsg1 = new M_ZalravikUnderCorr();
@@ -254,6 +254,7 @@ namespace talvelio
 			if(list != null)
 			{
 				if(maHbAssetData == null) maHbAssetData = new System.Collections.ObjectModel.ObservableCollection<M_HbAssetData>();
+				maHbAssetData.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_HbAssetData pMsg1 = new M_HbAssetData();
@@ -377,8 +378,8 @@ namespace talvelio
 			list = p_pMsg.GetMsgArr(2369);
 			if(list != null)
 			{
-				// Created only when null, so repeated Load calls append rather than replace.
 				if(maZalravikUnderCorr == null) maZalravikUnderCorr = new System.Collections.ObjectModel.ObservableCollection<M_ZalravikUnderCorr>();
+				maZalravikUnderCorr.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_ZalravikUnderCorr pMsg1 = new M_ZalravikUnderCorr();
@@ -394,6 +395,7 @@ namespace talvelio
 			if(list != null)
 			{
 				if(maHbAssetData == null) maHbAssetData = new System.Collections.ObjectModel.ObservableCollection<M_HbAssetData>();
+				maHbAssetData.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_HbAssetData pMsg1 = new M_HbAssetData();
@@ -504,8 +506,8 @@ namespace talvelio
 			list = p_pMsg.GetMsgArr(4835);
 			if(list != null)
 			{
-				// Created only when null, so repeated Load calls append rows.
 				if(maFiPriceB == null) maFiPriceB = new System.Collections.ObjectModel.ObservableCollection<M_FiPriceB>();
+				maFiPriceB.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_FiPriceB pMsg1 = new M_FiPriceB();
@@ -519,6 +521,7 @@ namespace talvelio
 			if(list != null)
 			{
 				if(maFiEffSensD == null) maFiEffSensD = new System.Collections.ObjectModel.ObservableCollection<M_FiEffSensD>();
+				maFiEffSensD.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_FiEffSensD pMsg1 = new M_FiEffSensD();
@@ -608,8 +611,8 @@ namespace talvelio
 			list = p_pMsg.GetMsgArr(4835);
 			if(list != null)
 			{
-				// Created only when null, so repeated Load calls append rows.
 				if(maFiPriceB == null) maFiPriceB = new System.Collections.ObjectModel.ObservableCollection<M_FiPriceB>();
+				maFiPriceB.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_FiPriceB pMsg1 = new M_FiPriceB();
@@ -621,6 +624,7 @@ namespace talvelio
 			if(list != null)
 			{
 				if(maFiEffSensC == null) maFiEffSensC = new System.Collections.ObjectModel.ObservableCollection<M_FiEffSensC>();
+				maFiEffSensC.Clear();
 				foreach(CMsg pMsgObj1 in list)
 				{
 					M_FiEffSensC pMsg1 = new M_FiEffSensC();

@@ -26,12 +26,11 @@ public class M_StarRangeCancelPayoff : CMsgBase {
  CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
     ObservableCollection<CMsg> arrMsg = null; 
     sStarUnderType = p_pMsg.GetStrVal(449);
-    // Rows are appended to any existing collection, so a second Load on the same object keeps the
-    // earlier rows.
     arrMsg = p_pMsg.GetMsgArr(4313);
     if(arrMsg != null) {
       if(maZalravikStarCancelPayoff == null)
         maZalravikStarCancelPayoff = new ObservableCollection<M_ZalravikStarCancel>();
+      maZalravikStarCancelPayoff.Clear();
       foreach(CMsg pMsg in arrMsg) {
         M_ZalravikStarCancel pM_ZalravikStarCancel = new M_ZalravikStarCancel();
         pM_ZalravikStarCancel.Load(pMsg);

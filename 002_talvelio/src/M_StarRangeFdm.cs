@@ -68,10 +68,9 @@ namespace talvelio
             // the collection as it was, possibly null.
             aMsg = p_pMsg.GetMsgArr(4533);  // Load  4533(MA_UNDER_SPEC_B)
             if (aMsg != null) {
-                    // An existing collection is reused and new rows are appended, so calling Load
-                    // twice on the same instance doubles the rows instead of replacing them.
                     if (maUnderSpecB == null)
                         maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                    maUnderSpecB.Clear();
                 // Rows keep their message order, so underlying row i here is written back as
                 // element i of field 4533.
                 foreach(var msg in aMsg)
@@ -83,12 +82,11 @@ namespace talvelio
                 }
             }
 
-            // The market data rows follow the same append rule as the underlying specs, so two
-            // loads of a two-row array leave four rows.
             aMsg = p_pMsg.GetMsgArr(4534);  // Load  4534(MA_UNDER_DATA)
             if (aMsg != null) {
                     if (maUnderData == null)
                         maUnderData = new ObservableCollection<M_UnderData>();
+                    maUnderData.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance
@@ -104,6 +102,7 @@ namespace talvelio
             if (aMsg != null) {
                     if (maRisklessCrv == null)
                         maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                    maRisklessCrv.Clear();
                 foreach(var msg in aMsg)
                 {
                     // Create Instance

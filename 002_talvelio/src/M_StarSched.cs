@@ -33,9 +33,9 @@ namespace talvelio
             // into the wrong list.
             oClassMsgArray = p_pMsg.GetMsgArr(4443);
             if (oClassMsgArray != null) {
-                // Each list is appended to and never cleared, so a reload duplicates its periods.
                 // An absent tag leaves that list untouched.
                 if (maRdmPeriod == null) { maRdmPeriod = new System.Collections.ObjectModel.ObservableCollection<M_Period>(); }
+                maRdmPeriod.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_Period e = new M_Period();
                     e.Load(o);
@@ -45,6 +45,7 @@ namespace talvelio
             oClassMsgArray = p_pMsg.GetMsgArr(4444);
             if (oClassMsgArray != null) {
                 if (maCpnPeriodB == null) { maCpnPeriodB = new System.Collections.ObjectModel.ObservableCollection<M_Period>(); }
+                maCpnPeriodB.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_Period e = new M_Period();
                     e.Load(o);
@@ -54,6 +55,7 @@ namespace talvelio
             oClassMsgArray = p_pMsg.GetMsgArr(4445);
             if (oClassMsgArray != null) {
                 if (maCallPeriod == null) { maCallPeriod = new System.Collections.ObjectModel.ObservableCollection<M_Period>(); }
+                maCallPeriod.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_Period e = new M_Period();
                     e.Load(o);

@@ -35,12 +35,12 @@ namespace talvelio
 			_arr = p_pMsg.GetMsgArr(4465); 			
 			if(_arr != null)
 			{
-				// The list is created only when it is still null. A second Load therefore appends
-				// to the rows already there instead of replacing them.
+				// The list is created only when it is still null.
 				if( maStarPerf == null)
 				{
 					maStarPerf = new ObservableCollection<M_StarPerf>();
 				}
+				maStarPerf.Clear();
 				foreach (CMsg _m in _arr)
 				{
 					M_StarPerf _item = new M_StarPerf();

@@ -33,12 +33,12 @@ public class M_ZalravikCapVolCurve : CMsgBase
       sCcy = p_pMsg.GetStrVal (170);
       iVolCrvId = p_pMsg.GetIntVal (598);
 
-      // Tag 724 repeats once per point; points are appended to an existing list rather than
-      // replacing it.
+      // Tag 724 repeats once per point.
       pcmObjArr = p_pMsg.GetMsgArr (724);
       if (pcmObjArr != null)
       {
          if (maZalravikCapVolElmt == null)   maZalravikCapVolElmt = new ObservableCollection<M_ZalravikCapVolElmt> ();
+         maZalravikCapVolElmt.Clear();
          foreach (CMsg pcmObj in pcmObjArr)
          {
             M_ZalravikCapVolElmt mmObj = new M_ZalravikCapVolElmt ();

@@ -42,8 +42,8 @@ namespace talvelio
 			aTmpMsgLst = p_pMsg.GetMsgArr(  2592 ) ;
 			if( aTmpMsgLst != null )                              
             {
-				// An earlier list is kept and extended, so repeated loads add to it.
 				if( maZalravikDispSubPayoff == null ) maZalravikDispSubPayoff  = new ObservableCollection< M_ZalravikDispSubPayoff >( ); //(body (2592) )
+				maZalravikDispSubPayoff.Clear();
 				foreach( CMsg pTmpMsg in aTmpMsgLst )            
 				{
 					M_ZalravikDispSubPayoff a_Ele = new M_ZalravikDispSubPayoff( );

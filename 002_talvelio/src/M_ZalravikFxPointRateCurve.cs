@@ -63,12 +63,11 @@ namespace talvelio
             pMsgs = p_pMsg.GetMsgArr(4612);
             if(pMsgs != null) 
             {
-                // An existing collection is appended to rather than cleared, so loading twice into
-                // the same object duplicates the rows.
                 if(this.maFxPointCrvTenor == null) 
                 {
                     this.maFxPointCrvTenor = new ObservableCollection<M_FxPointCurveTenor>();
                 }
+                this.maFxPointCrvTenor.Clear();
                 // Row order follows the order of the messages in the array, and ToMsg writes them
                 // back in the same order.
                 foreach(CMsg pMsg in pMsgs) 
@@ -78,7 +77,6 @@ namespace talvelio
                     this.maFxPointCrvTenor.Add(temp);
                 }
             }
-            // The same append-on-load rule applies to the own-currency rate curve under tag 4711.
             pMsgs = p_pMsg.GetMsgArr(4711);
             if(pMsgs != null) 
             {
@@ -86,6 +84,7 @@ namespace talvelio
                 {
                     this.maRateCrvTenor = new ObservableCollection<M_RateCurveTenor>();
                 }
+                this.maRateCrvTenor.Clear();
                 foreach(CMsg pMsg in pMsgs) 
                 {
                     M_RateCurveTenor temp = new M_RateCurveTenor();
@@ -102,6 +101,7 @@ namespace talvelio
                 {
                     this.maRateCrvTenor2 = new ObservableCollection<M_RateCurveTenor>();
                 }
+                this.maRateCrvTenor2.Clear();
                 foreach(CMsg pMsg in pMsgs) 
                 {
                     M_RateCurveTenor temp = new M_RateCurveTenor();

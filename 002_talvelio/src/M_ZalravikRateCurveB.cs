@@ -39,9 +39,9 @@ namespace talvelio
 			
 			p_Msgs = p_pMsg.GetMsgArr(4609);
 			if (p_Msgs != null) {
-				// Existing lists are appended to, not cleared, so loading twice into one object
-				// doubles the rows; a list stays null when its tag is absent.
+				// A list stays null when its tag is absent.
 				if (maFwdCrvTenor == null) maFwdCrvTenor = new ObservableCollection<M_FwdCurveTenor>();
+				maFwdCrvTenor.Clear();
 				foreach (CMsg pMsg in p_Msgs) {
 					M_FwdCurveTenor obj = new M_FwdCurveTenor();
 					obj.Load(pMsg);
@@ -52,6 +52,7 @@ namespace talvelio
 			p_Msgs = p_pMsg.GetMsgArr(4711);
 			if (p_Msgs != null) {
 				if (maRateCrvTenor == null) maRateCrvTenor = new ObservableCollection<M_RateCurveTenor>();
+				maRateCrvTenor.Clear();
 				foreach (CMsg pMsg in p_Msgs) {
 					M_RateCurveTenor obj = new M_RateCurveTenor();
 					obj.Load(pMsg);
@@ -62,6 +63,7 @@ namespace talvelio
 			p_Msgs = p_pMsg.GetMsgArr(4712);
 			if (p_Msgs != null) {
 				if (maRateCrvTenor2 == null) maRateCrvTenor2 = new ObservableCollection<M_RateCurveTenor>();
+				maRateCrvTenor2.Clear();
 				foreach (CMsg pMsg in p_Msgs) {
 					M_RateCurveTenor obj = new M_RateCurveTenor();
 					obj.Load(pMsg);

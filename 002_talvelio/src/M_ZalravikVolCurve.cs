@@ -27,9 +27,8 @@ namespace talvelio
             iVolCrvId = p_pMsg.GetIntVal(598);
             oClassMsgArray = p_pMsg.GetMsgArr(722);
             if (oClassMsgArray != null) {
-                // The element list is created only when null and is then appended to, so loading
-                // into a used instance keeps the old elements ahead of the new ones.
                 if (maZalravikVolElmt == null) { maZalravikVolElmt = new System.Collections.ObjectModel.ObservableCollection<M_ZalravikVolElmt>(); }
+                maZalravikVolElmt.Clear();
                 foreach (CMsg o in oClassMsgArray) {
                     M_ZalravikVolElmt e = new M_ZalravikVolElmt();
                     e.Load(o);

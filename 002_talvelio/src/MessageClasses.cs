@@ -268,11 +268,9 @@ namespace talvelio
             // skip it. An array that is present but empty still gives an empty list.
             if (pCollMsg != null)
             {
-                // The list is created only if it is null and then appended to. Loading into an
-                // instance that already holds rows adds the new rows after the old ones instead of
-                // replacing them.
                 if (maIrNoteEffSens == null)
                     maIrNoteEffSens = new ObservableCollection<M_IrNoteEffSens>();
+                maIrNoteEffSens.Clear();
 
                 foreach (CMsg pMsg in pCollMsg)
                 {
@@ -288,6 +286,7 @@ namespace talvelio
             {
                 if (maIrNotePrice == null)
                     maIrNotePrice = new ObservableCollection<M_IrNotePrice>();
+                maIrNotePrice.Clear();
 
                 foreach (CMsg pMsg in pCollMsg)
                 {
@@ -394,10 +393,9 @@ namespace talvelio
             pCollMsg = p_pMsg.GetMsgArr(4631);
             if (pCollMsg != null)
             {
-                // As in the other messages, rows are appended to an existing list. Call Load on a
-                // fresh object to avoid mixing in stale schedule rows.
                 if (maIrCpnSchedule == null)
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrCpnSchedule.Clear();
 
                 foreach (CMsg pMsg in pCollMsg)
                 {
@@ -418,6 +416,7 @@ namespace talvelio
             {
                 if (maIrMultiAccrFixedMon == null)
                     maIrMultiAccrFixedMon = new ObservableCollection<M_IrMultiAccrFixedMon>();
+                maIrMultiAccrFixedMon.Clear();
 
                 foreach (CMsg pMsg in pCollMsg)
                 {
@@ -651,6 +650,7 @@ namespace talvelio
             {
                 if (maZalravikRateIndexB == null)
                     maZalravikRateIndexB = new ObservableCollection<M_ZalravikRateIndexB>();
+                maZalravikRateIndexB.Clear();
 
                 foreach (CMsg pMsg in pCollMsg)
                 {
@@ -769,10 +769,11 @@ namespace talvelio
             pCollMsg = p_pMsg.GetMsgArr(4533);
             if (pCollMsg != null)
             {
-                // Underlying specs are appended to any existing list. Row order is kept, so an
-                // index into maUnderSpecB stays consistent with the order received.
+                // Row order is kept, so an index into maUnderSpecB stays consistent with the order
+                // received.
                 if (maUnderSpecB == null)
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
 
                 foreach (CMsg pMsg in pCollMsg)
                 {
@@ -790,6 +791,7 @@ namespace talvelio
                 // their count matches maUnderSpecB.
                 if (maUnderData == null)
                     maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
 
                 foreach (CMsg pMsg in pCollMsg)
                 {
@@ -806,9 +808,10 @@ namespace talvelio
             pCollMsg = p_pMsg.GetMsgArr(4536);
             if (pCollMsg != null)
             {
-                // Riskless curves are appended in the same way, one M_RateCrvB per array entry.
+                // Riskless curves are loaded the same way, one M_RateCrvB per array entry.
                 if (maRisklessCrv == null)
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
 
                 foreach (CMsg pMsg in pCollMsg)
                 {

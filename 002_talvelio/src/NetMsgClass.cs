@@ -177,11 +177,9 @@ namespace talvelio
                 // C# 멤버에 new를 통해 빈 객체를 생성
                 if (maZalravikSwapVolCrv == null)
                 {
-                    // An existing collection is kept and rows are appended to it, never cleared.
-                    // Loading two messages into one object, or the same one twice, leaves both
-                    // sets of rows. For example, 3 curves loaded twice give 6.
                     maZalravikSwapVolCrv = new ObservableCollection<M_ZalravikSwapVolCurve>();
                 }
+                maZalravikSwapVolCrv.Clear();
                 // 전달받은 CMsg의 수만큼 C# 객체를 마련해 Load를 호출한다
                 foreach (CMsg maZalravikSwapVolCrv_cmsg in maZalravikSwapVolCrv_cmsgs1)
                 {
@@ -192,7 +190,6 @@ namespace talvelio
                 }
             }
 
-            // The same append rule holds for every array member below.
             ObservableCollection<CMsg> maZalravikCapVolCrv_cmsgs1 = p_pMsg.GetMsgArr((int)MsgCodeFiCommon.MSG_ZalravikCapVolCurve);
             if (maZalravikCapVolCrv_cmsgs1 != null)
             {
@@ -201,6 +198,7 @@ namespace talvelio
                 {
                     maZalravikCapVolCrv = new ObservableCollection<M_ZalravikCapVolCurve>();
                 }
+                maZalravikCapVolCrv.Clear();
                 // 전달받은 CMsg의 수만큼 C# 객체를 마련해 Load를 호출한다
                 foreach (CMsg maZalravikCapVolCrv_cmsg in maZalravikCapVolCrv_cmsgs1)
                 {
@@ -219,6 +217,7 @@ namespace talvelio
                 {
                     maZalravikFxPointRateCrv = new ObservableCollection<M_ZalravikFxPointRateCurve>();
                 }
+                maZalravikFxPointRateCrv.Clear();
                 // 전달받은 CMsg의 수만큼 C# 객체를 마련해 Load를 호출한다
                 foreach (CMsg maZalravikFxPointRateCrv_cmsg in maZalravikFxPointRateCrv_cmsgs1)
                 {
@@ -236,6 +235,7 @@ namespace talvelio
                 {
                     maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
                 }
+                maZalravikRateCrvB.Clear();
                 // 전달받은 CMsg의 수만큼 C# 객체를 마련해 Load를 호출한다
                 foreach (CMsg maZalravikRateCrvB_cmsg in maZalravikRateCrvB_cmsgs1)
                 {
@@ -253,6 +253,7 @@ namespace talvelio
                 {
                     maIrHwCalibParam = new ObservableCollection<M_IrHwCalibParam>();
                 }
+                maIrHwCalibParam.Clear();
                 // 전달받은 CMsg의 수만큼 C# 객체를 마련해 Load를 호출한다
                 foreach (CMsg maIrHwCalibParam_cmsg in maIrHwCalibParam_cmsgs1)
                 {
@@ -271,6 +272,7 @@ namespace talvelio
                 {
                     maIrRateQuanto = new ObservableCollection<M_IrRateQuanto>();
                 }
+                maIrRateQuanto.Clear();
                 // 전달받은 CMsg의 수만큼 C# 객체를 마련해 Load를 호출한다
                 foreach (CMsg maIrRateQuanto_cmsg in maIrRateQuanto_cmsgs1)
                 {
@@ -288,6 +290,7 @@ namespace talvelio
                 {
                     maRIdxCorrCoeff = new ObservableCollection<M_RIdxCorrCoeff>();
                 }
+                maRIdxCorrCoeff.Clear();
                 // 전달받은 CMsg의 수만큼 C# 객체를 마련해 Load를 호출한다
                 foreach (CMsg maRIdxCorrCoeff_cmsg in maRIdxCorrCoeff_cmsgs1)
                 {
@@ -530,8 +533,7 @@ namespace talvelio
 
             // 3
             mCcHwMcParam = new M_CcHwMcParam();
-            // This nested M_CcHwMcParam loads into a fresh object, so its append-only arrays start
-            // empty here.
+            // This nested M_CcHwMcParam loads into a fresh object, so its arrays start empty here.
             mCcHwMcParam.Load(p_pMsg.GetMsgVal((int)MsgCodeCcVanilla.MSG_CcHwMcParam));
             mCcEffSensMcParam = new M_CcEffSensMcParam();
             mCcEffSensMcParam.Load(p_pMsg.GetMsgVal((int)MsgCodeCcVanilla.MSG_CcEffSensMcParam));

@@ -205,11 +205,9 @@ namespace talvelio
             oaStarDblBarrPerf = p_pMsg.GetMsgArr( 4467 );
             if( oaStarDblBarrPerf != null )
             {
-                // An existing collection is reused and not cleared. Loading into the same instance
-                // twice appends the second set of rows after the first. For example, 2 rows loaded
-                // twice gives 4.
                 if( maStarDblBarrPerf == null )
                     maStarDblBarrPerf = new ObservableCollection<M_StarDblBarrPerf>();
+                maStarDblBarrPerf.Clear();
 
                 // Rows are added in the order the message returns them, so row indexes match the
                 // incoming array.
@@ -324,10 +322,9 @@ namespace talvelio
             oaUnderDblBarr = p_pMsg.GetMsgArr( 4452 );
             if( oaUnderDblBarr != null )
             {
-                // An existing collection is kept and new rows are appended. A second Load on the
-                // same instance doubles the rows instead of replacing them.
                 if( maUnderDblBarr == null )
                     maUnderDblBarr = new ObservableCollection<M_UnderDblBarr>();
+                maUnderDblBarr.Clear();
 
                 foreach( CMsg pMsgs in oaUnderDblBarr )
                 {
@@ -483,7 +480,7 @@ namespace talvelio
     public class M_UnderData : CMsgBase
     {
         /// <summary>
-        /// Unlike the message collections, this list is replaced on each Load, not appended to.
+        /// This list is replaced on each Load.
         /// </summary>
         public System.Collections.ObjectModel.ObservableCollection<double> daCorrCoeff;
         public double? dCurrentPrice = null;
@@ -793,10 +790,9 @@ namespace talvelio
             // An absent tag 4631 leaves the schedule collection as it was.
             if( oaIrCpnSchedule != null )
             {
-                // The schedule is appended to and not cleared, so repeated loads into the same
-                // instance add rows.
                 if( maIrCpnSchedule == null )
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrCpnSchedule.Clear();
 
                 foreach( CMsg pMsgs in oaIrCpnSchedule )
                 {
@@ -811,10 +807,9 @@ namespace talvelio
             oaIrFloaterMon = p_pMsg.GetMsgArr( 4654 );
             if( oaIrFloaterMon != null )
             {
-                // The monitoring collection is reused and appended to in the same way as the
-                // schedule.
                 if( maIrFloaterMon == null )
                     maIrFloaterMon = new ObservableCollection<M_IrFloaterMon>();
+                maIrFloaterMon.Clear();
 
                 foreach( CMsg pMsgs in oaIrFloaterMon )
                 {

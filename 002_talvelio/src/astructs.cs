@@ -42,17 +42,15 @@ namespace talvelio
             CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
             ObservableCollection<CMsg> pSequence = null;
 
-            // The old mOptFwd is discarded and replaced before loading, unlike the collections
-            // below, which are appended to.
+            // The old mOptFwd is discarded and replaced before loading.
             mOptFwd = new M_OptFwd();
             mOptFwd.Load(p_pMsg.GetMsgVal(4488));
 
             mSensitivityB = new M_SensitivityB();
             mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 
-            // An existing maUnderSpecB is kept and appended to, so calling Load twice on one
-            // object leaves the earlier rows ahead of the new ones. When the message has no 4533
-            // array, the field keeps its previous value, which is null on a fresh object.
+            // When the message has no 4533 array, the field keeps its previous value, which is null
+            // on a fresh object.
             pSequence = p_pMsg.GetMsgArr(4533);
             if (null != pSequence)
             {
@@ -60,6 +58,7 @@ namespace talvelio
                 {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_UnderSpecB obj = new M_UnderSpecB();
@@ -68,8 +67,7 @@ namespace talvelio
                 }
             }
 
-            // Same rule as 4533: rows are appended to any existing maUnderData, and a missing
-            // array leaves the field as it was.
+            // Same rule as 4533: a missing array leaves the field as it was.
             pSequence = p_pMsg.GetMsgArr(4534);
             if (null != pSequence)
             {
@@ -77,6 +75,7 @@ namespace talvelio
                 {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_UnderData obj = new M_UnderData();
@@ -88,8 +87,8 @@ namespace talvelio
             mInstInfo = new M_InstInfo();
             mInstInfo.Load(p_pMsg.GetMsgVal(4535));
 
-            // Same append rule for the riskless curves. The special discount curve 4537 is a
-            // single record with its own tag, separate from this array.
+            // The special discount curve 4537 is a single record with its own tag, separate from
+            // this array.
             pSequence = p_pMsg.GetMsgArr(4536);
             if (null != pSequence)
             {
@@ -97,6 +96,7 @@ namespace talvelio
                 {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_RateCrvB obj = new M_RateCrvB();
@@ -249,7 +249,7 @@ namespace talvelio
 
         /// <summary>
         /// Same loading rules as M_FxFwdStart, for message number 3533. A null message leaves all
-        /// fields unchanged, single records are always recreated, and collections are appended to.
+        /// fields unchanged, and single records are always recreated.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -274,8 +274,7 @@ namespace talvelio
             mSensitivityB = new M_SensitivityB();
             mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 
-            // Rows are appended to any existing maUnderSpecB, so a second Load duplicates earlier
-            // rows. A missing array leaves the field untouched.
+            // A missing array leaves the field untouched.
             pSequence = p_pMsg.GetMsgArr(4533);
             if (null != pSequence)
             {
@@ -283,6 +282,7 @@ namespace talvelio
                 {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_UnderSpecB obj = new M_UnderSpecB();
@@ -291,7 +291,7 @@ namespace talvelio
                 }
             }
 
-            // Same append and absent-array rule for the 4534 rows.
+            // Same absent-array rule for the 4534 rows.
             pSequence = p_pMsg.GetMsgArr(4534);
             if (null != pSequence)
             {
@@ -299,6 +299,7 @@ namespace talvelio
                 {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_UnderData obj = new M_UnderData();
@@ -310,7 +311,7 @@ namespace talvelio
             mInstInfo = new M_InstInfo();
             mInstInfo.Load(p_pMsg.GetMsgVal(4535));
 
-            // Same append and absent-array rule for the 4536 curve rows.
+            // Same absent-array rule for the 4536 curve rows.
             pSequence = p_pMsg.GetMsgArr(4536);
             if (null != pSequence)
             {
@@ -318,6 +319,7 @@ namespace talvelio
                 {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_RateCrvB obj = new M_RateCrvB();
@@ -477,8 +479,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// Same loading rules, for message number 3532. A null message returns early, and
-        /// collections are appended to rather than replaced.
+        /// Same loading rules, for message number 3532. A null message returns early.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -503,8 +504,7 @@ namespace talvelio
             mSensitivityB = new M_SensitivityB();
             mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
 
-            // Rows are appended to any existing collection, so reloading the same object
-            // accumulates duplicates. An absent array keeps the old value.
+            // An absent array keeps the old value.
             pSequence = p_pMsg.GetMsgArr(4533);
             if (null != pSequence)
             {
@@ -512,6 +512,7 @@ namespace talvelio
                 {
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                maUnderSpecB.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_UnderSpecB obj = new M_UnderSpecB();
@@ -520,7 +521,7 @@ namespace talvelio
                 }
             }
 
-            // Same append and absent-array rule for the 4534 rows.
+            // Same absent-array rule for the 4534 rows.
             pSequence = p_pMsg.GetMsgArr(4534);
             if (null != pSequence)
             {
@@ -528,6 +529,7 @@ namespace talvelio
                 {
                     maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                maUnderData.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_UnderData obj = new M_UnderData();
@@ -539,7 +541,7 @@ namespace talvelio
             mInstInfo = new M_InstInfo();
             mInstInfo.Load(p_pMsg.GetMsgVal(4535));
 
-            // Same append and absent-array rule for the 4536 curve rows.
+            // Same absent-array rule for the 4536 curve rows.
             pSequence = p_pMsg.GetMsgArr(4536);
             if (null != pSequence)
             {
@@ -547,6 +549,7 @@ namespace talvelio
                 {
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                maRisklessCrv.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_RateCrvB obj = new M_RateCrvB();
@@ -718,8 +721,7 @@ namespace talvelio
             this.sStarUnderType = p_pMsg.GetStrVal(449);
             this.sStarSwitPayoffSect = p_pMsg.GetStrVal(2677);
 
-            // Rows are appended to any existing maChancePayoff, and an absent 4463 array leaves
-            // the field as it was.
+            // An absent 4463 array leaves maChancePayoff as it was.
             pSequence = p_pMsg.GetMsgArr(4463);
             if (null != pSequence)
             {
@@ -727,6 +729,7 @@ namespace talvelio
                 {
                     maChancePayoff = new ObservableCollection<M_ChancePayoff>();
                 }
+                maChancePayoff.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_ChancePayoff obj = new M_ChancePayoff();
@@ -744,7 +747,7 @@ namespace talvelio
             mSwitBarr.Load(p_pMsg.GetMsgVal(4478));
 
             // The switch payoffs use the same M_ChancePayoff type but a separate tag, 4521. They
-            // are kept in their own collection with the same append rule.
+            // are kept in their own collection.
             pSequence = p_pMsg.GetMsgArr(4521);
             if (null != pSequence)
             {
@@ -752,6 +755,7 @@ namespace talvelio
                 {
                     maSwitChancePayoff = new ObservableCollection<M_ChancePayoff>();
                 }
+                maSwitChancePayoff.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_ChancePayoff obj = new M_ChancePayoff();
@@ -887,8 +891,8 @@ namespace talvelio
             this.mSglBarrB2 = new M_SglBarrB();
             this.mSglBarrB2.Load(p_pMsg.GetMsgVal(4475));
 
-            // maStarDualBarrPerf is read from tag 4477, with the same append and absent-array rule
-            // as the other collections.
+            // maStarDualBarrPerf is read from tag 4477, with the same absent-array rule as the other
+            // collections.
             pSequence = p_pMsg.GetMsgArr(4477);
             if (null != pSequence)
             {
@@ -896,6 +900,7 @@ namespace talvelio
                 {
                     maStarDualBarrPerf = new ObservableCollection<M_StarDualBarrPerf>();
                 }
+                maStarDualBarrPerf.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_StarDualBarrPerf obj = new M_StarDualBarrPerf();
@@ -981,7 +986,7 @@ namespace talvelio
 
         /// <summary>
         /// Loads one barrier from message number 3411. A null message leaves all fields unchanged.
-        /// mEqBarrObs is always recreated, and per-underlying barriers are appended from tag 4451.
+        /// mEqBarrObs is always recreated, and per-underlying barriers are read from tag 4451.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -999,8 +1004,7 @@ namespace talvelio
             this.mEqBarrObs = new M_BarrObs();
             this.mEqBarrObs.Load(p_pMsg.GetMsgVal(4448));
 
-            // Rows are appended to any existing maUnderSglBarr, so reloading accumulates rows. A
-            // missing 4451 array keeps the old value.
+            // A missing 4451 array keeps the old value.
             pSequence = p_pMsg.GetMsgArr(4451);
             if (null != pSequence)
             {
@@ -1008,6 +1012,7 @@ namespace talvelio
                 {
                     maUnderSglBarr = new ObservableCollection<M_UnderSglBarr>();
                 }
+                maUnderSglBarr.Clear();
                 foreach (CMsg it in pSequence)
                 {
                     M_UnderSglBarr obj = new M_UnderSglBarr();

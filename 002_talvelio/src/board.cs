@@ -296,10 +296,8 @@ namespace talvelio
             p_pMsgArr = p_pMsg.GetMsgArr(4631);
             if (p_pMsgArr != null)
             {
-                // The collection is created only when it is null. Calling Load twice on one
-                // instance therefore appends the new rows after the old ones instead of replacing
-                // them.
                 if (this.maIrCpnSchedule == null) this.maIrCpnSchedule = new System.Collections.ObjectModel.ObservableCollection<M_IrCpnSchedule>();
+                this.maIrCpnSchedule.Clear();
                 // Elements are added in message order, so the index of a schedule row matches its
                 // position on the wire.
                 foreach (CMsg elemMsg in p_pMsgArr)
@@ -314,8 +312,8 @@ namespace talvelio
             p_pMsgArr = p_pMsg.GetMsgArr(4684);
             if (p_pMsgArr != null)
             {
-                // Same append-on-reload rule as the coupon schedule above.
                 if (this.maIrSingleAccrAvgMon == null) this.maIrSingleAccrAvgMon = new System.Collections.ObjectModel.ObservableCollection<M_IrSingleAccrAvgMon>();
+                this.maIrSingleAccrAvgMon.Clear();
                 foreach (CMsg elemMsg in p_pMsgArr)
                 {
                     M_IrSingleAccrAvgMon pItem = new M_IrSingleAccrAvgMon();
@@ -430,9 +428,8 @@ namespace talvelio
             p_pMsgArr = p_pMsg.GetMsgArr(4631);
             if (p_pMsgArr != null)
             {
-                // The collection is created only when null, so reloading the same instance appends
-                // rows.
                 if (this.maIrCpnSchedule == null) this.maIrCpnSchedule = new System.Collections.ObjectModel.ObservableCollection<M_IrCpnSchedule>();
+                this.maIrCpnSchedule.Clear();
                 foreach (CMsg elemMsg in p_pMsgArr)
                 {
                     M_IrCpnSchedule pItem = new M_IrCpnSchedule();
@@ -445,8 +442,8 @@ namespace talvelio
             p_pMsgArr = p_pMsg.GetMsgArr(4687);
             if (p_pMsgArr != null)
             {
-                // Same append-on-reload behavior applies to the monitoring rows.
                 if (this.maIrSingleAccrFixedMon == null) this.maIrSingleAccrFixedMon = new System.Collections.ObjectModel.ObservableCollection<M_IrSingleAccrFixedMon>();
+                this.maIrSingleAccrFixedMon.Clear();
                 foreach (CMsg elemMsg in p_pMsgArr)
                 {
                     M_IrSingleAccrFixedMon pItem = new M_IrSingleAccrFixedMon();

@@ -761,13 +761,12 @@ namespace talvelio
             // null on a fresh instance. Any readers must allow for a null collection.
             if (l_aMsg != null)
             {
-                // The collection is created only when it is still null, and rows are appended
-                // rather than replacing it. Calling Load twice on the same instance therefore
-                // doubles the rows; reuse a fresh instance for each message.
+                // The collection is created only when it is still null.
                 if (maIrCondFloaterMon == null)
                 {
                     maIrCondFloaterMon = new ObservableCollection<M_IrCondFloaterMon>();
                 }
+                maIrCondFloaterMon.Clear();
                 foreach (CMsg l_msg in l_aMsg)
                 {
                     l_mIrCondFloaterMon = new M_IrCondFloaterMon();
@@ -779,12 +778,11 @@ namespace talvelio
             l_aMsg = p_pMsg.GetMsgArr(4631);
             if (l_aMsg != null)
             {
-                // As with the monitoring rows, schedule rows are appended to any existing
-                // collection instead of replacing it.
                 if (maIrCpnSchedule == null)
                 {
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
                 }
+                maIrCpnSchedule.Clear();
                 foreach (CMsg l_msg in l_aMsg)
                 {
                     l_mIrCpnSchedule = new M_IrCpnSchedule();

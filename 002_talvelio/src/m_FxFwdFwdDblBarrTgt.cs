@@ -31,8 +31,7 @@ namespace talvelio
         }
         /// <summary>
         /// Null input returns with all members kept. Single members are always rebuilt, but the
-        /// three lists are only created when null and then appended to, so calling Load twice on
-        /// one instance doubles their rows.
+        /// three lists are only created when null and are emptied before new rows are added.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -58,6 +57,7 @@ namespace talvelio
                 {
                     this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
                 }
+                this.maUnderSpecB.Clear();
                 foreach (CMsg oMsg in oMsgArr)
                 {
                     M_UnderSpecB newData = new M_UnderSpecB();
@@ -65,8 +65,6 @@ namespace talvelio
                     this.maUnderSpecB.Add(newData);
                 }
             }
-            // Same append rule as tag 4533: an existing collection keeps its rows and gains the
-            // new ones.
             oMsgArr = p_pMsg.GetMsgArr(4534);
             if (oMsgArr != null)
             {
@@ -74,6 +72,7 @@ namespace talvelio
                 {
                     this.maUnderData = new ObservableCollection<M_UnderData>();
                 }
+                this.maUnderData.Clear();
                 foreach (CMsg oMsg in oMsgArr)
                 {
                     M_UnderData newData = new M_UnderData();
@@ -83,8 +82,7 @@ namespace talvelio
             }
             this.mInstInfo = new M_InstInfo();
             this.mInstInfo.Load(p_pMsg.GetMsgVal(4535));
-            // Riskless curves follow the same append rule; the discount curve under tag 4537 is a
-            // single curve, not part of this list.
+            // The discount curve under tag 4537 is a single curve, not part of this list.
             oMsgArr = p_pMsg.GetMsgArr(4536);
             if (oMsgArr != null)
             {
@@ -92,6 +90,7 @@ namespace talvelio
                 {
                     this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
                 }
+                this.maRisklessCrv.Clear();
                 foreach (CMsg oMsg in oMsgArr)
                 {
                     M_RateCrvB newData = new M_RateCrvB();

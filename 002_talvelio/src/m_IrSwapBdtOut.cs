@@ -25,10 +25,9 @@ public class M_IrSwapBdtOut : CMsgBase {
 		ObservableCollection< CMsg > arr = null ;
 		arr = p_pMsg.GetMsgArr(	CMsg.tagMaIrNoteEffSens			/* 4671 */ );
 		if( arr != null ) {
-			// An existing list is appended to, not cleared, so loading twice into the same object
-			// gives duplicate rows.
 			if( maIrNoteEffSens == null)
 				maIrNoteEffSens = new ObservableCollection<M_IrNoteEffSens>();
+			maIrNoteEffSens.Clear();
 			foreach( CMsg pTempMsg in arr )
 			{
 				M_IrNoteEffSens pData =  new M_IrNoteEffSens();
@@ -42,6 +41,7 @@ public class M_IrSwapBdtOut : CMsgBase {
 		if( arr != null ) {
 			if( maIrNoteEffSens2 == null)
 				maIrNoteEffSens2 = new ObservableCollection<M_IrNoteEffSens>();
+			maIrNoteEffSens2.Clear();
 			foreach( CMsg pTempMsg in arr )
 			{
 				M_IrNoteEffSens pData =  new M_IrNoteEffSens();
@@ -53,6 +53,7 @@ public class M_IrSwapBdtOut : CMsgBase {
 		if( arr != null ) {
 			if( maIrNotePrice == null)
 				maIrNotePrice = new ObservableCollection<M_IrNotePrice>();
+			maIrNotePrice.Clear();
 			foreach( CMsg pTempMsg in arr )
 			{
 				M_IrNotePrice pData =  new M_IrNotePrice();
@@ -64,6 +65,7 @@ public class M_IrSwapBdtOut : CMsgBase {
 		if( arr != null ) {
 			if( maIrNotePrice2 == null)
 				maIrNotePrice2 = new ObservableCollection<M_IrNotePrice>();
+			maIrNotePrice2.Clear();
 			foreach( CMsg pTempMsg in arr )
 			{
 				M_IrNotePrice pData =  new M_IrNotePrice();
@@ -77,6 +79,7 @@ public class M_IrSwapBdtOut : CMsgBase {
 		if( arr != null ) {
 			if( maIrSwapNetEffSens == null)
 				maIrSwapNetEffSens = new ObservableCollection<M_IrNoteEffSens>();
+			maIrSwapNetEffSens.Clear();
 			foreach( CMsg pTempMsg in arr )
 			{
 				M_IrNoteEffSens pData =  new M_IrNoteEffSens();
@@ -88,6 +91,7 @@ public class M_IrSwapBdtOut : CMsgBase {
 		if( arr != null ) {
 			if( maIrSwapNetPrice == null)
 				maIrSwapNetPrice = new ObservableCollection<M_IrSwapNetPrice>();
+			maIrSwapNetPrice.Clear();
 			foreach( CMsg pTempMsg in arr )
 			{
 				M_IrSwapNetPrice pData =  new M_IrSwapNetPrice();

@@ -29,6 +29,7 @@ public class M_IrVanillaB : CMsgBase {
 		if( arr != null ) {
 			if( maIrCpnSchedule == null)
 				maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+			maIrCpnSchedule.Clear();
 			foreach( CMsg pTempMsg in arr )
 			{
 				M_IrCpnSchedule pData =  new M_IrCpnSchedule();
@@ -43,9 +44,9 @@ public class M_IrVanillaB : CMsgBase {
 		mIrVanillaCpnB.Load( p_pMsg.GetMsgVal(	CMsg.tagMIrVanillaCpnB	/* 4702 */ ) );
 		arr = p_pMsg.GetMsgArr(	CMsg.tagMaIrVanillaMon		/* 4703 */ );
 		if( arr != null ) {
-			// As in the other lists, an existing list is appended to and not cleared.
 			if( maIrVanillaMon == null)
 				maIrVanillaMon = new ObservableCollection<M_IrVanillaMon>();
+			maIrVanillaMon.Clear();
 			foreach( CMsg pTempMsg in arr )
 			{
 				M_IrVanillaMon pData =  new M_IrVanillaMon();

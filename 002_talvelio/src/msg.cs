@@ -57,12 +57,10 @@ namespace talvelio
 
       pMsgArr = p_pMsg.GetMsgArr( 4533 );
       if( pMsgArr != null ) {
-        // The collection is created only while it is still null, so rows read here are added after
-        // any rows it already holds. Calling Load twice on one object, with two rows in field 4533
-        // each time, leaves four rows.
         if( maUnderSpecB == null ) {
           maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
         }
+        maUnderSpecB.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderSpecB mUnderSpecB = new M_UnderSpecB();
           mUnderSpecB.Load( pMsg );
@@ -77,6 +75,7 @@ namespace talvelio
         if( maUnderData == null ) {
           maUnderData = new ObservableCollection<M_UnderData>();
         }
+        maUnderData.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderData mUnderData = new M_UnderData();
           mUnderData.Load( pMsg );
@@ -92,6 +91,7 @@ namespace talvelio
         if( maRisklessCrv == null ) {
           maRisklessCrv = new ObservableCollection<M_RateCrvB>();
         }
+        maRisklessCrv.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_RateCrvB mRateCrvB = new M_RateCrvB();
           mRateCrvB.Load( pMsg );
@@ -258,12 +258,12 @@ namespace talvelio
       mSensitivityB = new M_SensitivityB();
       mSensitivityB.Load( p_pMsg.GetMsgVal( 4532 ) );
 
-      // Rows are added after any already held, so repeated Loads accumulate rows.
       pMsgArr = p_pMsg.GetMsgArr( 4533 );
       if( pMsgArr != null ) {
         if( maUnderSpecB == null ) {
           maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
         }
+        maUnderSpecB.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderSpecB mUnderSpecB = new M_UnderSpecB();
           mUnderSpecB.Load( pMsg );
@@ -276,6 +276,7 @@ namespace talvelio
         if( maUnderData == null ) {
           maUnderData = new ObservableCollection<M_UnderData>();
         }
+        maUnderData.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderData mUnderData = new M_UnderData();
           mUnderData.Load( pMsg );
@@ -291,6 +292,7 @@ namespace talvelio
         if( maRisklessCrv == null ) {
           maRisklessCrv = new ObservableCollection<M_RateCrvB>();
         }
+        maRisklessCrv.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_RateCrvB mRateCrvB = new M_RateCrvB();
           mRateCrvB.Load( pMsg );
@@ -445,12 +447,12 @@ namespace talvelio
       mSensitivityB = new M_SensitivityB();
       mSensitivityB.Load( p_pMsg.GetMsgVal( 4532 ) );
 
-      // Rows are added after any already held, so repeated Loads accumulate rows.
       pMsgArr = p_pMsg.GetMsgArr( 4533 );
       if( pMsgArr != null ) {
         if( maUnderSpecB == null ) {
           maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
         }
+        maUnderSpecB.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderSpecB mUnderSpecB = new M_UnderSpecB();
           mUnderSpecB.Load( pMsg );
@@ -463,6 +465,7 @@ namespace talvelio
         if( maUnderData == null ) {
           maUnderData = new ObservableCollection<M_UnderData>();
         }
+        maUnderData.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderData mUnderData = new M_UnderData();
           mUnderData.Load( pMsg );
@@ -478,6 +481,7 @@ namespace talvelio
         if( maRisklessCrv == null ) {
           maRisklessCrv = new ObservableCollection<M_RateCrvB>();
         }
+        maRisklessCrv.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_RateCrvB mRateCrvB = new M_RateCrvB();
           mRateCrvB.Load( pMsg );
@@ -630,12 +634,12 @@ namespace talvelio
       mSensitivityB = new M_SensitivityB();
       mSensitivityB.Load( p_pMsg.GetMsgVal( 4532 ) );
 
-      // Rows are added after any already held, so repeated Loads accumulate rows.
       pMsgArr = p_pMsg.GetMsgArr( 4533 );
       if( pMsgArr != null ) {
         if( maUnderSpecB == null ) {
           maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
         }
+        maUnderSpecB.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderSpecB mUnderSpecB = new M_UnderSpecB();
           mUnderSpecB.Load( pMsg );
@@ -648,6 +652,7 @@ namespace talvelio
         if( maUnderData == null ) {
           maUnderData = new ObservableCollection<M_UnderData>();
         }
+        maUnderData.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderData mUnderData = new M_UnderData();
           mUnderData.Load( pMsg );
@@ -663,6 +668,7 @@ namespace talvelio
         if( maRisklessCrv == null ) {
           maRisklessCrv = new ObservableCollection<M_RateCrvB>();
         }
+        maRisklessCrv.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_RateCrvB mRateCrvB = new M_RateCrvB();
           mRateCrvB.Load( pMsg );
@@ -815,12 +821,12 @@ namespace talvelio
       mSensitivityB = new M_SensitivityB();
       mSensitivityB.Load( p_pMsg.GetMsgVal( 4532 ) );
 
-      // Rows are added after any already held, so repeated Loads accumulate rows.
       pMsgArr = p_pMsg.GetMsgArr( 4533 );
       if( pMsgArr != null ) {
         if( maUnderSpecB == null ) {
           maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
         }
+        maUnderSpecB.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderSpecB mUnderSpecB = new M_UnderSpecB();
           mUnderSpecB.Load( pMsg );
@@ -833,6 +839,7 @@ namespace talvelio
         if( maUnderData == null ) {
           maUnderData = new ObservableCollection<M_UnderData>();
         }
+        maUnderData.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_UnderData mUnderData = new M_UnderData();
           mUnderData.Load( pMsg );
@@ -848,6 +855,7 @@ namespace talvelio
         if( maRisklessCrv == null ) {
           maRisklessCrv = new ObservableCollection<M_RateCrvB>();
         }
+        maRisklessCrv.Clear();
         foreach( CMsg pMsg in pMsgArr ) {
           M_RateCrvB mRateCrvB = new M_RateCrvB();
           mRateCrvB.Load( pMsg );

@@ -104,10 +104,9 @@ namespace talvelio
 			Val = p_pMsg.GetMsgArr(4631);
 			if (Val != null)
 			{
-				// The list is created only when absent, so calling Load twice on the same object
-				// appends the new rows after the old ones instead of replacing them.
 				if (maIrCpnSchedule == null)
         			maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+				maIrCpnSchedule.Clear();
         		foreach (CMsg v in Val)
         		{
         			M_IrCpnSchedule rv = new M_IrCpnSchedule();
@@ -124,6 +123,7 @@ namespace talvelio
 			{
 				if (maIrDualAccrFixedMon == null)
         			maIrDualAccrFixedMon = new ObservableCollection<M_IrDualAccrFixedMon>();
+				maIrDualAccrFixedMon.Clear();
         		foreach (CMsg v in Val)
         		{
         			M_IrDualAccrFixedMon rv = new M_IrDualAccrFixedMon();
@@ -226,13 +226,12 @@ namespace talvelio
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 
 			ObservableCollection<CMsg> Val = null;
-			// Correlation rows are appended to any existing list, so reusing the object for a
-			// second Load doubles the rows unless the list is cleared first.
 			Val = p_pMsg.GetMsgArr(2369);
 			if (Val != null)
 			{
 				if (maZalravikUnderCorr == null)
 					maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+				maZalravikUnderCorr.Clear();
 				foreach (CMsg v in Val)
 				{
 					M_ZalravikUnderCorr rv = new M_ZalravikUnderCorr();
@@ -249,6 +248,7 @@ namespace talvelio
 			{
 				if (maHbAssetData == null)
 					maHbAssetData = new ObservableCollection<M_HbAssetData>();
+				maHbAssetData.Clear();
 				foreach (CMsg v in Val)
 				{
 					M_HbAssetData rv = new M_HbAssetData();
@@ -358,6 +358,7 @@ namespace talvelio
 			{
 				if (maAccCond == null)
 					maAccCond = new ObservableCollection<M_AccCond>();
+				maAccCond.Clear();
 				foreach (CMsg v in Val)
 				{
 					M_AccCond rv = new M_AccCond();
@@ -370,6 +371,7 @@ namespace talvelio
 			{
 				if (maRngAccPerfPff == null)
 					maRngAccPerfPff = new ObservableCollection<M_RngAccPerfPff>();
+				maRngAccPerfPff.Clear();
 				foreach (CMsg v in Val)
 				{
 					M_RngAccPerfPff rv = new M_RngAccPerfPff();

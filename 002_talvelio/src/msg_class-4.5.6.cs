@@ -24,12 +24,11 @@ namespace talvelio {
 			ObservableCollection<CMsg> aMsg = null;
 			sFixTmPt = p_pMsg.GetStrVal(233);
 			sCmpstRIdxType = p_pMsg.GetStrVal(4583);
-			// If field 4603 is absent, the list keeps its earlier value, which may be null. If the
-			// list already holds rows, the loaded rows are appended after them, so loading twice
-			// into one object doubles the list.
+			// If field 4603 is absent, the list keeps its earlier value, which may be null.
 			aMsg = p_pMsg.GetMsgArr(4603);
 			if (aMsg != null) {
 				if (maZalravikRateIndexB == null) maZalravikRateIndexB = new ObservableCollection<M_ZalravikRateIndexB>();
+				maZalravikRateIndexB.Clear();
 				foreach (CMsg msg in aMsg) { M_ZalravikRateIndexB obj = new M_ZalravikRateIndexB(); obj.Load(msg); maZalravikRateIndexB.Add(obj); }
 			}
 		}
@@ -145,17 +144,18 @@ namespace talvelio {
 			mMonBarr.Load(p_pMsg.GetMsgVal(4506));
 			mSensitivityB = new M_SensitivityB(); 
 			mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-			// List fields follow the M_CmpstRIdx rule. An absent field leaves the list as it was,
-			// and present rows are appended to any existing ones. aMsg is reused for each list
-			// field in turn.
+			// List fields follow the M_CmpstRIdx rule. An absent field leaves the list as it was.
+			// aMsg is reused for each list field in turn.
 			aMsg = p_pMsg.GetMsgArr(4533);
 			if (aMsg != null) {
 				if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach (CMsg msg in aMsg) { M_UnderSpecB obj = new M_UnderSpecB(); obj.Load(msg); maUnderSpecB.Add(obj); }
 			}
 			aMsg = p_pMsg.GetMsgArr(4534);
 			if (aMsg != null) {
 				if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach (CMsg msg in aMsg) { M_UnderData obj = new M_UnderData(); obj.Load(msg); maUnderData.Add(obj); }
 			}
 			mInstInfo = new M_InstInfo(); 
@@ -163,6 +163,7 @@ namespace talvelio {
 			aMsg = p_pMsg.GetMsgArr(4536);
 			if (aMsg != null) {
 				if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach (CMsg msg in aMsg) { M_RateCrvB obj = new M_RateCrvB(); obj.Load(msg); maRisklessCrv.Add(obj); }
 			}
 			mDcntCrv = new M_RateCrvB(); 
@@ -232,7 +233,7 @@ namespace talvelio {
 		}
 		/// <summary>
 		/// Same loading rules as M_FxFwdFwdDblBarr. Single members are always recreated, and lists
-		/// are appended to or left untouched when absent.
+		/// are left untouched when absent.
 		/// </summary>
 		public override void Load(CMsg p_pMsg) {
 			if (p_pMsg == null) return;
@@ -247,11 +248,13 @@ namespace talvelio {
 			aMsg = p_pMsg.GetMsgArr(4533);
 			if (aMsg != null) {
 				if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach (CMsg msg in aMsg) { M_UnderSpecB obj = new M_UnderSpecB(); obj.Load(msg); maUnderSpecB.Add(obj); }
 			}
 			aMsg = p_pMsg.GetMsgArr(4534);
 			if (aMsg != null) {
 				if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach (CMsg msg in aMsg) { M_UnderData obj = new M_UnderData(); obj.Load(msg); maUnderData.Add(obj); }
 			}
 			mInstInfo = new M_InstInfo(); 
@@ -259,6 +262,7 @@ namespace talvelio {
 			aMsg = p_pMsg.GetMsgArr(4536);
 			if (aMsg != null) {
 				if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach (CMsg msg in aMsg) { M_RateCrvB obj = new M_RateCrvB(); obj.Load(msg); maRisklessCrv.Add(obj); }
 			}
 			mDcntCrv = new M_RateCrvB(); 
@@ -316,8 +320,7 @@ namespace talvelio {
 			m_iMsgNum = 3549; m_sMsgName = "M_EqRat";
 		}
 		/// <summary>
-		/// A null message is ignored. Single members are recreated on every call, and lists grow on
-		/// repeated loads.
+		/// A null message is ignored. Single members are recreated on every call.
 		/// </summary>
 		public override void Load(CMsg p_pMsg) {
 			if (p_pMsg == null) return;
@@ -330,11 +333,13 @@ namespace talvelio {
 			aMsg = p_pMsg.GetMsgArr(4533);
 			if (aMsg != null) {
 				if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach (CMsg msg in aMsg) { M_UnderSpecB obj = new M_UnderSpecB(); obj.Load(msg); maUnderSpecB.Add(obj); }
 			}
 			aMsg = p_pMsg.GetMsgArr(4534);
 			if (aMsg != null) {
 				if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach (CMsg msg in aMsg) { M_UnderData obj = new M_UnderData(); obj.Load(msg); maUnderData.Add(obj); }
 			}
 			mInstInfo = new M_InstInfo(); 
@@ -342,6 +347,7 @@ namespace talvelio {
 			aMsg = p_pMsg.GetMsgArr(4536);
 			if (aMsg != null) {
 				if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach (CMsg msg in aMsg) { M_RateCrvB obj = new M_RateCrvB(); obj.Load(msg); maRisklessCrv.Add(obj); }
 			}
 			mDcntCrv = new M_RateCrvB(); 
@@ -398,7 +404,7 @@ namespace talvelio {
 		}
 		/// <summary>
 		/// A null message leaves this object unchanged. Otherwise all single members end non-null,
-		/// and lists are appended only when their field is present.
+		/// and lists are loaded only when their field is present.
 		/// </summary>
 		public override void Load(CMsg p_pMsg) {
 			if (p_pMsg == null) return;
@@ -411,11 +417,13 @@ namespace talvelio {
 			aMsg = p_pMsg.GetMsgArr(4533);
 			if (aMsg != null) {
 				if (maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach (CMsg msg in aMsg) { M_UnderSpecB obj = new M_UnderSpecB(); obj.Load(msg); maUnderSpecB.Add(obj); }
 			}
 			aMsg = p_pMsg.GetMsgArr(4534);
 			if (aMsg != null) {
 				if (maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach (CMsg msg in aMsg) { M_UnderData obj = new M_UnderData(); obj.Load(msg); maUnderData.Add(obj); }
 			}
 			mInstInfo = new M_InstInfo(); 
@@ -423,6 +431,7 @@ namespace talvelio {
 			aMsg = p_pMsg.GetMsgArr(4536);
 			if (aMsg != null) {
 				if (maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach (CMsg msg in aMsg) { M_RateCrvB obj = new M_RateCrvB(); obj.Load(msg); maRisklessCrv.Add(obj); }
 			}
 			mDcntCrv = new M_RateCrvB(); 

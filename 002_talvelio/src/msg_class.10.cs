@@ -36,12 +36,10 @@ namespace talvelio {
 			// When the message has no 4441 array, maUnderMon keeps whatever it held before, and
 			// stays null on a fresh instance.
 			if (_MsgArr != null) {
-				// The list is created only when it is null and rows are then appended, so loading
-				// twice into the same instance adds the second message's rows after the first set
-				// instead of replacing them.
 				if (maUnderMon == null) {
 					maUnderMon = new ObservableCollection<M_UnderMon>();
 				}
+				maUnderMon.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_UnderMon _M_UnderMon = new M_UnderMon();
 					_M_UnderMon.Load(_DataMsg);
@@ -205,11 +203,10 @@ namespace talvelio {
 			sVolSurfaceType = p_pMsg.GetStrVal(884);
 			_MsgArr = p_pMsg.GetMsgArr(885);
 			if (_MsgArr != null) {
-				// Same rule as the other arrays: the collection is created only when null and then
-				// appended to, so a second Load adds rows after the existing ones.
 				if (maVolSurface == null) {
 					maVolSurface = new ObservableCollection<M_VolElmt>();
 				}
+				maVolSurface.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_VolElmt _M_VolElmt = new M_VolElmt();
 					_M_VolElmt.Load(_DataMsg);
@@ -363,8 +360,7 @@ namespace talvelio {
 }
 namespace talvelio {
 	/// <summary>
-	/// Maps message 4858. It has three repeated arrays (4892, 5799, 5800) and four single blocks,
-	/// each array using the append-on-load rule.
+	/// Maps message 4858. It has three repeated arrays (4892, 5799, 5800) and four single blocks.
 	/// </summary>
 	public class M_HbStarAutoRng : CMsgBase {
 		
@@ -402,6 +398,7 @@ namespace talvelio {
 				if (maHbRdmSchedule == null) {
 					maHbRdmSchedule = new ObservableCollection<M_HbRdmSchedule>();
 				}
+				maHbRdmSchedule.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_HbRdmSchedule _M_HbRdmSchedule = new M_HbRdmSchedule();
 					_M_HbRdmSchedule.Load(_DataMsg);
@@ -417,6 +414,7 @@ namespace talvelio {
 				if (maHbStarRngChancePayoff == null) {
 					maHbStarRngChancePayoff = new ObservableCollection<M_HbStarRngChancePayoff>();
 				}
+				maHbStarRngChancePayoff.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_HbStarRngChancePayoff _M_HbStarRngChancePayoff = new M_HbStarRngChancePayoff();
 					_M_HbStarRngChancePayoff.Load(_DataMsg);
@@ -428,6 +426,7 @@ namespace talvelio {
 				if (maHbStarRngChanceMon == null) {
 					maHbStarRngChanceMon = new ObservableCollection<M_HbStarRngChanceMon>();
 				}
+				maHbStarRngChanceMon.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_HbStarRngChanceMon _M_HbStarRngChanceMon = new M_HbStarRngChanceMon();
 					_M_HbStarRngChanceMon.Load(_DataMsg);
@@ -642,6 +641,7 @@ namespace talvelio {
 				if (maTivMatur == null) {
 					maTivMatur = new ObservableCollection<M_Tiv>();
 				}
+				maTivMatur.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_Tiv _M_Tiv = new M_Tiv();
 					_M_Tiv.Load(_DataMsg);
@@ -728,6 +728,7 @@ namespace talvelio {
 				if (maZalravikRateCrvB == null) {
 					maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
 				}
+				maZalravikRateCrvB.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_ZalravikRateCurveB _M_ZalravikRateCurveB = new M_ZalravikRateCurveB();
 					_M_ZalravikRateCurveB.Load(_DataMsg);
@@ -739,6 +740,7 @@ namespace talvelio {
 				if (maFxPointCrv == null) {
 					maFxPointCrv = new ObservableCollection<M_FxPointCrv>();
 				}
+				maFxPointCrv.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_FxPointCrv _M_FxPointCrv = new M_FxPointCrv();
 					_M_FxPointCrv.Load(_DataMsg);
@@ -930,6 +932,7 @@ namespace talvelio {
 				if (maHbRngCondAccrMon == null) {
 					maHbRngCondAccrMon = new ObservableCollection<M_HbRngCondAccrMon>();
 				}
+				maHbRngCondAccrMon.Clear();
 				foreach (CMsg _DataMsg in _MsgArr) {
 					M_HbRngCondAccrMon _M_HbRngCondAccrMon = new M_HbRngCondAccrMon();
 					_M_HbRngCondAccrMon.Load(_DataMsg);

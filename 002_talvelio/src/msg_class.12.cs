@@ -37,12 +37,11 @@ public class M_HbStarNoteAccrAutoPlain : CMsgBase
 		// If the message has no correlation array, the list keeps its previous value, which may be
 		// null.
 		if(rMsgArr != null){
-			// The list is created only when it is still null. Loading the same instance again
-			// appends rows after the existing ones, so reuse a fresh object to get only the
-			// incoming rows.
+			// The list is created only when it is still null.
 			if(maZalravikUnderCorr == null){
 				maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
 			}
+			maZalravikUnderCorr.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_ZalravikUnderCorr msg = new M_ZalravikUnderCorr();
 				msg.Load(psCMsg);
@@ -63,6 +62,7 @@ public class M_HbStarNoteAccrAutoPlain : CMsgBase
 			if(maHbAssetData == null){
 				maHbAssetData = new ObservableCollection<M_HbAssetData>();
 			}
+			maHbAssetData.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_HbAssetData msg = new M_HbAssetData();
 				msg.Load(psCMsg);
@@ -169,8 +169,7 @@ public class M_HbStarNoteAccrAutoPlain : CMsgBase
 }
 
 /// <summary>
-/// Container for the range accrual auto-call inputs. Its lists follow the same append-on-reload
-/// rule as the other messages in this file.
+/// Container for the range accrual auto-call inputs.
 /// </summary>
 public class M_HbAccrAutoRng : CMsgBase 
 {
@@ -206,11 +205,11 @@ public class M_HbAccrAutoRng : CMsgBase
 
 		rMsgArr = p_pMsg.GetMsgArr((int)TAG.A_HB_RDM_SCHEDULE);
 		if(rMsgArr != null){
-			// Created only when null. A second Load on the same instance adds redemption rows
-			// after the old ones.
+			// Created only when null.
 			if(maHbRdmSchedule == null){
 				maHbRdmSchedule = new ObservableCollection<M_HbRdmSchedule>();
 			}
+			maHbRdmSchedule.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_HbRdmSchedule msg = new M_HbRdmSchedule();
 				msg.Load(psCMsg);
@@ -229,6 +228,7 @@ public class M_HbAccrAutoRng : CMsgBase
 			if(maHbStarRngIrAccrChanceMon == null){
 				maHbStarRngIrAccrChanceMon = new ObservableCollection<M_HbStarRngIrAccrChanceMon>();
 			}
+			maHbStarRngIrAccrChanceMon.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_HbStarRngIrAccrChanceMon msg = new M_HbStarRngIrAccrChanceMon();
 				msg.Load(psCMsg);
@@ -343,6 +343,7 @@ public class M_HbRngAccrPayoff : CMsgBase
 			if(maHbUnderRngCond == null){
 				maHbUnderRngCond = new ObservableCollection<M_HbUnderRngCond>();
 			}
+			maHbUnderRngCond.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_HbUnderRngCond msg = new M_HbUnderRngCond();
 				msg.Load(psCMsg);
@@ -355,6 +356,7 @@ public class M_HbRngAccrPayoff : CMsgBase
 			if(maHbRngAccrCpn == null){
 				maHbRngAccrCpn = new ObservableCollection<M_HbRngAccrCpn>();
 			}
+			maHbRngAccrCpn.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_HbRngAccrCpn msg = new M_HbRngAccrCpn();
 				msg.Load(psCMsg);
@@ -449,6 +451,7 @@ public class M_HbCondFloatFlterMon : CMsgBase
 			if(maHbCondFlterMon == null){
 				maHbCondFlterMon = new ObservableCollection<M_HbCondFlterMon>();
 			}
+			maHbCondFlterMon.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_HbCondFlterMon msg = new M_HbCondFlterMon();
 				msg.Load(psCMsg);
@@ -526,6 +529,7 @@ public class M_HbCondFloatFlterPayoff : CMsgBase
 			if(maHbCondFloatFlterCpn == null){
 				maHbCondFloatFlterCpn = new ObservableCollection<M_HbCondFloatFlterCpn>();
 			}
+			maHbCondFloatFlterCpn.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_HbCondFloatFlterCpn msg = new M_HbCondFloatFlterCpn();
 				msg.Load(psCMsg);
@@ -596,13 +600,13 @@ public class M_FiEffSensC : CMsgBase
 		dTheta 	= p_pMsg.GetDblVal((int)TAG.THETA);
 		sPriceType	= p_pMsg.GetStrVal((int)TAG.PRICE_TYPE);
 
-		// Delta rows come from the FI_IR_DELTA tag and vega rows from FI_IR_VEGA. Each list is
-		// appended to, not replaced, on reload.
+		// Delta rows come from the FI_IR_DELTA tag and vega rows from FI_IR_VEGA.
 		rMsgArr = p_pMsg.GetMsgArr((int)TAG.A_FI_IR_DELTA);
 		if(rMsgArr != null){
 			if(maIrDeltaOut == null){
 				maIrDeltaOut = new ObservableCollection<M_DeltaOut>();
 			}
+			maIrDeltaOut.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_DeltaOut msg = new M_DeltaOut();
 				msg.Load(psCMsg);
@@ -615,6 +619,7 @@ public class M_FiEffSensC : CMsgBase
 			if(maIrVegaOut == null){
 				maIrVegaOut = new ObservableCollection<M_VegaOut>();
 			}
+			maIrVegaOut.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_VegaOut msg = new M_VegaOut();
 				msg.Load(psCMsg);
@@ -706,6 +711,7 @@ public class M_FiFixed : CMsgBase
 			if(maFiCpnSchedule == null){
 				maFiCpnSchedule = new ObservableCollection<M_FiCpnSchedule>();
 			}
+			maFiCpnSchedule.Clear();
 			foreach(CMsg psCMsg in rMsgArr){
 				M_FiCpnSchedule msg = new M_FiCpnSchedule();
 				msg.Load(psCMsg);

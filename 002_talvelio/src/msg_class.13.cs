@@ -86,10 +86,8 @@ namespace talvelio
 			// cleared, so on an empty source it stays null.
 			if( work != null )
 			{
-				// The collection is created only when still null, so calling Load again on the
-				// same instance appends rows after the ones from the earlier load instead of
-				// replacing them.
 				if( maUnderSpecB == null ) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				// Rows are appended in the order the source array yields them. Per the field
 				// comment, index 0 is the valuation underlying or home-currency entry and index 1
 				// the foreign-exchange entry, so that order must be kept.
@@ -104,6 +102,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maUnderData == null ) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderData();
@@ -117,6 +116,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maRisklessCrv == null ) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_RateCrvB();
@@ -269,12 +269,11 @@ namespace talvelio
 			mOptRbw.Load(p_pMsg.GetMsgVal(4504));
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-			// The same append-only rule applies: a repeated Load on one instance adds rows after
-			// the existing ones.
 			work = p_pMsg.GetMsgArr(4533);
 			if( work != null )
 			{
 				if( maUnderSpecB == null ) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderSpecB();
@@ -286,6 +285,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maUnderData == null ) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderData();
@@ -299,6 +299,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maRisklessCrv == null ) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_RateCrvB();
@@ -432,6 +433,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maUnderSpecB == null ) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderSpecB();
@@ -443,6 +445,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maUnderData == null ) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderData();
@@ -456,6 +459,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maRisklessCrv == null ) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_RateCrvB();
@@ -589,6 +593,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maUnderSpecB == null ) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderSpecB();
@@ -600,6 +605,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maUnderData == null ) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderData();
@@ -613,6 +619,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maRisklessCrv == null ) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_RateCrvB();
@@ -747,6 +754,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maUnderSpecB == null ) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderSpecB();
@@ -758,6 +766,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maUnderData == null ) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_UnderData();
@@ -771,6 +780,7 @@ namespace talvelio
 			if( work != null )
 			{
 				if( maRisklessCrv == null ) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach( var w in work)
 				{
 					var ww = new M_RateCrvB();

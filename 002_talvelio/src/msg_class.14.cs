@@ -112,10 +112,9 @@ namespace talvelio
                   // instance, and ToMsg then writes no 4447 entries.
                   if( this.maObsPeriod==null ) 
                       this.maObsPeriod = new ObservableCollection<M_Period>();
+                  this.maObsPeriod.Clear();
 
-                  // Each element of the array becomes a new M_Period appended to maObsPeriod. Load
-                  // never clears an existing collection, so loading twice into the same instance
-                  // leaves the rows from both messages in it.
+                  // Each element of the array becomes a new M_Period appended to maObsPeriod.
                   foreach (CMsg pMsgN in pMsgArr) {
                         M_Period mMsgN = new M_Period();  
                         mMsgN.Load( pMsgN );  
@@ -403,8 +402,7 @@ namespace talvelio
 
 			      this.dPrevAccumValue = p_pMsg.GetDblVal(2568);
 			      this.dAccumDelayValue = p_pMsg.GetDblVal(2569);
-                  // The array replaces the field outright, so unlike the message arrays in other
-                  // classes, a reload does not append to earlier values.
+                  // The array replaces the field outright.
                   this.daUnderAccumPerf = p_pMsg.GetDblArr(2570);
 		  }
 
@@ -533,9 +531,9 @@ namespace talvelio
 
                   if( this.maZalravikUnderCorr==null ) 
                       this.maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                  this.maZalravikUnderCorr.Clear();
 
-                  // Rows load in message order and are appended, so reloading the same instance
-                  // accumulates correlations.
+                  // Rows load in message order.
                   foreach (CMsg pMsgN in pMsgArr) {
                         M_ZalravikUnderCorr mMsgN = new M_ZalravikUnderCorr();  
                         mMsgN.Load( pMsgN );  
@@ -546,8 +544,7 @@ namespace talvelio
 
               } // maZalravikUnderCorr
 
-			  // Nested blocks after the arrays are always recreated, while the two collections
-			  // only grow. Mixing both kinds makes repeated Load calls on one instance asymmetric.
+			  // Nested blocks after the arrays are always recreated.
 			  this.mHbNotionalInfo = new M_HbNotionalInfo();
 			  this.mHbNotionalInfo.Load( p_pMsg.GetMsgVal(4897) );
               {
@@ -560,6 +557,7 @@ namespace talvelio
 
                   if( this.maHbAssetData==null ) 
                       this.maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                  this.maHbAssetData.Clear();
 
                   foreach (CMsg pMsgN in pMsgArr) {
                         M_HbAssetData mMsgN = new M_HbAssetData();  
@@ -916,11 +914,9 @@ namespace talvelio
                 if( pMsgArr != null ) 
                 {
 
-                  // maCreditCorr and maCreditUnderParam keep earlier rows across repeated loads
-                  // into the same instance; use a fresh M_CreditMarketParam to get only the rows
-                  // of one message.
                   if( this.maCreditCorr==null ) 
                       this.maCreditCorr = new ObservableCollection<M_CreditCorr>();
+                  this.maCreditCorr.Clear();
 
                   foreach (CMsg pMsgN in pMsgArr) {
                         M_CreditCorr mMsgN = new M_CreditCorr();  
@@ -944,6 +940,7 @@ namespace talvelio
 
                   if( this.maCreditUnderParam==null ) 
                       this.maCreditUnderParam = new ObservableCollection<M_CreditUnderParam>();
+                  this.maCreditUnderParam.Clear();
 
                   foreach (CMsg pMsgN in pMsgArr) {
                         M_CreditUnderParam mMsgN = new M_CreditUnderParam();  

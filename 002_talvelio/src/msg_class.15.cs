@@ -267,10 +267,9 @@ namespace talvelio
             aoMsg = p_pMsg.GetMsgArr(4974);
             if(aoMsg != null)
             {
-                // The collection is created only when the array tag is present. If it already
-                // exists, rows are appended to it rather than replacing it, so a second Load on
-                // the same instance adds to the rows from the first.
+                // The collection is created only when the array tag is present.
                 if(maIrFixedSchedule == null) maIrFixedSchedule = new ObservableCollection<M_IrCpnSchedule>();
+                maIrFixedSchedule.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_IrCpnSchedule mMsgCls = new M_IrCpnSchedule();
@@ -366,9 +365,8 @@ namespace talvelio
             aoMsg = p_pMsg.GetMsgArr(4594);
             if(aoMsg != null)
             {
-                // Rows are appended to any existing maDeltaOut. A reload on the same instance
-                // keeps the earlier rows ahead of the new ones.
                 if(maDeltaOut == null) maDeltaOut = new ObservableCollection<M_DeltaOut>();
+                maDeltaOut.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_DeltaOut mMsgCls = new M_DeltaOut();
@@ -388,6 +386,7 @@ namespace talvelio
                 // Created only when tag 4719 is present. An instance loaded from a message without
                 // vega rows keeps maVegaOut null.
                 if(maVegaOut == null) maVegaOut = new ObservableCollection<M_VegaOut>();
+                maVegaOut.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_VegaOut mMsgCls = new M_VegaOut();
@@ -398,9 +397,8 @@ namespace talvelio
             aoMsg = p_pMsg.GetMsgArr(4984);
             if(aoMsg != null)
             {
-                // Cash-flow rows accumulate onto an existing collection in the same way as the
-                // delta and vega rows.
                 if(maIrCapFloorCFEffSens == null) maIrCapFloorCFEffSens = new ObservableCollection<M_IrCapFloorCFEffSens>();
+                maIrCapFloorCFEffSens.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_IrCapFloorCFEffSens mMsgCls = new M_IrCapFloorCFEffSens();
@@ -524,6 +522,7 @@ namespace talvelio
                 // Redemption and fixed periods use the same row type but separate tags, 4443 and
                 // 4923. Swapping the tags would swap the two schedules.
                 if(maRdmPeriod == null) maRdmPeriod = new ObservableCollection<M_Period>();
+                maRdmPeriod.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_Period mMsgCls = new M_Period();
@@ -535,6 +534,7 @@ namespace talvelio
             if(aoMsg != null)
             {
                 if(maFixPeriod == null) maFixPeriod = new ObservableCollection<M_Period>();
+                maFixPeriod.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_Period mMsgCls = new M_Period();
@@ -638,6 +638,7 @@ namespace talvelio
             if(aoMsg != null)
             {
                 if(maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                maZalravikUnderCorr.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_ZalravikUnderCorr mMsgCls = new M_ZalravikUnderCorr();
@@ -652,9 +653,8 @@ namespace talvelio
             aoMsg = p_pMsg.GetMsgArr(4898);
             if(aoMsg != null)
             {
-                // Asset rows are appended to any existing collection, so reusing an instance for a
-                // second Load mixes both sets of assets.
                 if(maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                maHbAssetData.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_HbAssetData mMsgCls = new M_HbAssetData();
@@ -774,12 +774,13 @@ namespace talvelio
             if(p_pMsg == null) return;
             CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
             ObservableCollection<CMsg> aoMsg;
-            // The correlation and asset arrays follow the same append rule as in the dual range
-            // accrual swap: created only when present, and appended to when already set.
+            // The correlation and asset arrays follow the same rule as in the dual range accrual
+            // swap: created only when present.
             aoMsg = p_pMsg.GetMsgArr(2369);
             if(aoMsg != null)
             {
                 if(maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+                maZalravikUnderCorr.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_ZalravikUnderCorr mMsgCls = new M_ZalravikUnderCorr();
@@ -793,6 +794,7 @@ namespace talvelio
             if(aoMsg != null)
             {
                 if(maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+                maHbAssetData.Clear();
                 foreach(CMsg oMsg in aoMsg)
                 {
                     M_HbAssetData mMsgCls = new M_HbAssetData();

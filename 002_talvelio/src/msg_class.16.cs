@@ -59,11 +59,9 @@ namespace talvelio
             _mArr = p_pMsg.GetMsgArr(4533);
             if (_mArr != null)
             {
-                // The collection is created only when it is null and is never cleared. Calling
-                // Load twice on one instance appends the second message's rows after the first, so
-                // two rows become four.
                 if (maUnderSpecB == null)
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 // Rows are added in the order the message returns them, and ToMsg writes them back
                 // in that same order.
                 foreach (CMsg msg in _mArr)
@@ -78,6 +76,7 @@ namespace talvelio
             {
                 if (maUnderData == null)
                     maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderData ele = new M_UnderData();
@@ -92,6 +91,7 @@ namespace talvelio
             {
                 if (maRisklessCrv == null)
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_RateCrvB ele = new M_RateCrvB();
@@ -214,7 +214,7 @@ namespace talvelio
 
         /// <summary>
         /// This follows the same rules as the other containers. Null input changes nothing, single
-        /// members are always replaced, and collections only grow.
+        /// members are always replaced.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -230,13 +230,13 @@ namespace talvelio
 			mMonBarr.Load(p_pMsg.GetMsgVal(4506));
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-            // The three arrays use the shared tags 4533, 4534 and 4536, and they keep their rows
-            // from earlier loads.
+            // The three arrays use the shared tags 4533, 4534 and 4536.
             _mArr = p_pMsg.GetMsgArr(4533);
             if (_mArr != null)
             {
                 if (maUnderSpecB == null)
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderSpecB ele = new M_UnderSpecB();
@@ -249,6 +249,7 @@ namespace talvelio
             {
                 if (maUnderData == null)
                     maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderData ele = new M_UnderData();
@@ -263,6 +264,7 @@ namespace talvelio
             {
                 if (maRisklessCrv == null)
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_RateCrvB ele = new M_RateCrvB();
@@ -377,7 +379,7 @@ namespace talvelio
 
         /// <summary>
         /// A null message returns early and leaves members unchanged. Otherwise single members are
-        /// replaced and collections are appended to, never cleared.
+        /// replaced.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -393,13 +395,12 @@ namespace talvelio
 			mOptRatchet.Load(p_pMsg.GetMsgVal(4493));
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-            // Collections created by an earlier Load are reused, so reloading doubles their rows
-            // unless the caller clears them first.
             _mArr = p_pMsg.GetMsgArr(4533);
             if (_mArr != null)
             {
                 if (maUnderSpecB == null)
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderSpecB ele = new M_UnderSpecB();
@@ -412,6 +413,7 @@ namespace talvelio
             {
                 if (maUnderData == null)
                     maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderData ele = new M_UnderData();
@@ -426,6 +428,7 @@ namespace talvelio
             {
                 if (maRisklessCrv == null)
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_RateCrvB ele = new M_RateCrvB();
@@ -556,6 +559,7 @@ namespace talvelio
             {
                 if (maUnderSpecB == null)
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderSpecB ele = new M_UnderSpecB();
@@ -568,6 +572,7 @@ namespace talvelio
             {
                 if (maUnderData == null)
                     maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderData ele = new M_UnderData();
@@ -582,6 +587,7 @@ namespace talvelio
             {
                 if (maRisklessCrv == null)
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_RateCrvB ele = new M_RateCrvB();
@@ -690,7 +696,7 @@ namespace talvelio
 
         /// <summary>
         /// A null message returns at once. Otherwise the two ladder members and all other single
-        /// members are replaced, and the three collections are appended to.
+        /// members are replaced.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -708,13 +714,12 @@ namespace talvelio
 			mMonLadder.Load(p_pMsg.GetMsgVal(4507));
 			mSensitivityB = new M_SensitivityB();
 			mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-            // As in the other containers, the collection is never cleared here, so repeated loads
-            // accumulate rows.
             _mArr = p_pMsg.GetMsgArr(4533);
             if (_mArr != null)
             {
                 if (maUnderSpecB == null)
                     maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderSpecB ele = new M_UnderSpecB();
@@ -727,6 +732,7 @@ namespace talvelio
             {
                 if (maUnderData == null)
                     maUnderData = new ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_UnderData ele = new M_UnderData();
@@ -741,6 +747,7 @@ namespace talvelio
             {
                 if (maRisklessCrv == null)
                     maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg msg in _mArr)
                 {
                     M_RateCrvB ele = new M_RateCrvB();

@@ -42,14 +42,13 @@ namespace talvelio
             sCpnFreq = p_pMsg.GetStrVal ( 190);
             sPayRcvSect = p_pMsg.GetStrVal ( 772);
             sHbPayoffPatternIr = p_pMsg.GetStrVal ( 2772);
-            // A null array leaves maIrCpnSchedule untouched. Otherwise rows are appended to any
-            // list already present, so loading twice into one instance keeps the first load's
-            // rows, with the new ones after them.
+            // A null array leaves maIrCpnSchedule untouched.
             aMsg = p_pMsg.GetMsgArr ( 4631);
             if(aMsg !=null) {
                 if(maIrCpnSchedule == null){
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
                 }
+                maIrCpnSchedule.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_IrCpnSchedule a = new M_IrCpnSchedule();
                     a.Load(subMsg);
@@ -63,12 +62,12 @@ namespace talvelio
             mIrFixedCpn.Load(p_pMsg.GetMsgVal(4647));
             mIrFloaterCpn = new  M_IrFloaterCpn();
             mIrFloaterCpn.Load(p_pMsg.GetMsgVal(4653));
-            // Same append rule as field 4631: an existing list is extended, not cleared.
             aMsg = p_pMsg.GetMsgArr ( 4654);
             if(aMsg !=null) {
                 if(maIrFloaterMon == null){
                     maIrFloaterMon = new ObservableCollection<M_IrFloaterMon>();
                 }
+                maIrFloaterMon.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_IrFloaterMon a = new M_IrFloaterMon();
                     a.Load(subMsg);
@@ -187,13 +186,12 @@ namespace talvelio
             // Overwritten on every non-null Load, so a missing field can turn an earlier value
             // back to null, depending on what GetDblVal returns.
             dTheta = p_pMsg.GetDblVal ( 615);
-            // Rows are appended to an existing list; a second Load on one instance keeps the
-            // earlier rows.
             aMsg = p_pMsg.GetMsgArr ( 4812);
             if(aMsg !=null) {
                 if(maIrDeltaOut == null){
                     maIrDeltaOut = new ObservableCollection<M_DeltaOut>();
                 }
+                maIrDeltaOut.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_DeltaOut a = new M_DeltaOut();
                     a.Load(subMsg);
@@ -675,13 +673,13 @@ namespace talvelio
             // test, so no earlier array can leak into the next list.
             ObservableCollection<CMsg> aMsg = null ;
 
-            // Every list below follows the same rule: a null array leaves the list as it was, and
-            // otherwise new rows are appended after any existing ones.
+            // Every list below follows the same rule: a null array leaves the list as it was.
             aMsg = p_pMsg.GetMsgArr ( 4730);
             if(aMsg !=null) {
                 if(maCcNotePrice == null){
                     maCcNotePrice = new ObservableCollection<M_CcNotePrice>();
                 }
+                maCcNotePrice.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_CcNotePrice a = new M_CcNotePrice();
                     a.Load(subMsg);
@@ -693,6 +691,7 @@ namespace talvelio
                 if(maCcSwapNetPrice == null){
                     maCcSwapNetPrice = new ObservableCollection<M_CcSwapNetPrice>();
                 }
+                maCcSwapNetPrice.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_CcSwapNetPrice a = new M_CcSwapNetPrice();
                     a.Load(subMsg);
@@ -706,6 +705,7 @@ namespace talvelio
                 if(maCcNotePrice2 == null){
                     maCcNotePrice2 = new ObservableCollection<M_CcNotePrice>();
                 }
+                maCcNotePrice2.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_CcNotePrice a = new M_CcNotePrice();
                     a.Load(subMsg);
@@ -717,6 +717,7 @@ namespace talvelio
                 if(maCcNoteEffSens == null){
                     maCcNoteEffSens = new ObservableCollection<M_CcNoteEffSens>();
                 }
+                maCcNoteEffSens.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_CcNoteEffSens a = new M_CcNoteEffSens();
                     a.Load(subMsg);
@@ -728,6 +729,7 @@ namespace talvelio
                 if(maCcNoteEffSens2 == null){
                     maCcNoteEffSens2 = new ObservableCollection<M_CcNoteEffSens>();
                 }
+                maCcNoteEffSens2.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_CcNoteEffSens a = new M_CcNoteEffSens();
                     a.Load(subMsg);
@@ -741,6 +743,7 @@ namespace talvelio
                 if(maCcSwapNetEffSens == null){
                     maCcSwapNetEffSens = new ObservableCollection<M_CcNoteEffSens>();
                 }
+                maCcSwapNetEffSens.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_CcNoteEffSens a = new M_CcNoteEffSens();
                     a.Load(subMsg);
@@ -883,13 +886,12 @@ namespace talvelio
             sCalcCcy = p_pMsg.GetStrVal ( 802);
             // The FX rate is optional; an absent value stays null.
             dFxRate = p_pMsg.GetDblVal ( 851);
-            // Both curve lists follow the append rule, so reloading one instance accumulates curve
-            // rows.
             aMsg = p_pMsg.GetMsgArr ( 4601);
             if(aMsg !=null) {
                 if(maZalravikFxPointRateCrv == null){
                     maZalravikFxPointRateCrv = new ObservableCollection<M_ZalravikFxPointRateCurve>();
                 }
+                maZalravikFxPointRateCrv.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_ZalravikFxPointRateCurve a = new M_ZalravikFxPointRateCurve();
                     a.Load(subMsg);
@@ -901,6 +903,7 @@ namespace talvelio
                 if(maZalravikRateCrvB == null){
                     maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
                 }
+                maZalravikRateCrvB.Clear();
                 foreach(CMsg subMsg in aMsg) {
                     M_ZalravikRateCurveB a = new M_ZalravikRateCurveB();
                     a.Load(subMsg);

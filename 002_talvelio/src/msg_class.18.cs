@@ -16,9 +16,7 @@ namespace talvelio {
       m_iMsgNum = 3476; m_sMsgName = "M_StarAutoPlainCancelPayoff";
     }
     /// <summary>
-    /// Loading twice into the same instance adds the rows again, because existing lists are
-    /// appended to rather than replaced. If the incoming message has no array for a tag, that list
-    /// keeps whatever it held before.
+    /// If the incoming message has no array for a tag, that list keeps whatever it held before.
     /// </summary>
     public override void Load(CMsg p_pMsg) {
       if (p_pMsg == null) { return; }
@@ -34,6 +32,7 @@ namespace talvelio {
         if (maZalravikStarCancelPayoff == null) {
           maZalravikStarCancelPayoff = new ObservableCollection<M_ZalravikStarCancel>();
         }
+        maZalravikStarCancelPayoff.Clear();
         foreach(CMsg pLocalMsg in pMsgArr) {
           M_ZalravikStarCancel pLocalTypedMsg= new M_ZalravikStarCancel();
           pLocalTypedMsg.Load(pLocalMsg);
@@ -45,6 +44,7 @@ namespace talvelio {
         if (maChancePayoff == null) {
           maChancePayoff = new ObservableCollection<M_ChancePayoff>();
         }
+        maChancePayoff.Clear();
         foreach(CMsg pLocalMsg in pMsgArr) {
           M_ChancePayoff pLocalTypedMsg= new M_ChancePayoff();
           pLocalTypedMsg.Load(pLocalMsg);
@@ -120,8 +120,7 @@ namespace talvelio {
     public override void Load(CMsg p_pMsg) {
       if (p_pMsg == null) { return; }
       CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
-      // Double arrays replace the field outright, unlike the message arrays in other records,
-      // which are appended to. Loading twice therefore does not duplicate values here.
+      // Double arrays replace the field outright.
       daDelta = p_pMsg.GetDblArr(612);
       daGamma = p_pMsg.GetDblArr(613);
       daVega = p_pMsg.GetDblArr(614);
@@ -295,11 +294,10 @@ namespace talvelio {
       mSglBarrB.Load(p_pMsg.GetMsgVal(4453));
       pMsgArr = p_pMsg.GetMsgArr(4462);
       if (pMsgArr != null) {
-        // When tag 4462 is present, its rows are appended to any list already held, so reloading
-        // doubles the rows.
         if (maRngBarrPff == null) {
           maRngBarrPff = new ObservableCollection<M_RngBarrPff>();
         }
+        maRngBarrPff.Clear();
         foreach(CMsg pLocalMsg in pMsgArr) {
           M_RngBarrPff pLocalTypedMsg= new M_RngBarrPff();
           pLocalTypedMsg.Load(pLocalMsg);
@@ -543,13 +541,13 @@ namespace talvelio {
       nEndDate = p_pMsg.GetDateVal(205);
       dFixedRate = p_pMsg.GetDblVal(239);
       iFixedPeriodNo = p_pMsg.GetIntVal(4607);
-      // The coupon schedule rows under tag 4631 are appended to any existing list. They keep their
-      // incoming order.
+      // The coupon schedule rows under tag 4631 keep their incoming order.
       pMsgArr = p_pMsg.GetMsgArr(4631);
       if (pMsgArr != null) {
         if (maIrCpnSchedule == null) {
           maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
         }
+        maIrCpnSchedule.Clear();
         foreach(CMsg pLocalMsg in pMsgArr) {
           M_IrCpnSchedule pLocalTypedMsg= new M_IrCpnSchedule();
           pLocalTypedMsg.Load(pLocalMsg);
@@ -602,13 +600,13 @@ namespace talvelio {
       if (p_pMsg == null) { return; }
       CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
       ObservableCollection<CMsg> pMsgArr = null;
-      // When the tag is present, its rows are appended to any list already held. When it is
-      // absent, the field is left as it was.
+      // When the tag is absent, the field is left as it was.
       pMsgArr = p_pMsg.GetMsgArr(4465);
       if (pMsgArr != null) {
         if (maStarPerf == null) {
           maStarPerf = new ObservableCollection<M_StarPerf>();
         }
+        maStarPerf.Clear();
         foreach(CMsg pLocalMsg in pMsgArr) {
           M_StarPerf pLocalTypedMsg= new M_StarPerf();
           pLocalTypedMsg.Load(pLocalMsg);

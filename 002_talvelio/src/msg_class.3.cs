@@ -47,11 +47,11 @@ namespace talvelio
 			tmpArr = p_pMsg.GetMsgArr(4631);
 			if (tmpArr != null)
 			{
-				// An existing collection is kept and the rows are appended to it. Calling Load
-				// twice on one instance therefore doubles the rows. When the tag is absent the
-				// collection is left as it was, which is null on a fresh object.
+				// When the tag is absent the collection is left as it was, which is null on a fresh
+				// object.
 				if (this.maIrCpnSchedule == null)
 					this.maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+				this.maIrCpnSchedule.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_IrCpnSchedule d = new M_IrCpnSchedule();
@@ -64,6 +64,7 @@ namespace talvelio
 			{
 				if (this.maIrCapFloorStratMon == null)
 					this.maIrCapFloorStratMon = new ObservableCollection<M_IrCapFloorStratMon>();
+				this.maIrCapFloorStratMon.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_IrCapFloorStratMon d = new M_IrCapFloorStratMon();
@@ -176,18 +177,17 @@ namespace talvelio
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> tmpArr = null;
 			// Each single sub-message is replaced by a fresh object on every Load, even when its
-			// tag is missing. The collections are instead appended to.
+			// tag is missing.
 			this.mMcParam = new M_McParam();
 			this.mMcParam.Load(p_pMsg.GetMsgVal(4529));
 			this.mSensitivityB = new M_SensitivityB();
 			this.mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-			// The three collections, under tags 4533, 4534 and 4536, keep any rows already present
-			// and add the loaded rows after them.
 			tmpArr = p_pMsg.GetMsgArr(4533);
 			if (tmpArr != null)
 			{
 				if (this.maUnderSpecB == null)
 					this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				this.maUnderSpecB.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_UnderSpecB d = new M_UnderSpecB();
@@ -200,6 +200,7 @@ namespace talvelio
 			{
 				if (this.maUnderData == null)
 					this.maUnderData = new ObservableCollection<M_UnderData>();
+				this.maUnderData.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_UnderData d = new M_UnderData();
@@ -214,6 +215,7 @@ namespace talvelio
 			{
 				if (this.maRisklessCrv == null)
 					this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				this.maRisklessCrv.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_RateCrvB d = new M_RateCrvB();
@@ -361,8 +363,7 @@ namespace talvelio
 			// The number must match 4309 before any field is read.
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> tmpArr = null;
-			// The single sub-messages are always replaced, and after Load they are never null. The
-			// collections are appended to when their tag is present.
+			// The single sub-messages are always replaced, and after Load they are never null.
 			this.mMcParam = new M_McParam();
 			this.mMcParam.Load(p_pMsg.GetMsgVal(4529));
 			this.mSensitivityB = new M_SensitivityB();
@@ -372,6 +373,7 @@ namespace talvelio
 			{
 				if (this.maUnderSpecB == null)
 					this.maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				this.maUnderSpecB.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_UnderSpecB d = new M_UnderSpecB();
@@ -384,6 +386,7 @@ namespace talvelio
 			{
 				if (this.maUnderData == null)
 					this.maUnderData = new ObservableCollection<M_UnderData>();
+				this.maUnderData.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_UnderData d = new M_UnderData();
@@ -398,6 +401,7 @@ namespace talvelio
 			{
 				if (this.maRisklessCrv == null)
 					this.maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				this.maRisklessCrv.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_RateCrvB d = new M_RateCrvB();
@@ -539,13 +543,13 @@ namespace talvelio
 			// The number must match 4287 before any field is read.
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> tmpArr = null;
-			// The correlation rows are appended to any existing collection. If tag 2369 is absent,
-			// the collection is left unchanged.
+			// If tag 2369 is absent, the collection is left unchanged.
 			tmpArr = p_pMsg.GetMsgArr(2369);
 			if (tmpArr != null)
 			{
 				if (this.maZalravikUnderCorr == null)
 					this.maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+				this.maZalravikUnderCorr.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_ZalravikUnderCorr d = new M_ZalravikUnderCorr();
@@ -562,6 +566,7 @@ namespace talvelio
 			{
 				if (this.maHbAssetData == null)
 					this.maHbAssetData = new ObservableCollection<M_HbAssetData>();
+				this.maHbAssetData.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_HbAssetData d = new M_HbAssetData();
@@ -685,12 +690,12 @@ namespace talvelio
 			// The number must match 4286 before any field is read.
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> tmpArr = null;
-			// The rows are appended to an existing collection rather than replacing it.
 			tmpArr = p_pMsg.GetMsgArr(2369);
 			if (tmpArr != null)
 			{
 				if (this.maZalravikUnderCorr == null)
 					this.maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+				this.maZalravikUnderCorr.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_ZalravikUnderCorr d = new M_ZalravikUnderCorr();
@@ -705,6 +710,7 @@ namespace talvelio
 			{
 				if (this.maHbAssetData == null)
 					this.maHbAssetData = new ObservableCollection<M_HbAssetData>();
+				this.maHbAssetData.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_HbAssetData d = new M_HbAssetData();
@@ -830,13 +836,13 @@ namespace talvelio
 			// The number must match 4282 before any field is read.
 			CheckMsgNum(m_iMsgNum, p_pMsg.GetSelfNum());
 			ObservableCollection<CMsg> tmpArr = null;
-			// If the tag is absent the list stays as it was. Otherwise the loaded rows are added
-			// after any rows already present.
+			// If the tag is absent the list stays as it was.
 			tmpArr = p_pMsg.GetMsgArr(4660);
 			if (tmpArr != null)
 			{
 				if (this.maIrHwCalibParamOut == null)
 					this.maIrHwCalibParamOut = new ObservableCollection<M_IrHwCalibParamOut>();
+				this.maIrHwCalibParamOut.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_IrHwCalibParamOut d = new M_IrHwCalibParamOut();
@@ -849,6 +855,7 @@ namespace talvelio
 			{
 				if (this.maHbNoteEffSens == null)
 					this.maHbNoteEffSens = new ObservableCollection<M_HbNoteEffSens>();
+				this.maHbNoteEffSens.Clear();
 				foreach (CMsg i in tmpArr)
 				{
 					M_HbNoteEffSens d = new M_HbNoteEffSens();

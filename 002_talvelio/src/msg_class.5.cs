@@ -27,11 +27,11 @@ namespace talvelio {
             sStarUnderType = p_pMsg.GetStrVal((int)M_STR_FLD.sStarUnderType);
             sStarCpnType = p_pMsg.GetStrVal((int)M_STR_FLD.sStarCpnType);
             // A list field is created only when the message holds that array and the field is
-            // still null. A field that is already set keeps its rows and gets the new ones added
-            // at the end, so calling Load twice on one instance doubles the rows.
+            // still null.
             objs = p_pMsg.GetMsgArr((int)M_MSG_FLD.maZalravikStarCancelPayoff);
             if (objs != null) {
                 if (maZalravikStarCancelPayoff == null) maZalravikStarCancelPayoff = new ObservableCollection<M_ZalravikStarCancel>();
+                maZalravikStarCancelPayoff.Clear();
                 foreach (CMsg obj in objs) {
                     M_ZalravikStarCancel t = new M_ZalravikStarCancel();
                     t.Load(obj as CMsg);
@@ -41,6 +41,7 @@ namespace talvelio {
             objs = p_pMsg.GetMsgArr((int)M_MSG_FLD.maChancePayoff);
             if (objs != null) {
                 if (maChancePayoff == null) maChancePayoff = new ObservableCollection<M_ChancePayoff>();
+                maChancePayoff.Clear();
                 foreach (CMsg obj in objs) {
                     M_ChancePayoff t = new M_ChancePayoff();
                     t.Load(obj as CMsg);
@@ -55,6 +56,7 @@ namespace talvelio {
             objs = p_pMsg.GetMsgArr((int)M_MSG_FLD.maStarCpnPayoffU);
             if (objs != null) {
                 if (maStarCpnPayoffU == null) maStarCpnPayoffU = new ObservableCollection<M_StarCpnPayoffU>();
+                maStarCpnPayoffU.Clear();
                 foreach (CMsg obj in objs) {
                     M_StarCpnPayoffU t = new M_StarCpnPayoffU();
                     t.Load(obj as CMsg);
@@ -143,8 +145,8 @@ namespace talvelio {
         public ObservableCollection<M_StarCpnPayoffU> maStarCpnPayoffU;	/* 行使クーポンペイオフ原資産別情報 */
         public M_StarAutoPlainCpnPayoff() { m_iMsgNum = 3478; m_sMsgName = "M_StarAutoPlainCpnPayoff"; }
         /// <summary>
-        /// The rules match message 3484. A null message leaves the fields untouched, the message
-        /// number is checked first, and lists are appended to rather than cleared.
+        /// The rules match message 3484. A null message leaves the fields untouched, and the
+        /// message number is checked first.
         /// </summary>
         public override void Load(CMsg p_pMsg) {
             if (p_pMsg == null) return;
@@ -156,6 +158,7 @@ namespace talvelio {
             objs = p_pMsg.GetMsgArr((int)M_MSG_FLD.maChancePayoff);
             if (objs != null) {
                 if (maChancePayoff == null) maChancePayoff = new ObservableCollection<M_ChancePayoff>();
+                maChancePayoff.Clear();
                 foreach (CMsg obj in objs) {
                     M_ChancePayoff t = new M_ChancePayoff();
                     t.Load(obj as CMsg);
@@ -169,6 +172,7 @@ namespace talvelio {
             objs = p_pMsg.GetMsgArr((int)M_MSG_FLD.maStarCpnPayoffU);
             if (objs != null) {
                 if (maStarCpnPayoffU == null) maStarCpnPayoffU = new ObservableCollection<M_StarCpnPayoffU>();
+                maStarCpnPayoffU.Clear();
                 foreach (CMsg obj in objs) {
                     M_StarCpnPayoffU t = new M_StarCpnPayoffU();
                     t.Load(obj as CMsg);
@@ -521,8 +525,7 @@ namespace talvelio {
         public ObservableCollection<M_HbStarAutoRngPerf> maHbStarAutoRngPerf;
         public M_HbStarAutoRngPayoff() { m_iMsgNum = 4854; m_sMsgName = "M_HbStarAutoRngPayoff"; }
         /// <summary>
-        /// A list is created only if the message has that array and the field is null. Existing
-        /// rows are kept and the new rows are appended after them.
+        /// A list is created only if the message has that array and the field is null.
         /// </summary>
         public override void Load(CMsg p_pMsg) {
             if (p_pMsg == null) return;
@@ -535,6 +538,7 @@ namespace talvelio {
             objs = p_pMsg.GetMsgArr((int)M_MSG_FLD.maHbStarAutoRngCond);
             if (objs != null) {
                 if (maHbStarAutoRngCond == null) maHbStarAutoRngCond = new ObservableCollection<M_HbStarAutoRngCond>();
+                maHbStarAutoRngCond.Clear();
                 foreach (CMsg obj in objs) {
                     M_HbStarAutoRngCond t = new M_HbStarAutoRngCond();
                     t.Load(obj as CMsg);
@@ -544,6 +548,7 @@ namespace talvelio {
             objs = p_pMsg.GetMsgArr((int)M_MSG_FLD.maHbStarAutoRngPerf);
             if (objs != null) {
                 if (maHbStarAutoRngPerf == null) maHbStarAutoRngPerf = new ObservableCollection<M_HbStarAutoRngPerf>();
+                maHbStarAutoRngPerf.Clear();
                 foreach (CMsg obj in objs) {
                     M_HbStarAutoRngPerf t = new M_HbStarAutoRngPerf();
                     t.Load(obj as CMsg);
@@ -792,10 +797,10 @@ namespace talvelio {
             mZalravikRateIndexB.Load(p_pMsg.GetMsgVal((int)M_MSG_FLD.mZalravikRateIndexB));
             iCpnNo = p_pMsg.GetIntVal((int)M_INT_FLD.iCpnNo);
             // maHbRangeCond is created only when the array is present and the field is null.
-            // Otherwise rows are appended to the existing list, which is not cleared first.
             objs = p_pMsg.GetMsgArr((int)M_MSG_FLD.maHbRangeCond);
             if (objs != null) {
                 if (maHbRangeCond == null) maHbRangeCond = new ObservableCollection<M_HbRangeCond>();
+                maHbRangeCond.Clear();
                 foreach (CMsg obj in objs) {
                     M_HbRangeCond t = new M_HbRangeCond();
                     t.Load(obj as CMsg);

@@ -227,13 +227,12 @@ namespace talvelio
             // The same local is reused for the second array; it is reassigned before it is tested,
             // so an earlier non-null value never carries over.
             maMsgIn = p_pMsg.GetMsgArr (5056);
-            // An absent array leaves the existing collection as it was, and a present one is
-            // appended to it rather than replacing it, so calling Load twice on the same object
-            // doubles the rows.
+            // An absent array leaves the existing collection as it was.
             if(maMsgIn != null) {
                 if (maHbStarRngCondMon == null) {
                     maHbStarRngCondMon = new ObservableCollection<M_HbStarRngCondMon> ();
                 }
+                maHbStarRngCondMon.Clear();
                 M_HbStarRngCondMon mThis;
                 foreach (CMsg msg in maMsgIn) {
                     mThis = new M_HbStarRngCondMon ();
@@ -246,6 +245,7 @@ namespace talvelio
                 if (maHbStarBarrHitInfo == null) {
                     maHbStarBarrHitInfo = new ObservableCollection<M_HbStarBarrHitInfo> ();
                 }
+                maHbStarBarrHitInfo.Clear();
                 M_HbStarBarrHitInfo mThis;
                 foreach (CMsg msg in maMsgIn) {
                     mThis = new M_HbStarBarrHitInfo ();
@@ -341,13 +341,12 @@ namespace talvelio
             nOptionStartDate = p_pMsg.GetDateVal (4949);
             dStrikeRate2 = p_pMsg.GetDblVal (4950);
             sIrSwptnStratType = p_pMsg.GetStrVal (4951); // IrSwptnStratType
-            // Rows are appended to any schedule already present, so reloading into the same
-            // instance without clearing maIrFixedSchedule repeats every fixed period.
             maMsgIn = p_pMsg.GetMsgArr (4974);
             if(maMsgIn != null) {
                 if (maIrFixedSchedule == null) {
                     maIrFixedSchedule = new ObservableCollection<M_IrCpnSchedule> ();
                 }
+                maIrFixedSchedule.Clear();
                 M_IrCpnSchedule mThis;
                 foreach (CMsg msg in maMsgIn) {
                     mThis = new M_IrCpnSchedule ();
@@ -554,12 +553,11 @@ namespace talvelio
             // Correlation rows load before the single-valued parts; because each tag is read
             // separately, this order has no effect on the result.
             maMsgIn = p_pMsg.GetMsgArr (2369);
-            // As with the other arrays, rows are appended to any collection already present, so
-            // Load is meant for a fresh instance.
             if(maMsgIn != null) {
                 if (maZalravikUnderCorr == null) {
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr> ();
                 }
+                maZalravikUnderCorr.Clear();
                 M_ZalravikUnderCorr mThis;
                 foreach (CMsg msg in maMsgIn) {
                     mThis = new M_ZalravikUnderCorr ();
@@ -577,6 +575,7 @@ namespace talvelio
                 if (maHbAssetData == null) {
                     maHbAssetData = new ObservableCollection<M_HbAssetData> ();
                 }
+                maHbAssetData.Clear();
                 M_HbAssetData mThis;
                 foreach (CMsg msg in maMsgIn) {
                     mThis = new M_HbAssetData ();
@@ -680,13 +679,12 @@ namespace talvelio
             }
             CMsgBase.CheckMsgNum (m_iMsgNum, p_pMsg.GetSelfNum ());
             ObservableCollection<CMsg> maMsgIn = null;
-            // The same append-on-load rule holds here: a second Load on one instance adds the
-            // correlation and asset rows again.
             maMsgIn = p_pMsg.GetMsgArr (2369);
             if(maMsgIn != null) {
                 if (maZalravikUnderCorr == null) {
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr> ();
                 }
+                maZalravikUnderCorr.Clear();
                 M_ZalravikUnderCorr mThis;
                 foreach (CMsg msg in maMsgIn) {
                     mThis = new M_ZalravikUnderCorr ();
@@ -703,6 +701,7 @@ namespace talvelio
                 if (maHbAssetData == null) {
                     maHbAssetData = new ObservableCollection<M_HbAssetData> ();
                 }
+                maHbAssetData.Clear();
                 M_HbAssetData mThis;
                 foreach (CMsg msg in maMsgIn) {
                     mThis = new M_HbAssetData ();

@@ -47,12 +47,12 @@ public class M_FxFwdRatBarr : CMsgBase
         mMonBarr.Load(p_pMsg.GetMsgVal(4506));
         mSensitivityB = new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-        // Collections are created only when the array field is present and are never cleared. If
-        // this instance is loaded again, the new rows are added after the existing ones.
+        // Collections are created only when the array field is present.
         l_aMsg = p_pMsg.GetMsgArr(4533);
         if(l_aMsg != null)
         {
             if(maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+            maUnderSpecB.Clear();
             M_UnderSpecB l_objUnderSpecB;
             // Rows keep the order in which GetMsgArr returns them, and ToMsg writes them back in
             // that same order.
@@ -67,6 +67,7 @@ public class M_FxFwdRatBarr : CMsgBase
         if(l_aMsg != null)
         {
             if(maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+            maUnderData.Clear();
             M_UnderData l_objUnderData;
             foreach (CMsg c in l_aMsg)
             {
@@ -84,6 +85,7 @@ public class M_FxFwdRatBarr : CMsgBase
         if(l_aMsg != null)
         {
             if(maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+            maRisklessCrv.Clear();
             M_RateCrvB l_objRisklessCrv;
             foreach (CMsg c in l_aMsg)
             {
@@ -223,12 +225,12 @@ public class M_FxLadder : CMsgBase
         mMonLadder.Load(p_pMsg.GetMsgVal(4507));
         mSensitivityB = new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-        // Rows are added to any existing collection rather than replacing it, and the collection
-        // is created only when the array is present.
+        // The collection is created only when the array is present.
         l_aMsg = p_pMsg.GetMsgArr(4533);
         if(l_aMsg != null)
         {
             if(maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+            maUnderSpecB.Clear();
             M_UnderSpecB l_objUnderSpecB;
             foreach (CMsg c in l_aMsg)
             {
@@ -241,6 +243,7 @@ public class M_FxLadder : CMsgBase
         if(l_aMsg != null)
         {
             if(maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+            maUnderData.Clear();
             M_UnderData l_objUnderData;
             foreach (CMsg c in l_aMsg)
             {
@@ -255,6 +258,7 @@ public class M_FxLadder : CMsgBase
         if(l_aMsg != null)
         {
             if(maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+            maRisklessCrv.Clear();
             M_RateCrvB l_objRisklessCrv;
             foreach (CMsg c in l_aMsg)
             {
@@ -384,12 +388,11 @@ public class M_EqRbwB : CMsgBase
         mTreeParam.Load(p_pMsg.GetMsgVal(4530));
         mSensitivityB = new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-        // Loading this instance twice with the same array adds the rows a second time, because the
-        // collection is reused and never cleared.
         l_aMsg = p_pMsg.GetMsgArr(4533);
         if(l_aMsg != null)
         {
             if(maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+            maUnderSpecB.Clear();
             M_UnderSpecB l_objUnderSpecB;
             foreach (CMsg c in l_aMsg)
             {
@@ -402,6 +405,7 @@ public class M_EqRbwB : CMsgBase
         if(l_aMsg != null)
         {
             if(maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+            maUnderData.Clear();
             M_UnderData l_objUnderData;
             foreach (CMsg c in l_aMsg)
             {
@@ -416,6 +420,7 @@ public class M_EqRbwB : CMsgBase
         if(l_aMsg != null)
         {
             if(maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+            maRisklessCrv.Clear();
             M_RateCrvB l_objRisklessCrv;
             foreach (CMsg c in l_aMsg)
             {
@@ -549,12 +554,12 @@ public class M_StarAutoRangeCpnFdm : CMsgBase
         mFdmParam.Load(p_pMsg.GetMsgVal(4531));
         mSensitivityB = new M_SensitivityB();
         mSensitivityB.Load(p_pMsg.GetMsgVal(4532));
-        // The collection is created only when the array field is present, and new rows are
-        // appended to any rows already there.
+        // The collection is created only when the array field is present.
         l_aMsg = p_pMsg.GetMsgArr(4533);
         if(l_aMsg != null)
         {
             if(maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+            maUnderSpecB.Clear();
             M_UnderSpecB l_objUnderSpecB;
             foreach (CMsg c in l_aMsg)
             {
@@ -567,6 +572,7 @@ public class M_StarAutoRangeCpnFdm : CMsgBase
         if(l_aMsg != null)
         {
             if(maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+            maUnderData.Clear();
             M_UnderData l_objUnderData;
             foreach (CMsg c in l_aMsg)
             {
@@ -581,6 +587,7 @@ public class M_StarAutoRangeCpnFdm : CMsgBase
         if(l_aMsg != null)
         {
             if(maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+            maRisklessCrv.Clear();
             M_RateCrvB l_objRisklessCrv;
             foreach (CMsg c in l_aMsg)
             {
@@ -710,6 +717,7 @@ public class M_StarAutoBarrCancelPayoff : CMsgBase
         if(l_aMsg != null)
         {
             if(maZalravikStarCancelPayoff == null) maZalravikStarCancelPayoff = new ObservableCollection<M_ZalravikStarCancel>();
+            maZalravikStarCancelPayoff.Clear();
             M_ZalravikStarCancel l_objZalravikStarCancelPayoff;
             foreach (CMsg c in l_aMsg)
             {
@@ -722,6 +730,7 @@ public class M_StarAutoBarrCancelPayoff : CMsgBase
         if(l_aMsg != null)
         {
             if(maChancePayoff == null) maChancePayoff = new ObservableCollection<M_ChancePayoff>();
+            maChancePayoff.Clear();
             M_ChancePayoff l_objChancePayoff;
             foreach (CMsg c in l_aMsg)
             {
@@ -820,12 +829,12 @@ public class M_TermData : CMsgBase
 
         // The rate is always overwritten from field 842, even when that field yields null.
         dInterestRate = p_pMsg.GetDblVal(842);
-        // Rows are appended to any existing maUnderTermOut, and the collection is created only
-        // when the array is present.
+        // The collection is created only when the array is present.
         l_aMsg = p_pMsg.GetMsgArr(1039);
         if(l_aMsg != null)
         {
             if(maUnderTermOut == null) maUnderTermOut = new ObservableCollection<M_UnderTermOut>();
+            maUnderTermOut.Clear();
             M_UnderTermOut l_objUnderTermOut;
             foreach (CMsg c in l_aMsg)
             {

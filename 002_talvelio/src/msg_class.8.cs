@@ -139,11 +139,9 @@ public class M_HydraDblBarrPff : CMsgBase
         aMsg = p_pMsg.GetMsgArr(4469);
         if (aMsg != null)
         {
-            // The list is created only when absent, so calling Load again on the same instance
-            // appends to rows already held rather than replacing them; clear it first if a fresh
-            // load is wanted.
             if (maStarHydraDblBarrPerf == null)
                 maStarHydraDblBarrPerf = new ObservableCollection<M_StarHydraDblBarrPerf>();
+            maStarHydraDblBarrPerf.Clear();
             M_StarHydraDblBarrPerf mStarHydraDblBarrPerf;
             foreach (CMsg mMsg in aMsg)
             {
@@ -479,6 +477,7 @@ public class M_HbIrPerformance : CMsgBase
         {
             if (maIrCpnSchedule == null)
                 maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+            maIrCpnSchedule.Clear();
             M_IrCpnSchedule mIrCpnSchedule;
             foreach (CMsg mMsg in aMsg)
             {
@@ -493,6 +492,7 @@ public class M_HbIrPerformance : CMsgBase
         {
             if (maIrFloaterMon == null)
                 maIrFloaterMon = new ObservableCollection<M_IrFloaterMon>();
+            maIrFloaterMon.Clear();
             M_IrFloaterMon mIrFloaterMon;
             foreach (CMsg mMsg in aMsg)
             {
@@ -510,6 +510,7 @@ public class M_HbIrPerformance : CMsgBase
         {
             if (maHbIrPerfMon == null)
                 maHbIrPerfMon = new ObservableCollection<M_HbIrPerfMon>();
+            maHbIrPerfMon.Clear();
             M_HbIrPerfMon mHbIrPerfMon;
             foreach (CMsg mMsg in aMsg)
             {
@@ -626,6 +627,7 @@ public class M_HbIrPerfMon : CMsgBase
         {
             if (maHbCondFlterMon == null)
                 maHbCondFlterMon = new ObservableCollection<M_HbCondFlterMon>();
+            maHbCondFlterMon.Clear();
             M_HbCondFlterMon mHbCondFlterMon;
             foreach (CMsg mMsg in aMsg)
             {
@@ -706,6 +708,7 @@ public class M_HbSwapSglRngAccr : CMsgBase
         {
             if (maZalravikUnderCorr == null)
                 maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+            maZalravikUnderCorr.Clear();
             M_ZalravikUnderCorr mZalravikUnderCorr;
             foreach (CMsg mMsg in aMsg)
             {
@@ -723,6 +726,7 @@ public class M_HbSwapSglRngAccr : CMsgBase
         {
             if (maHbAssetData == null)
                 maHbAssetData = new ObservableCollection<M_HbAssetData>();
+            maHbAssetData.Clear();
             M_HbAssetData mHbAssetData;
             foreach (CMsg mMsg in aMsg)
             {
@@ -894,6 +898,7 @@ public class M_CreditSensOutB : CMsgBase
         {
             if (maDeltaOut == null)
                 maDeltaOut = new ObservableCollection<M_DeltaOut>();
+            maDeltaOut.Clear();
             M_DeltaOut mDeltaOut;
             foreach (CMsg mMsg in aMsg)
             {

@@ -60,13 +60,12 @@ namespace talvelio
             pmArr = p_pMsg.GetMsgArr(4602);
             if (pmArr != null)
             {
-                // The list is created only when it is still null. Calling Load again on the same
-                // instance therefore appends the new rows after the old ones instead of replacing
-                // them. For example, loading a message with 2 curves twice leaves 4 entries.
+                // The list is created only when it is still null.
                 if (maZalravikRateCrvB == null)
                 {
                     maZalravikRateCrvB = new ObservableCollection<M_ZalravikRateCurveB>();
                 }
+                maZalravikRateCrvB.Clear();
 
                 foreach (CMsg pmTmp in pmArr)
                 {

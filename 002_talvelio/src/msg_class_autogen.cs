@@ -28,8 +28,8 @@ namespace talvelio
 		}
 
 		/// <summary>
-		/// Each field's previous value is replaced, except the collections. Loading a second
-		/// message into the same instance appends its rows after the rows already held.
+		/// Each field's previous value is replaced, except that a collection whose tag is absent is
+		/// left as it was.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
 		{
@@ -56,9 +56,8 @@ namespace talvelio
 			aLoopMsg		= p_pMsg.GetMsgArr(4533);	// 4533
 			if(aLoopMsg != null)
 			{
-				// The collection is only created when null and is never cleared, so rows from an
-				// earlier Load stay in front of the new ones.
 				if(maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_UnderSpecB item = new M_UnderSpecB();
@@ -71,6 +70,7 @@ namespace talvelio
 			if(aLoopMsg != null)
 			{
 				if(maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_UnderData item = new M_UnderData();
@@ -87,6 +87,7 @@ namespace talvelio
 			if(aLoopMsg != null)
 			{
 				if(maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_RateCrvB item = new M_RateCrvB();
@@ -218,7 +219,7 @@ namespace talvelio
 
 		/// <summary>
 		/// This follows the same pattern as M_EqAmr.Load: single sub-messages are always replaced
-		/// with new instances, while collections are appended to.
+		/// with new instances.
 		/// </summary>
 		public override void Load(CMsg p_pMsg)
 		{
@@ -249,6 +250,7 @@ namespace talvelio
 			if(aLoopMsg != null)
 			{
 				if(maUnderSpecB == null) maUnderSpecB = new ObservableCollection<M_UnderSpecB>();
+				maUnderSpecB.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_UnderSpecB item = new M_UnderSpecB();
@@ -261,6 +263,7 @@ namespace talvelio
 			if(aLoopMsg != null)
 			{
 				if(maUnderData == null) maUnderData = new ObservableCollection<M_UnderData>();
+				maUnderData.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_UnderData item = new M_UnderData();
@@ -277,6 +280,7 @@ namespace talvelio
 			if(aLoopMsg != null)
 			{
 				if(maRisklessCrv == null) maRisklessCrv = new ObservableCollection<M_RateCrvB>();
+				maRisklessCrv.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_RateCrvB item = new M_RateCrvB();
@@ -477,12 +481,12 @@ namespace talvelio
 			// required
 			sPerfTypeC		= p_pMsg.GetStrVal(4464);	// 4464
 
-			// If tag 4465 is absent, maStarPerf keeps its prior contents. Repeated Loads append to
-			// it.
+			// If tag 4465 is absent, maStarPerf keeps its prior contents.
 			aLoopMsg		= p_pMsg.GetMsgArr(4465);	// 4465
 			if(aLoopMsg != null)
 			{
 				if(maStarPerf == null) maStarPerf = new ObservableCollection<M_StarPerf>();
+				maStarPerf.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_StarPerf item = new M_StarPerf();
@@ -621,6 +625,7 @@ namespace talvelio
 			if(aLoopMsg != null)
 			{
 				if(maZalravikSwapVolElmt == null) maZalravikSwapVolElmt = new ObservableCollection<M_ZalravikSwapVolElmt>();
+				maZalravikSwapVolElmt.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_ZalravikSwapVolElmt item = new M_ZalravikSwapVolElmt();
@@ -699,6 +704,7 @@ namespace talvelio
 			if(aLoopMsg != null)
 			{
 				if(maZalravikVolSfcElmt == null) maZalravikVolSfcElmt = new ObservableCollection<M_ZalravikVolSurfaceElmt>();
+				maZalravikVolSfcElmt.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_ZalravikVolSurfaceElmt item = new M_ZalravikVolSurfaceElmt();
@@ -775,9 +781,8 @@ namespace talvelio
 			aLoopMsg		= p_pMsg.GetMsgArr(2369);	// 2369
 			if(aLoopMsg != null)
 			{
-				// This is created once and never cleared, so a second Load appends its correlation
-				// rows after the first set.
 				if(maZalravikUnderCorr == null) maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
+				maZalravikUnderCorr.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_ZalravikUnderCorr item = new M_ZalravikUnderCorr();
@@ -796,6 +801,7 @@ namespace talvelio
 			if(aLoopMsg != null)
 			{
 				if(maHbAssetData == null) maHbAssetData = new ObservableCollection<M_HbAssetData>();
+				maHbAssetData.Clear();
 				foreach(CMsg pMsg in aLoopMsg)
 				{
 					M_HbAssetData item = new M_HbAssetData();

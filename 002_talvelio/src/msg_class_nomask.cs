@@ -105,8 +105,7 @@ namespace talvelio
         }
 
         /// <summary>
-        /// Load appends to maCpnPff when it already exists, so loading twice into one instance
-        /// doubles the rows. A missing tag 5028 leaves the collection as it was, which may be null.
+        /// A missing tag 5028 leaves the collection as it was, which may be null.
         /// </summary>
         public override void Load(CMsg p_pMsg)
         {
@@ -123,6 +122,7 @@ namespace talvelio
                 {
                     maCpnPff = new ObservableCollection<M_CpnPff>();
                 }
+                maCpnPff.Clear();
 
                 // Rows keep the order of the source array, and ToMsg writes them back in that same
                 // order.
@@ -311,10 +311,6 @@ namespace talvelio
             m_sMsgName = "M_MonDataCpn";
         }
 
-        /// <summary>
-        /// The same append rule as the other collections applies: an existing maAccumData is
-        /// extended, not cleared.
-        /// </summary>
         public override void Load(CMsg p_pMsg)
         {
             if (p_pMsg == null) { return; }
@@ -330,6 +326,7 @@ namespace talvelio
                 {
                     maAccumData = new ObservableCollection<M_AccumData>();
                 }
+                maAccumData.Clear();
 
                 foreach (CMsg pMsg in ma_pMsg)
                 {

@@ -158,11 +158,10 @@ namespace talvelio
             amsg =						p_pMsg.GetMsgArr(Msg.uwUNDER_SPEC_B);
             if(amsg != null)
             {
-                // The collection is created only when absent and rows are appended. Reusing one
-                // instance across loads accumulates rows, and an array missing from the message
-                // leaves any old rows in place.
+                // An array missing from the message leaves any old rows in place.
                 if(maUnderSpecB == null)
                     maUnderSpecB =		new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_UnderSpecB mtmp = new M_UnderSpecB();
@@ -175,6 +174,7 @@ namespace talvelio
             {
                 if(maUnderData == null)
                     maUnderData =		new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_UnderData mtmp = new M_UnderData();
@@ -193,6 +193,7 @@ namespace talvelio
             {
                 if(maRisklessCrv == null)
                     maRisklessCrv =		new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_RateCrvB mtmp = new M_RateCrvB();
@@ -345,13 +346,12 @@ namespace talvelio
             mSensitivityB =				new M_SensitivityB();
             mSensitivityB.Load(p_pMsg.GetMsgVal(Msg.uwSENSITIVITY_B));
 
-            // Rows are appended to an existing collection instead of replacing it. Loading the
-            // same message twice gives each underlying twice.
             amsg =						p_pMsg.GetMsgArr(Msg.uwUNDER_SPEC_B);
             if(amsg != null)
             {
                 if(maUnderSpecB == null)
                     maUnderSpecB =		new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_UnderSpecB mtmp = new M_UnderSpecB();
@@ -364,6 +364,7 @@ namespace talvelio
             {
                 if(maUnderData == null)
                     maUnderData =		new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_UnderData mtmp = new M_UnderData();
@@ -379,6 +380,7 @@ namespace talvelio
             {
                 if(maRisklessCrv == null)
                     maRisklessCrv =		new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_RateCrvB mtmp = new M_RateCrvB();
@@ -538,13 +540,13 @@ namespace talvelio
             mSensitivityB =				new M_SensitivityB();
             mSensitivityB.Load(p_pMsg.GetMsgVal(Msg.uwSENSITIVITY_B));
 
-            // The collection is reused if already present and rows are added to it. Stale rows
-            // remain when the array is absent or the object is loaded again.
+            // Stale rows remain when the array is absent.
             amsg =						p_pMsg.GetMsgArr(Msg.uwUNDER_SPEC_B);
             if(amsg != null)
             {
                 if(maUnderSpecB == null)
                     maUnderSpecB =		new System.Collections.ObjectModel.ObservableCollection<M_UnderSpecB>();
+                maUnderSpecB.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_UnderSpecB mtmp = new M_UnderSpecB();
@@ -557,6 +559,7 @@ namespace talvelio
             {
                 if(maUnderData == null)
                     maUnderData =		new System.Collections.ObjectModel.ObservableCollection<M_UnderData>();
+                maUnderData.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_UnderData mtmp = new M_UnderData();
@@ -572,6 +575,7 @@ namespace talvelio
             {
                 if(maRisklessCrv == null)
                     maRisklessCrv =		new System.Collections.ObjectModel.ObservableCollection<M_RateCrvB>();
+                maRisklessCrv.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_RateCrvB mtmp = new M_RateCrvB();
@@ -710,10 +714,9 @@ namespace talvelio
             amsg =						p_pMsg.GetMsgArr(Msg.uwCHANCE_PAYOFF);
             if(amsg != null)
             {
-                // The payoff list is created only once and rows are appended, so repeated loads
-                // into one instance grow the list.
                 if(maChancePayoff == null)
                     maChancePayoff =	new System.Collections.ObjectModel.ObservableCollection<M_ChancePayoff>();
+                maChancePayoff.Clear();
                 foreach (CMsg mqtmp in amsg) 
                 {
                     M_ChancePayoff mtmp = new M_ChancePayoff();

@@ -67,9 +67,8 @@ namespace talvelio
             // fresh instance. It does not become an empty collection.
             if (pMsgArr != null)
             {
-                // An existing collection is appended to, not replaced. Calling Load twice on the
-                // same instance doubles the range conditions.
                 if (maHbRangeCond == null) maHbRangeCond = new System.Collections.ObjectModel.ObservableCollection<M_HbRangeCond>();
+                maHbRangeCond.Clear();
                 foreach (CMsg pMsg in pMsgArr)
                 {   /* Msg配列部 */
                     // Each element is a new M_HbRangeCond loaded from its own sub-message, so the
@@ -221,11 +220,11 @@ namespace talvelio
 
             /* FiSwaptionVolCurve */
             pMsgArr = p_pMsg.GetMsgArr(726); /* msg fieled { F_DSWAPTIONVOL ,  CM_MSG   }, FiSwaptionVolCurve */
-            // Absent field 726 leaves maZalravikSwapVolCrv as it was. Present elements are appended, so
-            // repeated loads accumulate curves.
+            // Absent field 726 leaves maZalravikSwapVolCrv as it was.
             if (pMsgArr != null)
             {
                 if (maZalravikSwapVolCrv == null) maZalravikSwapVolCrv = new System.Collections.ObjectModel.ObservableCollection<M_ZalravikSwapVolCurve>();
+                maZalravikSwapVolCrv.Clear();
                 foreach (CMsg pMsg in pMsgArr)
                 {   /* Msg配列部 */
                     M_ZalravikSwapVolCurve pZalravikSwapVolCrv = new M_ZalravikSwapVolCurve();
@@ -236,11 +235,11 @@ namespace talvelio
 
             /* FiCapletVolCurve */
             pMsgArr = p_pMsg.GetMsgArr(727); /* msg fieled { F_DCAPLETVOL   ,  CM_MSG   }, FiCapletVolCurve */
-            // This follows the same append rule as the swaption curves. The caplet collection is
-            // created only when field 727 is present.
+            // The caplet collection is created only when field 727 is present.
             if (pMsgArr != null)
             {
                 if (maZalravikCapVolCrv == null) maZalravikCapVolCrv = new System.Collections.ObjectModel.ObservableCollection<M_ZalravikCapVolCurve>();
+                maZalravikCapVolCrv.Clear();
                 foreach (CMsg pMsg in pMsgArr)
                 {   /* Msg配列部 */
                     M_ZalravikCapVolCurve pZalravikCapVolCrv = new M_ZalravikCapVolCurve();
@@ -271,6 +270,7 @@ namespace talvelio
             if (pMsgArr != null)
             {
                 if (maZalravikRateCrvB == null) maZalravikRateCrvB = new System.Collections.ObjectModel.ObservableCollection<M_ZalravikRateCurveB>();
+                maZalravikRateCrvB.Clear();
                 foreach (CMsg pMsg in pMsgArr)
                 {   /* Msg配列部 */
                     M_ZalravikRateCurveB pZalravikRateCrvB = new M_ZalravikRateCurveB();
@@ -288,6 +288,7 @@ namespace talvelio
             if (pMsgArr != null)
             {
                 if (maIrHwCalibParam == null) maIrHwCalibParam = new System.Collections.ObjectModel.ObservableCollection<M_IrHwCalibParam>();
+                maIrHwCalibParam.Clear();
                 foreach (CMsg pMsg in pMsgArr)
                 {   /* Msg配列部 */
                     M_IrHwCalibParam pIrHwCalibParam = new M_IrHwCalibParam();
@@ -1248,9 +1249,8 @@ namespace talvelio
             pMsgArr = p_pMsg.GetMsgArr(4594); /* msg fieled { F_XDELTAOUT    ,  CM_MSG   }, 固定レート側リスク情報 */
             if (pMsgArr != null)
             {
-                // Existing collections are appended to, so reloading one instance duplicates the
-                // risk rows.
                 if (maDeltaOut == null) maDeltaOut = new System.Collections.ObjectModel.ObservableCollection<M_DeltaOut>();
+                maDeltaOut.Clear();
                 foreach (CMsg pMsg in pMsgArr)
                 {   /* Msg配列部 */
                     M_DeltaOut pDeltaOut = new M_DeltaOut();
@@ -1268,6 +1268,7 @@ namespace talvelio
             if (pMsgArr != null)
             {
                 if (maFxVegaOut == null) maFxVegaOut = new System.Collections.ObjectModel.ObservableCollection<M_FxVegaOut>();
+                maFxVegaOut.Clear();
                 foreach (CMsg pMsg in pMsgArr)
                 {   /* Msg配列部 */
                     M_FxVegaOut pFxVegaOut = new M_FxVegaOut();
@@ -1282,6 +1283,7 @@ namespace talvelio
             if (pMsgArr != null)
             {
                 if (maVegaOut == null) maVegaOut = new System.Collections.ObjectModel.ObservableCollection<M_VegaOut>();
+                maVegaOut.Clear();
                 foreach (CMsg pMsg in pMsgArr)
                 {   /* Msg配列部 */
                     M_VegaOut pVegaOut = new M_VegaOut();

@@ -595,10 +595,9 @@ namespace talvelio {
       // is present, so a message without it leaves maIrCpnSchedule null rather than empty.
       arrMsg = p_pMsg.GetMsgArr(4631);
       if (arrMsg != null) {
-        // Load appends to an existing collection instead of replacing it, so calling Load twice on
-        // the same instance doubles the rows; clear or null the collection first when reloading.
         if (maIrCpnSchedule == null)
           maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+        maIrCpnSchedule.Clear();
         foreach (CMsg iMsg in arrMsg) {
           M_IrCpnSchedule a = new talvelio.M_IrCpnSchedule();
           a.Load(iMsg);
@@ -609,12 +608,12 @@ namespace talvelio {
       // while the two row collections may stay null.
       this.mIrVanillaCpn = new talvelio.M_IrVanillaCpn();
       this.mIrVanillaCpn.Load(p_pMsg.GetMsgVal(4701));
-      // Same pattern as the coupon schedule: rows are appended, and the collection stays null when
-      // the field is absent.
+      // Same pattern as the coupon schedule: the collection stays null when the field is absent.
       arrMsg = p_pMsg.GetMsgArr(4703);
       if (arrMsg != null) {
         if (maIrVanillaMon == null)
           maIrVanillaMon = new ObservableCollection<M_IrVanillaMon>();
+        maIrVanillaMon.Clear();
         foreach (CMsg iMsg in arrMsg) {
           M_IrVanillaMon a = new talvelio.M_IrVanillaMon();
           a.Load(iMsg);
@@ -720,12 +719,11 @@ namespace talvelio {
       ObservableCollection<CMsg> arrMsg = null;
 
       this.sPayRcvSect = p_pMsg.GetStrVal(772);
-      // Rows are appended to any collection already present, so reloading the same instance
-      // duplicates schedule rows.
       arrMsg = p_pMsg.GetMsgArr(4631);
       if (arrMsg != null) {
         if (maIrCpnSchedule == null)
           maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
+        maIrCpnSchedule.Clear();
         foreach (CMsg iMsg in arrMsg) {
           M_IrCpnSchedule a = new talvelio.M_IrCpnSchedule();
           a.Load(iMsg);

@@ -106,13 +106,12 @@ namespace talvelio
             // ToMsg and ToString both skip a null collection.
             if (pMsgArr != null)
             {
-                // The collection is created only on first use and never cleared. A second Load
-                // appends its rows after the earlier ones instead of replacing them.
                 if (this.maUnderSpecB == null)
                 {
                     this.maUnderSpecB = new
                         System.Collections.ObjectModel.ObservableCollection< M_UnderSpecB >();
                 }
+                this.maUnderSpecB.Clear();
                 M_UnderSpecB pM_UnderSpecB;
                 // Rows are added in the order GetMsgArr returns them. ToMsg writes them back in
                 // that same order, and ToString numbers them from 0.
@@ -126,8 +125,7 @@ namespace talvelio
 
             // Underlier information (4534)
             pMsgArr = p_pMsg.GetMsgArr(4534);
-            // Same rule as for tag 4533: absent means left as is, present means appended to any
-            // existing rows.
+            // Same rule as for tag 4533: absent means left as is.
             if (pMsgArr != null)
             {
                 if (this.maUnderData == null)
@@ -135,6 +133,7 @@ namespace talvelio
                     this.maUnderData = new
                         System.Collections.ObjectModel.ObservableCollection< M_UnderData >();
                 }
+                this.maUnderData.Clear();
                 M_UnderData pM_UnderData;
                 for (int i = 0; i < pMsgArr.Count; i++)
                 {
@@ -152,8 +151,6 @@ namespace talvelio
 
             // Riskfree zero rate information (4536)
             pMsgArr = p_pMsg.GetMsgArr(4536);
-            // Appends to maRisklessCrv without clearing it. Repeated Loads on one instance
-            // accumulate curves.
             if (pMsgArr != null)
             {
                 if (this.maRisklessCrv == null)
@@ -161,6 +158,7 @@ namespace talvelio
                     this.maRisklessCrv = new
                         System.Collections.ObjectModel.ObservableCollection< M_RateCrvB >();
                 }
+                this.maRisklessCrv.Clear();
                 M_RateCrvB pM_RateCrvB;
                 for (int i = 0; i < pMsgArr.Count; i++)
                 {
@@ -186,8 +184,8 @@ namespace talvelio
 
             // Payment Payoff (5195)
             pMsgArr = p_pMsg.GetMsgArr(5195);
-            // Same append-only rule as the other lists. An empty array gives an empty, non-null
-            // collection, unlike an absent tag, which leaves it null.
+            // An empty array gives an empty, non-null collection, unlike an absent tag, which
+            // leaves it null.
             if (pMsgArr != null)
             {
                 if (this.maTgtCpnPff == null)
@@ -195,6 +193,7 @@ namespace talvelio
                     this.maTgtCpnPff = new
                         System.Collections.ObjectModel.ObservableCollection< M_TgtCpnPff >();
                 }
+                this.maTgtCpnPff.Clear();
                 M_TgtCpnPff pM_TgtCpnPff;
                 for (int i = 0; i < pMsgArr.Count; i++)
                 {

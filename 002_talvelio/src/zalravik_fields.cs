@@ -54,11 +54,10 @@ namespace talvelio
             msgarr = p_pMsg.GetMsgArr(943);
             // A missing array field leaves maRatchetStrike untouched rather than clearing it.
             if(msgarr != null) {
-                // An existing collection is appended to, not replaced, so calling Load twice on
-                // one instance doubles the rows.
                 if(maRatchetStrike == null) {
                     maRatchetStrike = new ObservableCollection<M_RatchetStrike>();
                 }
+                maRatchetStrike.Clear();
                 foreach(CMsg m in msgarr) {
                     M_RatchetStrike x = new M_RatchetStrike(); 
                     x.Load(m);
@@ -813,12 +812,12 @@ namespace talvelio
             ObservableCollection<CMsg> msgarr = null;
 
             msgarr = p_pMsg.GetMsgArr(2369);
-            // A missing array keeps the previous rows, and an existing collection is appended to,
-            // so loading twice duplicates rows.
+            // A missing array keeps the previous rows.
             if(msgarr != null) {
                 if(maZalravikUnderCorr == null) {
                     maZalravikUnderCorr = new ObservableCollection<M_ZalravikUnderCorr>();
                 }
+                maZalravikUnderCorr.Clear();
                 foreach(CMsg m in msgarr) {
                     M_ZalravikUnderCorr x = new M_ZalravikUnderCorr(); 
                     x.Load(m);
@@ -830,12 +829,11 @@ namespace talvelio
             mHbNotionalInfo = new M_HbNotionalInfo();
             mHbNotionalInfo.Load(p_pMsg.GetMsgVal(4897));
             msgarr = p_pMsg.GetMsgArr(4898);
-            // This follows the same append rule as maZalravikUnderCorr: rows are added to any existing
-            // collection.
             if(msgarr != null) {
                 if(maHbAssetData == null) {
                     maHbAssetData = new ObservableCollection<M_HbAssetData>();
                 }
+                maHbAssetData.Clear();
                 foreach(CMsg m in msgarr) {
                     M_HbAssetData x = new M_HbAssetData(); 
                     x.Load(m);
@@ -976,11 +974,10 @@ namespace talvelio
 
             msgarr = p_pMsg.GetMsgArr(5508);
             if(msgarr != null) {
-                // Coupons are appended to any existing collection, so repeated Load calls
-                // duplicate them.
                 if(maHbIrPerfCpn == null) {
                     maHbIrPerfCpn = new ObservableCollection<M_HbIrPerfCpn>();
                 }
+                maHbIrPerfCpn.Clear();
                 foreach(CMsg m in msgarr) {
                     M_HbIrPerfCpn x = new M_HbIrPerfCpn(); 
                     x.Load(m);
@@ -1102,12 +1099,12 @@ namespace talvelio
             sPayRcvSect = p_pMsg.GetStrVal(772);
             iFixedPeriodNo = p_pMsg.GetIntVal(4607);
             msgarr = p_pMsg.GetMsgArr(4631);
-            // All three arrays (4631, 5168, 5169) keep old rows when absent and append when
-            // present, so reuse an instance only after clearing them.
+            // All three arrays (4631, 5168, 5169) keep old rows when absent.
             if(msgarr != null) {
                 if(maIrCpnSchedule == null) {
                     maIrCpnSchedule = new ObservableCollection<M_IrCpnSchedule>();
                 }
+                maIrCpnSchedule.Clear();
                 foreach(CMsg m in msgarr) {
                     M_IrCpnSchedule x = new M_IrCpnSchedule(); 
                     x.Load(m);
@@ -1120,6 +1117,7 @@ namespace talvelio
                 if(maIrCombiCRCpnU == null) {
                     maIrCombiCRCpnU = new ObservableCollection<M_IrCombiCRCpnU>();
                 }
+                maIrCombiCRCpnU.Clear();
                 foreach(CMsg m in msgarr) {
                     M_IrCombiCRCpnU x = new M_IrCombiCRCpnU(); 
                     x.Load(m);
@@ -1131,6 +1129,7 @@ namespace talvelio
                 if(maIrCombiCRMonU == null) {
                     maIrCombiCRMonU = new ObservableCollection<M_IrCombiCRMonU>();
                 }
+                maIrCombiCRMonU.Clear();
                 foreach(CMsg m in msgarr) {
                     M_IrCombiCRMonU x = new M_IrCombiCRMonU(); 
                     x.Load(m);
@@ -1264,12 +1263,12 @@ namespace talvelio
             ObservableCollection<CMsg> msgarr = null;
 
             msgarr = p_pMsg.GetMsgArr(5109);
-            // Rows are appended to any existing maCrCreditTotal; a missing field keeps the old
-            // rows.
+            // A missing field keeps the old maCrCreditTotal rows.
             if(msgarr != null) {
                 if(maCrCreditTotal == null) {
                     maCrCreditTotal = new ObservableCollection<M_CrCreditTotal>();
                 }
+                maCrCreditTotal.Clear();
                 foreach(CMsg m in msgarr) {
                     M_CrCreditTotal x = new M_CrCreditTotal(); 
                     x.Load(m);
