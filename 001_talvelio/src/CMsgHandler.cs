@@ -47,9 +47,16 @@ namespace talvelio
 		public void parse(XmlTextReader reader)
 		{
 			reader.XmlResolver = null;
+			String      text = null;
 			
 			try {
 				while (reader.Read()) {
+					// Adjacent text and CDATA nodes, such as a value split across CDATA sections,
+					// reach characters as one text.
+					if (text != null && reader.NodeType != XmlNodeType.Text && reader.NodeType != XmlNodeType.CDATA) {
+						characters(text, 0, text.Length);
+						text = null;
+					}
 					switch (reader.NodeType) {
 					case XmlNodeType.Document:
 						startDocument();
@@ -76,7 +83,7 @@ namespace talvelio
 						break;
 					case XmlNodeType.Text:
 					case XmlNodeType.CDATA:
-						characters(reader.Value, 0, reader.Value.Length);
+						text += reader.Value;
 						break;
 					case XmlNodeType.Attribute:
 						break;
