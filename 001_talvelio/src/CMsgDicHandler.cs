@@ -92,7 +92,11 @@ namespace talvelio
 					}
 				}
 			}
-			catch {
+			catch (XmlException) {
+				if (m_iErrCode == CMsgException.OK) {
+					m_iErrCode = CMsgException.ER_XML_PARSE;
+				}
+				throw;
 			}
 		}
 		
