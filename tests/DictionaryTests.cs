@@ -30,10 +30,14 @@ namespace talvelio.tests
 		}
 
 		[Fact]
-		public void MissingFileFailsAndKeepsTheLoadedDictionary()
+		public void MissingOrBrokenFileFailsAndKeepsTheLoadedDictionary()
 		{
 			CMsgException e = Assert.Throws<CMsgException>(() => CTalveLio.Init("no_such_dictionary.xml"));
 			Assert.Equal(CMsgException.ER_FILE_NOT_FOUND, e.GetCode());
+			string sBroken = Path.Combine(Path.GetTempPath(), "talvelio_broken_dictionary.xml");
+			File.WriteAllText(sBroken, "<msg_dictionary><msg no='4471' name='M_CrNoteFixInfo' ver='1'>");
+			e = Assert.Throws<CMsgException>(() => CTalveLio.Init(sBroken));
+			Assert.Equal(CMsgException.ER_XML_PARSE, e.GetCode());
 			// the dictionary loaded before stays in use
 			Assert.NotNull(CTalveLio.GetMsgDic().GetMsgInfo(4471));
 		}

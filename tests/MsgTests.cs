@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Text;
 using Xunit;
 using talvelio;
@@ -75,6 +76,8 @@ namespace talvelio.tests
 			Assert.Equal(CMsgException.ER_NOTDEF_MSG, Assert.Throws<CMsgException>(() => new CMsg(1)).GetCode());
 			Assert.Equal(CMsgException.ER_BAD_MSGNUM, Assert.Throws<CMsgException>(() => new CMsg(100000)).GetCode());
 			Assert.Equal(CMsgException.ER_PARAM_NULL, Assert.Throws<CMsgException>(() => new CMsg().LoadXml("")).GetCode());
+			Assert.Equal(CMsgException.ER_XML_PARSE, Assert.Throws<CMsgException>(() => new CMsg().LoadXml("<msg no='4471' type='name'><NoSuchTag>1</NoSuchTag></msg>")).GetCode());
+			Assert.Equal(CMsgException.ER_XML_PARSE, Assert.Throws<CMsgException>(() => new CMsg().LoadXml("<msg no='4471' type='name'><DayCntConv>")).GetCode());
 		}
 
 		[Theory]
@@ -89,6 +92,45 @@ namespace talvelio.tests
 			CMsg pBack = new CMsg();
 			pBack.LoadXml(pBuf.ToString());
 			AssertNote(pBack);
+		}
+
+		[Fact]
+		public void XmlKeepsACDataEndInTextAndWritesNumbersTheSameInEveryCulture()
+		{
+			CultureInfo pOld = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("sv-SE");
+			try {
+				CMsg pMsg = new CMsg(4471);
+				pMsg.SetValue(239, (double?)-0.0125);
+				pMsg.SetValue(4607, (int?)-3);
+				pMsg.SetValue(378, "a]]><b/>");
+				StringBuilder pBuf = new StringBuilder();
+				pMsg.ToXml(pBuf, true, 1);
+				Assert.Contains("<FixedRate>-1.250000000000000e-002</FixedRate>", pBuf.ToString());
+				Assert.Contains("<FixedPeriodNo>-3</FixedPeriodNo>", pBuf.ToString());
+
+				CMsg pBack = new CMsg();
+				pBack.LoadXml(pBuf.ToString());
+				Assert.Equal(-0.0125, pBack.GetDblVal(239));
+				Assert.Equal(-3, pBack.GetIntVal(4607));
+				Assert.Equal("a]]><b/>", pBack.GetStrVal(378));
+			} finally {
+				CultureInfo.CurrentCulture = pOld;
+			}
+		}
+
+		[Fact]
+		public void SubMessagesFromXmlKeepTheirPlace()
+		{
+			CMsg pBack = new CMsg();
+			pBack.LoadXml("<msg no='4471' type='name' ver='1'><IrCpnSchedule/><DayCntConv>ACT/365</DayCntConv></msg>");
+			Assert.Equal("ACT/365", pBack.GetStrVal("DayCntConv"));
+
+			CMsg pRow = new CMsg();
+			pRow.LoadXml("<msg no='3617' type='name' ver='1'><PeriodNo>7</PeriodNo></msg>");
+			CMsg pNote = new CMsg(4471);
+			pNote.SetValue(4631, pRow);
+			Assert.Equal(7, pNote.GetMsgAt(4631, 0).GetIntVal(383));
 		}
 
 		[Fact]

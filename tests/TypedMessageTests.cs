@@ -122,6 +122,16 @@ namespace talvelio.tests
 		}
 
 		[Fact]
+		public void LoadingTwiceReplacesTheRows()
+		{
+			CMsg pMsg = ((CMsgBase)Fill(new M_CcNotePrice(), 0)).ToMsg();
+			M_CcNotePrice pNote = new M_CcNotePrice();
+			pNote.Load(pMsg);
+			pNote.Load(pMsg);
+			Assert.Equal(2, pNote.maCcNoteCF.Count);
+		}
+
+		[Fact]
 		public void LoadOfAnotherMessageNumberThrowsBadSvcMsg()
 		{
 			CMsg pMsg = new M_IrCpnSchedule().ToMsg();
