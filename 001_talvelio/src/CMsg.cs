@@ -16,7 +16,7 @@ namespace talvelio
 		private int m_iSelfTagNum		= 0;	//서브메시지일 경우 자신의 태그번호, 루트는 0.
 		private CMsg m_pParent;		//상위메시지
 		private CMsgInfo m_pMsgInfo;
-		private CMsgValue[] m_paHashBag = new CMsgValue[128];
+		private CMsgValue[] m_paHashBag = new CMsgValue[CMsgInfo.MAX_HASHBAG_SIZE];
 		private ObservableCollection<CMsg> m_paChild;
 		private bool m_bEmpty = true;		// true: no msg entry
 		private string m_sVer = "";	//ZALRAVIK msg DTD 버전
@@ -31,7 +31,7 @@ namespace talvelio
 			m_paChild		= null;
 			m_pMsgInfo		= null;
 
-			for( int i = 0 ; i < 128 ; i++ )
+			for( int i = 0 ; i < CMsgInfo.MAX_HASHBAG_SIZE ; i++ )
 			{
 				m_paHashBag[i] = null;
 			}
@@ -82,7 +82,7 @@ namespace talvelio
 			m_pParent		= null;
 			m_paChild		= null;
 
-			for( int i = 0 ; i < 128 ; i++ )
+			for( int i = 0 ; i < CMsgInfo.MAX_HASHBAG_SIZE ; i++ )
 			{
 				m_paHashBag[i] = null;
 			}
@@ -107,7 +107,7 @@ namespace talvelio
 				m_paChild		= null;
 				m_pMsgInfo		= null;
 
-				for( int i = 0 ; i < 128 ; i++ )
+				for( int i = 0 ; i < CMsgInfo.MAX_HASHBAG_SIZE ; i++ )
 				{
 					m_paHashBag[i] = null;
 				}
