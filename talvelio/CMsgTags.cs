@@ -1,7 +1,7 @@
 namespace talvelio
 {
 	/// <summary>
-	/// Tag numbers that the m_* message classes of 002_talvelio (m_IrCancelable.cs, m_IrVanillaB.cs and others) read and write.
+	/// Tag numbers that the m_* message classes (m_IrCancelable.cs, m_IrVanillaB.cs and others) read and write.
 	/// </summary>
 	public partial class CMsg
 	{
