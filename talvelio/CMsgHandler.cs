@@ -91,7 +91,7 @@ namespace talvelio
 				}
 			}
 			catch (XmlException) {
-				if (m_iErrCode == 0) {
+				if (m_iErrCode == CMsgException.OK) {
 					m_iErrCode = CMsgException.ER_XML_PARSE;
 				}
 				throw;
